@@ -1,0 +1,541 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+
+namespace simple_wex_bot
+{
+    public sealed partial class DialogSite : Form
+    {
+        /// <summary>
+        /// Cell-click handler for grid ac. It recolours the clicked row and then the clicked cell.
+        /// Indices come from the event, and the column count comes from the grid itself.
+        /// </summary>
+        void QuoteFunction(object sender, DataGridViewCellEventArgs e)
+        {
+            // This call runs before any index check, so it also runs for header clicks. Any
+            // exception it throws is swallowed so that a click never shows an error.
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ac), PaneContext.QuoteFunction(1900)), PaneContext.QuoteFunction(1904) != 0);
+            }
+            catch
+            {
+            }
+            int columnIndex = SymbolService.QuoteFunction(e);
+            int rowIndex = AddinLayout.QuoteFunction(e);
+            int columnCount = OptionsCollection.QuoteFunction(ac);
+            // Indices below these thresholds are rejected before any row or cell is indexed.
+            // WinForms reports header clicks with negative indices.
+            if (rowIndex < PaneContext.QuoteFunction(1908) || columnIndex < PaneContext.QuoteFunction(1912))
+            {
+                return;
+            }
+            // Clicks on row 0 inside this column range only show a message. The recolouring below
+            // still runs afterwards.
+            if (rowIndex == 0 && columnIndex > PaneContext.QuoteFunction(1916) && columnIndex < PaneContext.QuoteFunction(1920))
+            {
+                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(3834));
+            }
+            // Every cell of the clicked row first gets the same base value. The writes below then
+            // override single cells, so this loop must stay first or its value would overwrite
+            // them.
+            for (int i = PaneContext.QuoteFunction(1924); i < columnCount; i += PaneContext.QuoteFunction(1928))
+            {
+                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), rowIndex)), i)), simple_wex_bot.Menu.QuoteFunction());
+            }
+            // The order matters: the row reset above runs before this, so the clicked cell keeps
+            // the value written here.
+            if (rowIndex == 0 && columnIndex > PaneContext.QuoteFunction(1932))
+            {
+                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), rowIndex)), columnIndex)), DomainProvider.QuoteFunction());
+            }
+            // This uses a third value, and only for one fixed row and any column except 0.
+            if (rowIndex == PaneContext.QuoteFunction(1936) && columnIndex != 0)
+            {
+                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), rowIndex)), columnIndex)), ResourceContext.QuoteFunction());
+            }
+        }
+        void SearchSolution(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ac), PaneContext.QuoteFunction(1940)), PaneContext.QuoteFunction(1944) != 0);
+            }
+            catch
+            {
+            }
+        }
+        /// <summary>
+        /// Login button handler. It validates the key and secret boxes, makes one signed request
+        /// and, on success, masks the key and locks the inputs.
+        /// </summary>
+        void DisableDrive(object sender, EventArgs e)
+        {
+            string errors = "";
+            // After a successful login, the secret box holds this same string (see line 103). A
+            // second click therefore only calls XmlFileSet on ad and returns, with no new request.
+            if (GroupSettings.QuoteFunction(PaneSettings.QuoteFunction(ae), OutlineLoader.QuoteFunction(1318)))
+            {
+                XmlFileSet.QuoteFunction(ad, PaneContext.QuoteFunction(1948) != 0);
+                return;
+            }
+            // g and h keep the real key and secret. Only the boxes are masked later, and
+            // OpenTextFile signs with these fields.
+            g = PaneSettings.QuoteFunction(ad);
+            h = PaneSettings.QuoteFunction(ae);
+            // Both length checks append to one error text, so the user sees every problem in a
+            // single message instead of one per click.
+            if (SelectionHelper.QuoteFunction(g) != PaneContext.QuoteFunction(1952))
+            {
+                errors = GroupStack.QuoteFunction(errors, OutlineLoader.QuoteFunction(3982));
+            }
+            if (SelectionHelper.QuoteFunction(h) != PaneContext.QuoteFunction(1956))
+            {
+                errors = GroupStack.QuoteFunction(errors, OutlineLoader.QuoteFunction(4065));
+            }
+            if (SelectionHelper.QuoteFunction(errors) > PaneContext.QuoteFunction(1960))
+            {
+                PcitureType.QuoteFunction(errors);
+                return;
+            }
+            string method = OutlineLoader.QuoteFunction(1114);
+            string response = OpenTextFile(method);
+            // OpenTextFile returns an empty string on network failure or on an error it has
+            // handled itself. The length check therefore covers all of those cases.
+            if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(1964))
+            {
+                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(4166));
+                return;
+            }
+            JObject json = FunctionTree.QuoteFunction(response);
+            if (TemplateResolver.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221))) == 0)
+            {
+                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(4166));
+                return;
+            }
+            // The login is accepted only when the top-level value and both nested values match.
+            // Any mismatch falls through with the inputs still editable.
+            if (TemplateResolver.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221))) == PaneContext.QuoteFunction(1968))
+            {
+                if (TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(4249)), OutlineLoader.QuoteFunction(4262))) == PaneContext.QuoteFunction(1972))
+                {
+                    if (TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(4249)), OutlineLoader.QuoteFunction(4271))) == PaneContext.QuoteFunction(1976))
+                    {
+                        // The box shows only the part of the key that Condition takes from g. The
+                        // full key stays in g.
+                        string maskedKey = Condition.QuoteFunction(g, PaneContext.QuoteFunction(1980), PaneContext.QuoteFunction(1984));
+                        SelectionInfo.QuoteFunction(ad, maskedKey);
+                        SelectionInfo.QuoteFunction(ae, OutlineLoader.QuoteFunction(1318));
+                        RegistryToken.QuoteFunction(ad, PaneContext.QuoteFunction(1988) != 0);
+                        RegistryToken.QuoteFunction(ae, PaneContext.QuoteFunction(1992) != 0);
+                        RegistryToken.QuoteFunction(af, PaneContext.QuoteFunction(1996) != 0);
+                        PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(4282));
+                        fr();
+                    }
+                }
+            }
+            // This runs on every path that reaches the end, whether or not the login was accepted.
+            DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2000) != 0);
+        }
+        /// <summary>
+        /// Hashes text with SHA-512 and appends each digest byte, in order, formatted with one
+        /// fixed pattern.
+        /// </summary>
+        string DisableDrive(string text)
+        {
+            SHA512Managed sha = StoreManager.QuoteFunction();
+            byte[] hashBytes = StreamScope.QuoteFunction(ServerFactory.QuoteFunction(), text);
+            hashBytes = FileConverter.QuoteFunction(sha, hashBytes);
+            string hash = ProcessScope.firstTimer;
+            for (int i = PaneContext.QuoteFunction(2004); i < (int)ComponentStream.QuoteFunction(hashBytes); i += PaneContext.QuoteFunction(2008))
+            {
+                byte value = hashBytes[i];
+                hash = GroupStack.QuoteFunction(hash, CommandType.QuoteFunction(ref value, OutlineLoader.QuoteFunction(1862)));
+            }
+            return hash;
+        }
+        /// <summary>
+        /// Sends one signed account request built from method. It returns the response text, or an
+        /// empty string when the request fails or the response is one of the cases cleared below.
+        /// </summary>
+        string OpenTextFile(string method)
+        {
+            string postData = ProcessScope.firstTimer;
+            string response = "";
+            postData = CommandInfo.QuoteFunction(OutlineLoader.QuoteFunction(4295), method, OutlineLoader.QuoteFunction(4310), QuoteFunction(PaneContext.QuoteFunction(2012)));
+            // The HMAC key is h in the same encoding as the body. Changing either encoding alone
+            // would break every signature.
+            HMACSHA512 hmac = EmulatorTable.QuoteFunction(StreamScope.QuoteFunction(PaneCollection.QuoteFunction(), h));
+            byte[] postBytes = StreamScope.QuoteFunction(PaneCollection.QuoteFunction(), postData);
+            // The signature is computed over exactly these bytes, and the same array is written to
+            // the body and used for its length. postData must not change after this point.
+            byte[] signBytes = FileConverter.QuoteFunction(hmac, postBytes);
+            string sign = ToolboxTable.QuoteFunction(signBytes);
+            sign = ToolbarSerializer.QuoteFunction(sign, OutlineLoader.QuoteFunction(4325), "");
+            try
+            {
+                HttpWebRequest request = DeploymentLoader.QuoteFunction(ConditionScope.QuoteFunction(OutlineLoader.QuoteFunction(4328)));
+                BuilderLoader.QuoteFunction(request, PaneContext.QuoteFunction(2016));
+                StreamLoader.QuoteFunction(request, OutlineLoader.QuoteFunction(4367));
+                EmulatorLoader.QuoteFunction(request, PaneContext.QuoteFunction(2020) != 0);
+                // g goes into one header and the processed signature into another. Both must be
+                // set before the body stream is opened, because HttpWebRequest does not accept
+                // headers or length after that.
+                BookmarkFactory.QuoteFunction(DatabaseSet.QuoteFunction(request), OutlineLoader.QuoteFunction(4376), g);
+                BookmarkFactory.QuoteFunction(DatabaseSet.QuoteFunction(request), OutlineLoader.QuoteFunction(4383), DeviceSite.QuoteFunction(sign));
+                PaneStack.QuoteFunction(request, OutlineLoader.QuoteFunction(4392));
+                ActivityEditor.QuoteFunction(request, OutlineLoader.QuoteFunction(4459));
+                ContextService.QuoteFunction(request, (int)ComponentStream.QuoteFunction(postBytes));
+                Stream requestStream = StreamFactory.QuoteFunction(request);
+                // The whole postBytes array is written, matching the length declared at line 147.
+                DiskDictionary.QuoteFunction(requestStream, postBytes, PaneContext.QuoteFunction(2024), (int)ComponentStream.QuoteFunction(postBytes));
+                MenuQueue.QuoteFunction(requestStream);
+                HttpWebResponse webResponse = ImageStream.firstTimer;
+                webResponse = NodeCollection.QuoteFunction(SolutionToken.QuoteFunction(request));
+                StreamReader reader = ResourceTree.QuoteFunction(ProcessInfo.QuoteFunction(webResponse));
+                response = PathTable.QuoteFunction(reader);
+            }
+            catch
+            {
+            }
+            // Only a shortened form of long responses is passed to PackageScope on at. Short ones
+            // are passed unchanged.
+            if (SelectionHelper.QuoteFunction(response) > PaneContext.QuoteFunction(2028))
+            {
+                PackageScope.QuoteFunction(at, Condition.QuoteFunction(response, PaneContext.QuoteFunction(2032), PaneContext.QuoteFunction(2036)));
+            }
+            else
+            {
+                PackageScope.QuoteFunction(at, response);
+            }
+            string nonceMarker = OutlineLoader.QuoteFunction(4669);
+            // When the marker is present, the integer after it is handed to the int overload of
+            // QuoteFunction. The response is then cleared, so callers treat the reply as a failure
+            // and the next request uses the new value.
+            if (LineTree.QuoteFunction(response, nonceMarker) != PaneContext.QuoteFunction(2040))
+            {
+                int start = LineTree.QuoteFunction(response, nonceMarker) + SelectionHelper.QuoteFunction(nonceMarker);
+                string rest = MethodAttribute.QuoteFunction(response, start);
+                int nonce = WindowService.QuoteFunction(MenuItemStream.QuoteFunction(rest, OutlineLoader.QuoteFunction(4702), ""));
+                QuoteFunction(nonce);
+                response = "";
+            }
+            // A response whose lookup of the same key DisableDrive checks returns this value is
+            // also cleared. Callers therefore need only their length check.
+            if (LineTree.QuoteFunction(response, OutlineLoader.QuoteFunction(4221)) == PaneContext.QuoteFunction(2044))
+            {
+                response = "";
+            }
+            return response;
+        }
+        void OpenTextFile(object sender, EventArgs e)
+        {
+        }
+        void SplitClient(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ai), PaneContext.QuoteFunction(2048)), PaneContext.QuoteFunction(2052) != 0);
+            }
+            catch
+            {
+            }
+        }
+        /// <summary>
+        /// Cell-click handler for grid ai. It resets the clicked row, then marks the clicked column
+        /// in one fixed row rather than the clicked row.
+        /// </summary>
+        void DisableDrive(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ai), PaneContext.QuoteFunction(2056)), PaneContext.QuoteFunction(2060) != 0);
+            }
+            catch
+            {
+            }
+            int columnIndex = SymbolService.QuoteFunction(e);
+            int rowIndex = AddinLayout.QuoteFunction(e);
+            int columnCount = OptionsCollection.QuoteFunction(ai);
+            if (rowIndex < PaneContext.QuoteFunction(2064) || columnIndex < PaneContext.QuoteFunction(2068))
+            {
+                return;
+            }
+            for (int i = PaneContext.QuoteFunction(2072); i < columnCount; i += PaneContext.QuoteFunction(2076))
+            {
+                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), rowIndex)), i)), simple_wex_bot.Menu.QuoteFunction());
+            }
+            if (columnIndex > PaneContext.QuoteFunction(2080))
+            {
+                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(4715));
+            }
+            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2084))), columnIndex)), TemplateService.QuoteFunction());
+        }
+        void OpenTextFile(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ag), PaneContext.QuoteFunction(2088)), PaneContext.QuoteFunction(2092) != 0);
+            }
+            catch
+            {
+            }
+        }
+        void EditClient(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ag), PaneContext.QuoteFunction(2096)), PaneContext.QuoteFunction(2100) != 0);
+            }
+            catch
+            {
+            }
+        }
+        void EditNetwork(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ab), PaneContext.QuoteFunction(2104)), PaneContext.QuoteFunction(2108) != 0);
+            }
+            catch
+            {
+            }
+        }
+        void HideDatabase(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ab), PaneContext.QuoteFunction(2112)), PaneContext.QuoteFunction(2116) != 0);
+            }
+            catch
+            {
+            }
+            // Column 0 is ignored. rowIndex is not checked here, so a failing cell read is
+            // swallowed and dn keeps its previous text.
+            int columnIndex = SymbolService.QuoteFunction(e);
+            int rowIndex = AddinLayout.QuoteFunction(e);
+            if (columnIndex == 0)
+            {
+                return;
+            }
+            try
+            {
+                SelectionInfo.QuoteFunction(dn, ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), rowIndex)), columnIndex))));
+            }
+            catch
+            {
+            }
+        }
+        void HideStream(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(z), PaneContext.QuoteFunction(2120)), PaneContext.QuoteFunction(2124) != 0);
+            }
+            catch
+            {
+            }
+        }
+        void CopyFunction(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(z), PaneContext.QuoteFunction(2128)), PaneContext.QuoteFunction(2132) != 0);
+            }
+            catch
+            {
+            }
+        }
+        /// <summary>
+        /// Sends one request per listed row of ak, using the value in a fixed column. It then
+        /// empties ak and refreshes ak and ag.
+        /// </summary>
+        void EditClient()
+        {
+            // The grid's row count minus a constant. When nothing is left, the method returns
+            // without sending any requests.
+            int rowCount = PartitionInvoker.QuoteFunction(ak) - PaneContext.QuoteFunction(2136);
+            if (rowCount == 0)
+            {
+                return;
+            }
+            JObject json;
+            string method = OutlineLoader.QuoteFunction(4875);
+            for (int i = PaneContext.QuoteFunction(2140); i < rowCount; i += PaneContext.QuoteFunction(2152))
+            {
+                string response = OpenTextFile(ImageDictionary.QuoteFunction(method, OutlineLoader.QuoteFunction(4898), ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ak), i)), PaneContext.QuoteFunction(2144))))));
+                // The first failed reply stops the loop. Later rows are not sent, and the grid is
+                // not cleared or refreshed.
+                if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2148))
+                {
+                    return;
+                }
+                json = FunctionTree.QuoteFunction(response);
+                // Each reply is passed on as soon as it arrives, so earlier rows stay processed
+                // even if a later one fails.
+                QuoteFunction(json);
+            }
+            ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(ak));
+            LineInfo.QuoteFunction(ak);
+            LineInfo.QuoteFunction(ag);
+            j = PaneContext.QuoteFunction(2156);
+        }
+        void EditClient(object sender, EventArgs e)
+        {
+            EditClient();
+        }
+        /// <summary>
+        /// Resets one fixed row of ac, asks for confirmation, then sends a request for each row of
+        /// aj in the same way as EditClient().
+        /// </summary>
+        void EditNetwork(object sender, EventArgs e)
+        {
+            EditNetwork();
+            for (int column = PaneContext.QuoteFunction(2160); column <= PaneContext.QuoteFunction(2172); column += PaneContext.QuoteFunction(2168))
+            {
+                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(2164))), column)), simple_wex_bot.Menu.QuoteFunction());
+            }
+            // This dialog result cancels the action before any request is made. The row reset
+            // above has already happened.
+            if ((int)SymbolStack.QuoteFunction(OutlineLoader.QuoteFunction(4919), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons)PaneContext.QuoteFunction(2176)) == PaneContext.QuoteFunction(2180))
+            {
+                return;
+            }
+            int rowCount = PartitionInvoker.QuoteFunction(aj) - PaneContext.QuoteFunction(2184);
+            if (rowCount == 0)
+            {
+                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(5063));
+                return;
+            }
+            JObject json;
+            string method = OutlineLoader.QuoteFunction(4875);
+            for (int i = PaneContext.QuoteFunction(2188); i < rowCount; i += PaneContext.QuoteFunction(2200))
+            {
+                string response = OpenTextFile(ImageDictionary.QuoteFunction(method, OutlineLoader.QuoteFunction(4898), ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), i)), PaneContext.QuoteFunction(2192))))));
+                if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2196))
+                {
+                    return;
+                }
+                json = FunctionTree.QuoteFunction(response);
+                QuoteFunction(json);
+            }
+            ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(aj));
+            LineInfo.QuoteFunction(aj);
+            LineInfo.QuoteFunction(ag);
+            k = PaneContext.QuoteFunction(2204);
+        }
+        /// <summary>
+        /// Refresh handler. It queries the account, passes the reply on, appends trade lines to two
+        /// log files and then calls DisableDrive().
+        /// </summary>
+        void HideDatabase(object sender, EventArgs e)
+        {
+            // Every exit passes through DiskResolver on ah again, so the state set here is always
+            // replaced before returning.
+            DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2208) != 0);
+            string method = OutlineLoader.QuoteFunction(1114);
+            string response = OpenTextFile(method);
+            if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2212))
+            {
+                DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2216) != 0);
+                return;
+            }
+            JObject json = FunctionTree.QuoteFunction(response);
+            if (ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221)).Value<int>() == 0)
+            {
+                DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2220) != 0);
+                return;
+            }
+            // A zero in this nested field resets k and j, the same fields EditClient() and
+            // EditNetwork() set after their loops.
+            if (DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(5126)).Value<int>() == 0)
+            {
+                k = PaneContext.QuoteFunction(2224);
+                j = PaneContext.QuoteFunction(2228);
+            }
+            QuoteFunction(json);
+            // Any failing cell read or file write skips all logging silently. DisableDrive() and
+            // the final DiskResolver call still run because they come after the catch.
+            try
+            {
+                // The summary uses the same co cells as the log lines plus p. It decides below
+                // whether anything is written.
+                string summaryFormat = OutlineLoader.QuoteFunction(5149);
+                object[] summaryValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2232));
+                summaryValues[PaneContext.QuoteFunction(2236)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2240))), PaneContext.QuoteFunction(2244))));
+                summaryValues[PaneContext.QuoteFunction(2248)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2252))), PaneContext.QuoteFunction(2256))));
+                summaryValues[PaneContext.QuoteFunction(2260)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2264))), PaneContext.QuoteFunction(2268))));
+                summaryValues[PaneContext.QuoteFunction(2272)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2276))), PaneContext.QuoteFunction(2280))));
+                summaryValues[PaneContext.QuoteFunction(2284)] = p;
+                string summary = OutlineSettings.QuoteFunction(summaryFormat, summaryValues);
+
+                string firstLineFormat = OutlineLoader.QuoteFunction(5307);
+                object[] firstLineValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2288));
+                DateTime firstDate = EditorInvoker.QuoteFunction();
+                firstLineValues[PaneContext.QuoteFunction(2292)] = ConfigEditor.QuoteFunction(ref firstDate, OutlineLoader.QuoteFunction(5489));
+                firstLineValues[PaneContext.QuoteFunction(2296)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2300))), PaneContext.QuoteFunction(2304))));
+                firstLineValues[PaneContext.QuoteFunction(2308)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2312))), PaneContext.QuoteFunction(2316))));
+                firstLineValues[PaneContext.QuoteFunction(2320)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2324))), PaneContext.QuoteFunction(2328))));
+                firstLineValues[PaneContext.QuoteFunction(2332)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2336))), PaneContext.QuoteFunction(2340))));
+                firstLineValues[PaneContext.QuoteFunction(2344)] = p;
+                firstLineValues[PaneContext.QuoteFunction(2348)] = n;
+                string firstLine = OutlineSettings.QuoteFunction(firstLineFormat, firstLineValues);
+
+                string secondLineFormat = OutlineLoader.QuoteFunction(5528);
+                object[] secondLineValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2352));
+                DateTime secondDate = EditorInvoker.QuoteFunction();
+                secondLineValues[PaneContext.QuoteFunction(2356)] = ConfigEditor.QuoteFunction(ref secondDate, OutlineLoader.QuoteFunction(5730));
+                secondLineValues[PaneContext.QuoteFunction(2360)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2364))), PaneContext.QuoteFunction(2368))));
+                secondLineValues[PaneContext.QuoteFunction(2372)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2376))), PaneContext.QuoteFunction(2380))));
+                secondLineValues[PaneContext.QuoteFunction(2384)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2388))), PaneContext.QuoteFunction(2392))));
+                secondLineValues[PaneContext.QuoteFunction(2396)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2400))), PaneContext.QuoteFunction(2404))));
+                secondLineValues[PaneContext.QuoteFunction(2408)] = p;
+                secondLineValues[PaneContext.QuoteFunction(2412)] = n;
+                string secondLine = OutlineSettings.QuoteFunction(secondLineFormat, secondLineValues);
+
+                // The write depends on comparing the summary with t. t is set to the summary only
+                // after both files are written, so a failure part-way leaves t unchanged.
+                if (AddinContext.QuoteFunction(summary, t))
+                {
+                    // Both paths are built from r, a date formatted with the same pattern, and u.
+                    // They differ only in the final part.
+                    string[] firstPathParts = DialogScope.QuoteFunction(PaneContext.QuoteFunction(2416));
+                    firstPathParts[PaneContext.QuoteFunction(2420)] = r;
+                    firstPathParts[PaneContext.QuoteFunction(2424)] = OutlineLoader.QuoteFunction(811);
+                    DateTime firstFileDate = EditorInvoker.QuoteFunction();
+                    firstPathParts[PaneContext.QuoteFunction(2428)] = ConfigEditor.QuoteFunction(ref firstFileDate, OutlineLoader.QuoteFunction(5769));
+                    firstPathParts[PaneContext.QuoteFunction(2432)] = OutlineLoader.QuoteFunction(5780);
+                    firstPathParts[PaneContext.QuoteFunction(2436)] = u;
+                    firstPathParts[PaneContext.QuoteFunction(2440)] = OutlineLoader.QuoteFunction(5783);
+                    // Each writer is closed right after its single line, so the file is not held
+                    // open between refreshes.
+                    StreamWriter firstWriter = MenuAttribute.QuoteFunction(PaneQueue.QuoteFunction(firstPathParts), PaneContext.QuoteFunction(2444) != 0);
+                    SolutionService.QuoteFunction(firstWriter, firstLine);
+                    ContextScope.QuoteFunction(firstWriter);
+
+                    string[] secondPathParts = DialogScope.QuoteFunction(PaneContext.QuoteFunction(2448));
+                    secondPathParts[PaneContext.QuoteFunction(2452)] = r;
+                    secondPathParts[PaneContext.QuoteFunction(2456)] = OutlineLoader.QuoteFunction(811);
+                    DateTime secondFileDate = EditorInvoker.QuoteFunction();
+                    secondPathParts[PaneContext.QuoteFunction(2460)] = ConfigEditor.QuoteFunction(ref secondFileDate, OutlineLoader.QuoteFunction(5769));
+                    secondPathParts[PaneContext.QuoteFunction(2464)] = OutlineLoader.QuoteFunction(5780);
+                    secondPathParts[PaneContext.QuoteFunction(2468)] = u;
+                    secondPathParts[PaneContext.QuoteFunction(2472)] = OutlineLoader.QuoteFunction(5810);
+                    StreamWriter secondWriter = MenuAttribute.QuoteFunction(PaneQueue.QuoteFunction(secondPathParts), PaneContext.QuoteFunction(2476) != 0);
+                    // Before writing, one fixed substring is replaced in the second line only.
+                    SolutionService.QuoteFunction(secondWriter, ToolbarSerializer.QuoteFunction(secondLine, OutlineLoader.QuoteFunction(5849), ProcessScope.firstTimer));
+                    ContextScope.QuoteFunction(secondWriter);
+                    t = summary;
+                }
+            }
+            catch
+            {
+            }
+            DisableDrive();
+            DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2480) != 0);
+        }
+    }
+}

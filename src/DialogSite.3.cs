@@ -1,0 +1,286 @@
+#pragma warning disable 1591
+
+namespace simple_wex_bot
+{
+    public sealed partial class DialogSite : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Handles an event: reloads the trade history from disk, rebuilds both trade grids and
+        /// rewrites the summary cells. The state of an is set on entry and set again on every exit
+        /// path.
+        /// </summary>
+        private void HideStream(object firstTimer, System.EventArgs nextAddress)
+        {
+            DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2484) != 0);
+            string source = OutlineLoader.QuoteFunction(1114);
+            source = GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(5852), n);
+            Newtonsoft.Json.Linq.JObject json;
+            // The whole file is read on each call, so history read here runs up to three times per
+            // call.
+            string content = OpenTextFile(source);
+            // Content below the threshold returns before any field is reset, so the accumulators,
+            // counters and grids keep what the last full pass left.
+            if (SelectionHelper.QuoteFunction(content) < PaneContext.QuoteFunction(2488))
+            {
+                DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2492) != 0);
+                return;
+            }
+
+            // These are fields, and the loop only adds to them, so they must be reset here or each
+            // call would add onto the last call's volume and total.
+            wrapperMap = PaneContext.fv(2496);
+            nextColor = PaneContext.fv(2504);
+            // Start value for the largest amount; only second-kind entries raise it.
+            double maxAmount = PaneContext.fv(2512);
+            json = FunctionTree.QuoteFunction(content);
+            // Both grids go through the same two calls before any row is appended at the Add calls
+            // below. This order holds on the failure path too, which returns after these calls.
+            ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(aj));
+            LineInfo.QuoteFunction(aj);
+            ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(ak));
+            LineInfo.QuoteFunction(ak);
+            // A zero in this field of the response takes the failure path. The grids have already
+            // been processed, but the count, maximum and summary cells are not rewritten.
+            if (Newtonsoft.Json.Linq.Extensions.Value<int>(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221))) == 0)
+            {
+                // j and k are set only when the response's message field matches this text;
+                // otherwise they keep their values from earlier calls.
+                if (GroupSettings.QuoteFunction(Newtonsoft.Json.Linq.Extensions.Value<string>(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(5889))), OutlineLoader.QuoteFunction(5900)))
+                {
+                    j = PaneContext.QuoteFunction(2520);
+                    k = PaneContext.QuoteFunction(2524);
+                }
+
+                // Same condition as after the loop: SplitClient runs only while j is 0.
+                if (!ConnectionDictionary.QuoteFunction(ao) && j == 0)
+                {
+                    this.SplitClient();
+                }
+
+                DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2528) != 0);
+                return;
+            }
+
+            // Each entry is keyed by its property name. The loop reads every field back through
+            // that key instead of through the entry's own value.
+            Newtonsoft.Json.Linq.JObject entries = MenuStack.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)));
+            // The counters start over on each call, so j, l and m describe this pass only.
+            int firstCount = PaneContext.QuoteFunction(2532);
+            int secondCount = PaneContext.QuoteFunction(2536);
+            j = PaneContext.QuoteFunction(2540);
+            k = PaneContext.QuoteFunction(2544);
+            l = PaneContext.QuoteFunction(2548);
+            m = PaneContext.QuoteFunction(2552);
+            int nowStamp;
+            System.Collections.Generic.KeyValuePair<string, Newtonsoft.Json.Linq.JToken> entry;
+            int timestamp;
+            string timeText;
+            double firstTotal, secondTotal;
+            // nowStamp and each entry's timestamp meet in the recency check below, so both must
+            // count in the same unit from the same origin. The int cast truncates any fraction.
+            System.TimeSpan elapsed = DeploymentStream.QuoteFunction(ComponentFactory.QuoteFunction(), new System.DateTime(PaneContext.QuoteFunction(2556), PaneContext.QuoteFunction(2560), PaneContext.QuoteFunction(2564)));
+            nowStamp = (int)DomainTable.QuoteFunction(ref elapsed);
+            System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, Newtonsoft.Json.Linq.JToken>> enumerator = ProjectDictionary.QuoteFunction(entries);
+            System.DateTime epoch, entryTime;
+            object[] firstRow, secondRow;
+            try
+            {
+
+                // With no entries the loop does not run: both counts stay at their start values,
+                // maxAmount keeps its seed, and the summary cells below are still written.
+                while (IconDictionary.QuoteFunction(enumerator))
+                {
+                    entry = ActivityStream.QuoteFunction(enumerator);
+                    timestamp = TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5919)));
+                    string format = OutlineLoader.QuoteFunction(5954);
+                    // The epoch is rebuilt per entry from the same constants, so every entryTime
+                    // shares one origin.
+                    epoch = new System.DateTime(PaneContext.QuoteFunction(2568), PaneContext.QuoteFunction(2572), PaneContext.QuoteFunction(2576), PaneContext.QuoteFunction(2580), PaneContext.QuoteFunction(2584), PaneContext.QuoteFunction(2588), PaneContext.QuoteFunction(2592));
+                    entryTime = SolutionHelper.QuoteFunction(ref epoch, timestamp);
+                    timeText = ConfigService.QuoteFunction(format, ContextSerializer.QuoteFunction(ref entryTime));
+                    // Entries whose type matches neither text add to no total and no grid. They
+                    // still run the timestamp and format work above.
+                    if (GroupSettings.QuoteFunction(ToolboxManager.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5987))), OutlineLoader.QuoteFunction(2130)))
+                    {
+                        // Volume adds the amount field times nextValues. With amount 2 and
+                        // nextValues 3, volume grows by 6.
+                        wrapperMap += (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * nextValues;
+                        firstTotal = PaneContext.fv(2596);
+                        // Row total is amount times the other numeric field, e.g. 2 × 150 = 300.
+                        // This value is added to nextColor and shown in the row.
+                        firstTotal = (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009)));
+                        nextColor += firstTotal;
+                        // First-kind rows go to grid ak, not aj.
+                        System.Windows.Forms.DataGridViewRowCollection firstRows = DiskQueue.QuoteFunction(ak);
+                        // Cell order: the other field, amount, row total, formatted time, entry
+                        // key. The grid's columns must match this order.
+                        firstRow = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2604));
+                        firstRow[PaneContext.QuoteFunction(2608)] = DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009));
+                        firstRow[PaneContext.QuoteFunction(2612)] = DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996));
+                        firstRow[PaneContext.QuoteFunction(2616)] = firstTotal;
+                        firstRow[PaneContext.QuoteFunction(2620)] = timeText;
+                        firstRow[PaneContext.QuoteFunction(2624)] = DeploymentToken.QuoteFunction(ref entry);
+                        int firstIndex = OutlineStack.QuoteFunction(firstRows, firstRow);
+                        firstCount += PaneContext.QuoteFunction(2628);
+                        // j follows firstCount, so after the loop j is 0 only when no first-kind
+                        // entry was seen.
+                        j = firstCount;
+                    }
+
+                    // m is set on every pass, whatever the entry's type.
+                    m = firstCount;
+                    // This is a separate test, not an else, so each entry is checked against both
+                    // types.
+                    if (GroupSettings.QuoteFunction(ToolboxManager.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5987))), OutlineLoader.QuoteFunction(2137)))
+                    {
+                        wrapperMap += (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * nextValues;
+                        secondTotal = PaneContext.fv(2632);
+                        secondTotal = (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009)));
+                        nextColor += secondTotal;
+                        // Second-kind rows go to grid aj.
+                        System.Windows.Forms.DataGridViewRowCollection secondRows = DiskQueue.QuoteFunction(aj);
+                        secondRow = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2640));
+                        secondRow[PaneContext.QuoteFunction(2644)] = DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009));
+                        secondRow[PaneContext.QuoteFunction(2648)] = DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996));
+                        secondRow[PaneContext.QuoteFunction(2652)] = secondTotal;
+                        secondRow[PaneContext.QuoteFunction(2656)] = timeText;
+                        secondRow[PaneContext.QuoteFunction(2660)] = DeploymentToken.QuoteFunction(ref entry);
+                        int secondIndex = OutlineStack.QuoteFunction(secondRows, secondRow);
+                        // Strict comparison: a tie does not replace the current maximum. Only
+                        // second-kind entries reach this check.
+                        if (maxAmount < PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009))))
+                        {
+                            maxAmount = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009)));
+                        }
+
+                        secondCount += PaneContext.QuoteFunction(2664);
+                        // k counts second-kind entries newer than the window before nowStamp. An
+                        // entry exactly at the window edge is not counted.
+                        if (nowStamp - PaneContext.QuoteFunction(2668) < timestamp)
+                        {
+                            k += PaneContext.QuoteFunction(2672);
+                        }
+                    }
+
+                    l = secondCount;
+                }
+            }
+            finally
+            {
+                // The enumerator is released even if reading an entry throws.
+                if (enumerator != null)
+                {
+                    BitmapDictionary.QuoteFunction(enumerator);
+                }
+            }
+
+            // Shows the second-kind count and the largest amount from this pass.
+            SelectionInfo.QuoteFunction(ds, FunctionService.QuoteFunction(ref l));
+            SelectionInfo.QuoteFunction(du, FileCollection.QuoteFunction(ref maxAmount));
+            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2676))), PaneContext.QuoteFunction(2680)), NetworkToken.QuoteFunction(ref wrapperMap, OutlineLoader.QuoteFunction(6018)));
+            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2684))), PaneContext.QuoteFunction(2688)), NetworkToken.QuoteFunction(ref nextColor, OutlineLoader.QuoteFunction(6018)));
+            System.Windows.Forms.DataGridViewCell totalCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2692))), PaneContext.QuoteFunction(2696));
+            // The new total is the cell's current value plus this pass's nextColor, so it builds
+            // up across calls rather than being recomputed. For example, 1000 in the cell and
+            // nextColor 250 give 1250; the same history on the next call gives 1500.
+            double total = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2700))), PaneContext.QuoteFunction(2704)))) + nextColor;
+            ControlDictionary.QuoteFunction(totalCell, NetworkToken.QuoteFunction(ref total, OutlineLoader.QuoteFunction(6018)));
+            // Same check as on the failure path, so SplitClient runs on both paths whenever no
+            // first-kind entry was seen.
+            if (!ConnectionDictionary.QuoteFunction(ao) && j == 0)
+            {
+                this.SplitClient();
+            }
+
+            DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2708) != 0);
+        }
+
+        private void CopyFunction(object firstTimer, System.EventArgs nextAddress)
+        {
+        }
+
+        /// <summary>
+        /// Sets the state of bj, ap, ao and cj, then of an, each from a flag constant.
+        /// </summary>
+        private void RemoveCondition(object firstTimer, System.EventArgs nextAddress)
+        {
+            RegistryToken.QuoteFunction(bj, PaneContext.QuoteFunction(2712) != 0);
+            RegistryToken.QuoteFunction(ap, PaneContext.QuoteFunction(2716) != 0);
+            RegistryToken.QuoteFunction(ao, PaneContext.QuoteFunction(2720) != 0);
+            RegistryToken.QuoteFunction(cj, PaneContext.QuoteFunction(2724) != 0);
+            DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2728) != 0);
+        }
+
+        /// <summary>
+        /// Copies balance figures from a response object into cells of grids co, ag and ai.
+        /// </summary>
+        private void QuoteFunction(Newtonsoft.Json.Linq.JObject firstTimer)
+        {
+            // Every exception is swallowed. A failure partway leaves the cells before it updated
+            // and the cells after it unchanged.
+            try
+            {
+                // A zero in this field writes the response's message field to ar and leaves every
+                // cell as it was.
+                if (TemplateResolver.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4221))) == 0)
+                {
+                    PackageScope.QuoteFunction(ar, ToolboxManager.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(5889))));
+                    return;
+                }
+
+                // The p field of the nested object goes into a co cell unscaled.
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2732))), PaneContext.QuoteFunction(2736)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)));
+                // Each of these seven blocks moves one numeric field of the nested object into the
+                // next ag row, one field per row.
+                System.Windows.Forms.DataGridViewCell firstCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2740))), PaneContext.QuoteFunction(2744));
+                double firstValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1129)));
+                ControlDictionary.QuoteFunction(firstCell, NetworkToken.QuoteFunction(ref firstValue, OutlineLoader.QuoteFunction(6018)));
+                System.Windows.Forms.DataGridViewCell secondCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2748))), PaneContext.QuoteFunction(2752));
+                double secondValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1228)));
+                ControlDictionary.QuoteFunction(secondCell, NetworkToken.QuoteFunction(ref secondValue, OutlineLoader.QuoteFunction(6018)));
+                System.Windows.Forms.DataGridViewCell thirdCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2756))), PaneContext.QuoteFunction(2760));
+                double thirdValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1235)));
+                ControlDictionary.QuoteFunction(thirdCell, NetworkToken.QuoteFunction(ref thirdValue, OutlineLoader.QuoteFunction(6018)));
+                System.Windows.Forms.DataGridViewCell fourthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2764))), PaneContext.QuoteFunction(2768));
+                double fourthValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1242)));
+                ControlDictionary.QuoteFunction(fourthCell, NetworkToken.QuoteFunction(ref fourthValue, OutlineLoader.QuoteFunction(6018)));
+                System.Windows.Forms.DataGridViewCell fifthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2772))), PaneContext.QuoteFunction(2776));
+                double fifthValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1249)));
+                ControlDictionary.QuoteFunction(fifthCell, NetworkToken.QuoteFunction(ref fifthValue, OutlineLoader.QuoteFunction(6018)));
+                System.Windows.Forms.DataGridViewCell sixthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2780))), PaneContext.QuoteFunction(2784));
+                double sixthValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1256)));
+                ControlDictionary.QuoteFunction(sixthCell, NetworkToken.QuoteFunction(ref sixthValue, OutlineLoader.QuoteFunction(6018)));
+                System.Windows.Forms.DataGridViewCell seventhCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2788))), PaneContext.QuoteFunction(2792));
+                double seventhValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1263)));
+                ControlDictionary.QuoteFunction(seventhCell, NetworkToken.QuoteFunction(ref seventhValue, OutlineLoader.QuoteFunction(6018)));
+                // The p field is written to eight ai rows, each times its own constant factor. The
+                // row after these gets it unscaled.
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2796))), PaneContext.QuoteFunction(2800)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2804));
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2812))), PaneContext.QuoteFunction(2816)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2820));
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2828))), PaneContext.QuoteFunction(2832)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2836));
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2844))), PaneContext.QuoteFunction(2848)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2852));
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2860))), PaneContext.QuoteFunction(2864)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2868));
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2876))), PaneContext.QuoteFunction(2880)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2884));
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2892))), PaneContext.QuoteFunction(2896)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2900));
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2908))), PaneContext.QuoteFunction(2912)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2916));
+                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2924))), PaneContext.QuoteFunction(2928)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)));
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Sets the state of bj, ao and ap, then an, then cj and cl, each from a flag constant.
+        /// </summary>
+        private void PrintView(object firstTimer, System.EventArgs nextAddress)
+        {
+            RegistryToken.QuoteFunction(bj, PaneContext.QuoteFunction(2932) != 0);
+            RegistryToken.QuoteFunction(ao, PaneContext.QuoteFunction(2936) != 0);
+            RegistryToken.QuoteFunction(ap, PaneContext.QuoteFunction(2940) != 0);
+            DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2944) != 0);
+            RegistryToken.QuoteFunction(cj, PaneContext.QuoteFunction(2948) != 0);
+            RegistryToken.QuoteFunction(cl, PaneContext.QuoteFunction(2952) != 0);
+        }
+    }
+}

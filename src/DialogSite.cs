@@ -1,0 +1,784 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Data.SqlServerCe;
+using System.ComponentModel;
+using System.Windows.Forms.DataVisualization.Charting;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+using System.Net.Sockets;
+using System.Windows.Forms.VisualStyles;
+using simple_wex_bot.Properties;
+using System.Net.Security;
+using System.Windows.Forms.Design;
+using System.Net.NetworkInformation;
+using System.Security.Cryptography;
+using System.Management;
+
+namespace simple_wex_bot
+{
+    public sealed partial class DialogSite : Form
+    {
+        private SqlCeConnection dbConnection;
+        private SqlCeCommand dbCommand;
+        private SqlCeDataReader dbReader;
+
+        #region Constructor
+
+        private double markList = 0;
+        private double segmentMap = 0;
+        private double stepList = 0;
+        private double userDataMap;
+        private double messageSet;
+        private double nextCancel;
+        private double nextNode;
+        private double nextValues;
+        private double rootNode;
+        private double querySet;
+        private double queryMap;
+        private double captionDisposed;
+        private double containerInstance;
+        private double lastName;
+        private double propStoreDisposed;
+        private double messageEnabled;
+        private double userDataID;
+        private double filter;
+        private double reasonEnabled;
+        private double outputInitialized;
+        private double urlPosition;
+        private double managerList;
+        private double currentOptions;
+        private double keywordsList;
+        private double namePosition;
+        private double timerLength;
+        private double sessionSet;
+        private double currentVersion;
+        private int indexOne;
+        private int indexTwo;
+        private int indexThree;
+        private int intervalLimit;
+        private int indexFour;
+        private double firstPropStore;
+        private double wrapperMap;
+        private double nextColor;
+        private double messageDisposed;
+        /// <summary>
+        /// One-shot rate override, consumed and reset by SplitClient.
+        /// </summary>
+        private double parentUrl;
+
+        private IContainer components;
+        private System.Windows.Forms.Timer timer1;
+        private DataGridView dataGridView1;
+        private Label label1;
+        private DataGridView dataGridView2;
+        private DataGridView dataGridView3;
+        private TextBox keyTextBox;
+        private TextBox secretTextBox;
+        private Button button1;
+        private DataGridView balanceGrid;
+        private System.Windows.Forms.Timer timer2;
+        private DataGridView dataGridView4;
+        private DataGridView dataGridView5;
+        private DataGridView dataGridView6;
+        private Button button2;
+        private Button button3;
+        private System.Windows.Forms.Timer timer3;
+        private Button button4;
+        private Button button5;
+        private StatusStrip statusStrip1;
+        private ToolStripStatusLabel statusLabel1;
+        private ToolStripStatusLabel statusLabel2;
+        private DataGridViewTextBoxColumn column1;
+        private DataGridViewTextBoxColumn column2;
+        private DataGridViewTextBoxColumn column3;
+        private DataGridViewTextBoxColumn column4;
+        private DataGridViewTextBoxColumn column5;
+        private DataGridViewTextBoxColumn column6;
+        private DataGridViewTextBoxColumn column7;
+        private DataGridViewTextBoxColumn column8;
+        private DataGridViewTextBoxColumn column9;
+        private DataGridViewTextBoxColumn column10;
+        private DataGridViewTextBoxColumn column11;
+        private DataGridViewTextBoxColumn column12;
+        private DataGridViewTextBoxColumn column13;
+        private DataGridViewTextBoxColumn column14;
+        private System.Windows.Forms.Timer timer4;
+        public ComboBox comboBox1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private TextBox textBox1;
+        private TextBox textBox2;
+        private Button button6;
+        private Label label5;
+        private Button button7;
+        private Button button8;
+        private Label label6;
+        private Label label7;
+        private DataGridViewTextBoxColumn column15;
+        private DataGridViewTextBoxColumn column16;
+        private DataGridViewTextBoxColumn column17;
+        private DataGridViewTextBoxColumn column18;
+        private DataGridViewTextBoxColumn column19;
+        private DataGridViewTextBoxColumn column20;
+        private DataGridViewTextBoxColumn column21;
+        private DataGridViewTextBoxColumn column22;
+        private DataGridViewTextBoxColumn column23;
+        private DataGridViewTextBoxColumn column24;
+        private Button button9;
+        private Button button10;
+        private Button button11;
+        private Button button12;
+        private ToolTip toolTip1;
+        private Button button13;
+        private TextBox textBox3;
+        private Button button14;
+        private DataGridView dataGridView7;
+        private DataGridViewTextBoxColumn column25;
+        private DataGridViewTextBoxColumn column26;
+        private DataGridViewTextBoxColumn column27;
+        private DataGridViewTextBoxColumn column28;
+        private DataGridViewTextBoxColumn column29;
+        private DataGridViewTextBoxColumn column30;
+        private DataGridViewTextBoxColumn column31;
+        private DataGridViewTextBoxColumn column32;
+        private DataGridViewTextBoxColumn column33;
+        private DataGridViewTextBoxColumn rootData;
+        private TextBox textBox4;
+        private Button button15;
+        private TextBox textBox5;
+        private TrackBar trackBar1;
+        private Label label8;
+        private System.Windows.Forms.Timer timer5;
+        private Label label9;
+        private TrackBar trackBar2;
+        private DataGridViewTextBoxColumn containerCollection;
+        private DataGridViewTextBoxColumn outputEnabled;
+        private DataGridViewTextBoxColumn lockCount;
+        private DataGridViewTextBoxColumn addressSet;
+        private Button button16;
+        private Button button17;
+        private ComboBox comboBox2;
+        private Label label10;
+        private Label label11;
+        private TextBox textBox6;
+        private Label label12;
+        private TextBox textBox7;
+        private Label label13;
+        private Label label14;
+        private Label label15;
+        private TextBox textBox8;
+        private Label label16;
+        private TextBox textBox9;
+        private TextBox textBox10;
+        private System.Windows.Forms.Timer timer6;
+        private Label label17;
+        private TextBox textBox11;
+        private Panel panel1;
+        private Label label18;
+        private Panel panel2;
+        private Label label19;
+        private Panel panel3;
+        private Label label20;
+        private DataGridViewTextBoxColumn lockHandle;
+        private DataGridViewTextBoxColumn previousNode;
+        private DataGridViewTextBoxColumn idDisposed;
+        private DataGridViewTextBoxColumn wrapperID;
+        private DataGridViewTextBoxColumn firstCategory;
+        private DataGridViewTextBoxColumn nextQuery;
+        private DataGridViewTextBoxColumn propStoreInitialized;
+        private DataGridViewTextBoxColumn nameList;
+        private DataGridViewTextBoxColumn valuesID;
+        private DataGridViewTextBoxColumn activeNode;
+        private DataGridViewTextBoxColumn cancelInstance;
+        private DataGridViewTextBoxColumn namesCount;
+        private DataGridViewTextBoxColumn managerInstance;
+        private DataGridViewTextBoxColumn lastCategory;
+        private DataGridViewTextBoxColumn childNames;
+        private DataGridViewTextBoxColumn lockMap;
+        private DataGridViewTextBoxColumn uri;
+        private Button button18;
+        private Label label21;
+        private Label counterLabel;
+        private Panel panel4;
+        private DataGridView dataGridView8;
+        private Label label22;
+        private System.Windows.Forms.Timer timer7;
+        private Button button19;
+        private DataGridViewTextBoxColumn valuesToken;
+        private DataGridViewTextBoxColumn addressMap;
+        private DataGridViewTextBoxColumn activeNames;
+        private DataGridViewTextBoxColumn cancelDisposed;
+        private Button button20;
+        public ComboBox comboBox3;
+
+        private string firstTimer = OutlineLoader.QuoteFunction(20280);
+        private string nextAddress = "";
+        private string sessionCount = "";
+        private string apiKey = "";
+        private string apiSecret = "";
+        private string pair = OutlineLoader.QuoteFunction(6275);
+        private string baseCurrency = "";
+        private string quoteCurrency = "";
+        private string appDataPath = StoreHelper.QuoteFunction((Environment.SpecialFolder)PaneContext.QuoteFunction(7864));
+        private string dataFolder = "";
+        private string applicationPath = DirectoryConverter.QuoteFunction();
+        private string statusText = "";
+        private string accountName = OutlineLoader.QuoteFunction(20436);
+        string[] pageDictionary = NetworkEventArgs.QuoteFunction();
+        Random instanceMap = new Random();
+
+        public DialogSite()
+        {
+            HideDatabase();
+            VectorDesigner.QuoteFunction(EmulatorSettings.QuoteFunction(), TextFileScope.QuoteFunction(OutlineLoader.QuoteFunction(20449)));
+        }
+        #endregion
+
+        /// <summary>
+        /// A failure setting the attributes on the two directories is reported and the form handler
+        /// is called, but the copy below still runs. Any failure of the copy is ignored.
+        /// </summary>
+        private void PrepareFolders()
+        {
+            try
+            {
+                DirectoryInfo dirInfo = ResourceResolver.QuoteFunction(GroupStack.QuoteFunction(appDataPath, OutlineLoader.QuoteFunction(1)));
+                DiskSet.QuoteFunction(dirInfo, (FileAttributes)PaneContext.QuoteFunction(0));
+
+                dirInfo = ResourceResolver.QuoteFunction(GroupStack.QuoteFunction(appDataPath, OutlineLoader.QuoteFunction(24)));
+                DiskSet.QuoteFunction(dirInfo, (FileAttributes)PaneContext.QuoteFunction(4));
+            }
+            catch
+            {
+                DialogResult iconKey = PcitureType.QuoteFunction(ImageDictionary.QuoteFunction(OutlineLoader.QuoteFunction(55), appDataPath, OutlineLoader.QuoteFunction(24)));
+
+                StreamEventArgs.QuoteFunction(this);
+            }
+
+
+            try
+            {
+                string folderPath = GroupStack.QuoteFunction(PartitionScope.QuoteFunction(applicationPath), OutlineLoader.QuoteFunction(100));
+                ActivitySite.QuoteFunction(folderPath, BitmapConverter.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(125)));
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Makes at most two connection attempts. retry is set on both branches of the first catch,
+        /// so the second attempt always follows a first failure. The second attempt uses a
+        /// different connection format string, and its failure stops the timers and reports, with
+        /// no third attempt.
+        /// </summary>
+        private void SearchSolution()
+        {
+            bool retry = false;
+            try
+            {
+                firstTimer = ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(140), GroupStack.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(282)));
+                dbConnection = MenuInvoker.QuoteFunction(firstTimer);
+                AssemblyScope.QuoteFunction(dbConnection);
+                dbCommand = StoreConverter.QuoteFunction(dbConnection);
+            }
+            catch (Exception ex)
+            {
+                string sourcePath = GroupStack.QuoteFunction(PartitionScope.QuoteFunction(applicationPath), OutlineLoader.QuoteFunction(100));
+                DialogResult iconKey = PcitureType.QuoteFunction(ToolboxManager.QuoteFunction(ex));
+
+                // When the database file exists, the timers are stopped, the error is shown and
+                // the form handler is called. Otherwise a copy is made from the application folder
+                // before the retry.
+                if (ActivityToken.QuoteFunction(GroupStack.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(282))))
+                {
+                    DiskResolver.QuoteFunction(timer1, PaneContext.QuoteFunction(8) != 0);
+                    DiskResolver.QuoteFunction(timer2, PaneContext.QuoteFunction(12) != 0);
+                    DiskResolver.QuoteFunction(timer3, PaneContext.QuoteFunction(16) != 0);
+                    DialogResult errorResult = PcitureFactory.QuoteFunction(OutlineLoader.QuoteFunction(299), ToolboxManager.QuoteFunction(ex));
+                    StreamEventArgs.QuoteFunction(this);
+                }
+                else
+                {
+                    ActivitySite.QuoteFunction(sourcePath, BitmapConverter.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(125)));
+                }
+                retry = true;
+            }
+
+            if (retry)
+            {
+                try
+                {
+                    firstTimer = ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(483), GroupStack.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(282)));
+                    dbConnection = MenuInvoker.QuoteFunction(firstTimer);
+                    AssemblyScope.QuoteFunction(dbConnection);
+                    dbCommand = StoreConverter.QuoteFunction(dbConnection);
+                }
+                catch (Exception ex)
+                {
+                    DiskResolver.QuoteFunction(timer1, PaneContext.QuoteFunction(20) != 0);
+                    DiskResolver.QuoteFunction(timer2, PaneContext.QuoteFunction(24) != 0);
+                    DiskResolver.QuoteFunction(timer3, PaneContext.QuoteFunction(28) != 0);
+                    DialogResult errorResult = PcitureFactory.QuoteFunction(OutlineLoader.QuoteFunction(627), ToolboxManager.QuoteFunction(ex));
+                    StreamEventArgs.QuoteFunction(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the new counter to both counterLabel and the counter file and returns it as text.
+        /// minimum is a floor only on the success path. The fallback computed from time elapsed
+        /// since a fixed moment is not clamped by it.
+        /// </summary>
+        private string UpdateCounter(int minimum = 1)
+        {
+            int density = PaneContext.QuoteFunction(32);
+            string counterFile = CommandInfo.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(814));
+
+            try
+            {
+                // The file is read before the label is checked, so a missing or short file sends
+                // control to the fallback even when the label alone could have supplied the value.
+                string[] height = ImageTable.QuoteFunction(counterFile);
+                string urlQuery = height[PaneContext.QuoteFunction(36)];
+
+                // When the label text passes this comparison, the label's own value is the base.
+                // Otherwise the value from the file is used.
+                if (AddinContext.QuoteFunction(PaneSettings.QuoteFunction(counterLabel), OutlineLoader.QuoteFunction(833)))
+                {
+                    density = WindowService.QuoteFunction(PaneSettings.QuoteFunction(counterLabel));
+                    density += PaneContext.QuoteFunction(40);
+                }
+                else
+                {
+                    density = WindowService.QuoteFunction(urlQuery);
+                    density += PaneContext.QuoteFunction(44);
+                }
+
+                if (minimum > density)
+                {
+                    density = minimum;
+                }
+
+                SelectionInfo.QuoteFunction(counterLabel, FunctionService.QuoteFunction(ref density));
+            }
+            catch
+            {
+                TimeSpan elapsed = DeploymentStream.QuoteFunction(EditorInvoker.QuoteFunction(), new DateTime(PaneContext.QuoteFunction(48), PaneContext.QuoteFunction(52), PaneContext.QuoteFunction(56), PaneContext.QuoteFunction(60), PaneContext.QuoteFunction(64), PaneContext.QuoteFunction(68), PaneContext.QuoteFunction(72)));
+                // The cast to int drops any fraction of the elapsed amount.
+                density = (int)DomainTable.QuoteFunction(ref elapsed);
+            }
+
+            try
+            {            
+                SelectionInfo.QuoteFunction(counterLabel, FunctionService.QuoteFunction(ref density));
+                QueueInvoker.QuoteFunction(counterFile, FunctionService.QuoteFunction(ref density));
+            }
+            catch
+            {
+                StreamEventArgs.QuoteFunction(this);
+            }
+
+            return FunctionService.QuoteFunction(ref density);
+        }
+
+        private void SplitClient()
+        {
+            // Below intervalLimit only the form text is set, and none of the order logic runs.
+            if (DockingPaneScope.QuoteFunction(StreamEditor.QuoteFunction(trackBar2)) < intervalLimit)
+            {
+                SelectionInfo.QuoteFunction(this, ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(836), StreamEditor.QuoteFunction(trackBar2)));
+            }
+            else
+            {
+                SelectionInfo.QuoteFunction(this, "");
+
+                double lastPrice = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView7), PaneContext.QuoteFunction(76))), PaneContext.QuoteFunction(80))));
+
+                double funds = PaneContext.ReadDouble(84);
+                double rate = PaneContext.ReadDouble(92);
+                int rowCount = OptionsCollection.QuoteFunction(dataGridView4);
+
+                // The scan stops at the first row whose cell matches, and funds come from that
+                // row. If no row matches, funds keep their initial value.
+                for (int row = PaneContext.QuoteFunction(100); row < rowCount; row += PaneContext.QuoteFunction(120))
+                {
+                    if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView4), PaneContext.QuoteFunction(104))), row))), TemplateService.QuoteFunction()))
+                    {
+                        funds = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView4), PaneContext.QuoteFunction(108))), row)));
+
+                        double parentInstance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView4), PaneContext.QuoteFunction(112))), PaneContext.QuoteFunction(116))));
+                        // This value is read from a fixed row, not from the matching row. When it
+                        // exceeds funds only the form text changes, and the method goes on.
+                        if (parentInstance > funds)
+                        {
+                            SelectionInfo.QuoteFunction(this, OutlineLoader.QuoteFunction(925));
+                        }
+                        break;
+                    }
+                }
+
+                rowCount = OptionsCollection.QuoteFunction(dataGridView3);
+                for (int row = PaneContext.QuoteFunction(124); row < rowCount; row += PaneContext.QuoteFunction(152))
+                {
+                    if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(128))), row))), ResourceContext.QuoteFunction()))
+                    {
+                        rate = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(132))), row)));
+
+                        // parentUrl is a one-shot override. When it exceeds the threshold it
+                        // replaces the rate read from the grid for this pass and is reset at once,
+                        // so later passes go back to the grid value.
+                        if (parentUrl > PaneContext.ReadDouble(136))
+                        {
+                            rate = parentUrl;
+                            parentUrl = PaneContext.ReadDouble(144);
+                        }
+                        break;
+                    }
+                }
+
+                // If textBox7 cannot be parsed, the limit check is skipped and the request can
+                // still go out. Only a parsed limit below the rate stops it here.
+                try
+                {
+                    double doubleWidth = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(textBox7));
+
+                    if (doubleWidth < rate)
+                    {
+                        SelectionInfo.QuoteFunction(this, OutlineLoader.QuoteFunction(1065));
+                        return;
+                    }
+                }
+                catch
+                {
+
+                }
+
+                // All three conditions must hold for a request. Otherwise the method ends with no
+                // request and no message.
+                if (lastPrice > funds && rate > PaneContext.ReadDouble(156) && funds > PaneContext.ReadDouble(164))
+                {
+                    // amount is taken from the rate before it is cut down below, so the amount and
+                    // the sent rate use different precisions of the same price.
+                    double amount = funds / rate;
+                    amount = LineCollection.QuoteFunction(amount, PaneContext.QuoteFunction(172));
+                    if (GroupSettings.QuoteFunction(quoteCurrency, OutlineLoader.QuoteFunction(1129))
+                        || GroupSettings.QuoteFunction(pair, OutlineLoader.QuoteFunction(1136)))
+                    {
+                        // The cast to int truncates toward zero rather than rounding, so the rate
+                        // is only ever cut down to the resolution the two factors define. The
+                        // scaled product must stay within int range for the cast to hold the
+                        // value. The branch gives one resolution to the matched currency or pair
+                        // and another to everything else.
+                        rate = (int)(rate * PaneContext.ReadDouble(176)) / PaneContext.ReadNumber(184);
+                    }
+                    else
+                    {
+                        rate = (int)(rate * PaneContext.ReadDouble(188)) / PaneContext.ReadNumber(196);
+                    }
+
+                    object[] requestParts = ViewManager.QuoteFunction(PaneContext.QuoteFunction(200));
+                    requestParts[PaneContext.QuoteFunction(204)] = OutlineLoader.QuoteFunction(1151);
+                    requestParts[PaneContext.QuoteFunction(208)] = pair;
+                    requestParts[PaneContext.QuoteFunction(212)] = OutlineLoader.QuoteFunction(1174);
+                    requestParts[PaneContext.QuoteFunction(216)] = rate;
+                    requestParts[PaneContext.QuoteFunction(220)] = OutlineLoader.QuoteFunction(1205);
+                    requestParts[PaneContext.QuoteFunction(224)] = amount;
+
+                    string request = CommandContext.QuoteFunction(requestParts);
+                    request = ToolbarSerializer.QuoteFunction(request, OutlineLoader.QuoteFunction(1222), OutlineLoader.QuoteFunction(1225));
+                    // The request text is shown in statusLabel1 before it is sent, so the label
+                    // reflects the attempt even when the response is dropped below.
+                    PackageScope.QuoteFunction(statusLabel1, request);
+
+                    string response = OpenTextFile(request);
+                    // A response that fails this check is dropped without parsing, and nothing is
+                    // reported.
+                    if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(228))
+                    {
+                        return;
+                    }
+
+                    JObject result = FunctionTree.QuoteFunction(response);
+                    QuoteFunction(result);
+                }
+            }
+        }
+
+        /// <summary>
+        /// These are separate ifs, not else-ifs, so when more than one test on baseCurrency holds,
+        /// the last one wins. When none holds, the initial value is returned unchanged. Each
+        /// currency reads its own cell of balanceGrid.
+        /// </summary>
+        private double GetContabilita()
+        {
+            double balance = PaneContext.ReadDouble(232);
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1129)))
+            {
+                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(240))), PaneContext.QuoteFunction(244))));
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1228)))
+            {
+                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(248))), PaneContext.QuoteFunction(252))));
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1235)))
+            {
+                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(256))), PaneContext.QuoteFunction(260))));
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1242)))
+            {
+                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(264))), PaneContext.QuoteFunction(268))));
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1249)))
+            {
+                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(272))), PaneContext.QuoteFunction(276))));
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1256)))
+            {
+                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(280))), PaneContext.QuoteFunction(284))));
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1263)))
+            {
+                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(288))), PaneContext.QuoteFunction(292))));
+            }
+
+            return balance;
+        }
+
+        /// <summary>
+        /// The per-currency minimum checks run in the same order as the branches of GetContabilita.
+        /// Any minimum not met ends the method with no request.
+        /// </summary>
+        private void DisableDrive()
+        {
+            double amount = GetContabilita();
+            // A true result here stops the method before any check or request.
+            if (ConnectionDictionary.QuoteFunction(button4))
+            {
+                return;
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1129)))
+            {
+                if (amount < PaneContext.ReadDouble(296))
+                {
+                    return;
+                }
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1228)))
+            {
+                if (amount < PaneContext.ReadDouble(304))
+                {
+                    return;
+                }
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1235)))
+            {
+                if (amount < PaneContext.ReadDouble(312))
+                {
+                    return;
+                }
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1242)))
+            {
+                if (amount < PaneContext.ReadDouble(320))
+                {
+                    return;
+                }
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1249)))
+            {
+                if (amount < PaneContext.ReadDouble(328))
+                {
+                    return;
+                }
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1256)))
+            {
+                if (amount < PaneContext.ReadDouble(336))
+                {
+                    return;
+                }
+            }
+            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1263)))
+            {
+                if (amount < PaneContext.ReadDouble(344))
+                {
+                    return;
+                }
+            }
+
+            int rowCount = OptionsCollection.QuoteFunction(dataGridView3);
+            double rate = PaneContext.ReadDouble(352);
+            for (int row = PaneContext.QuoteFunction(360); row < rowCount; row += PaneContext.QuoteFunction(372))
+            {
+                if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(364))), row))), DomainProvider.QuoteFunction()))
+                {
+                    rate = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(368))), row)));
+                    break;
+                }
+            }
+
+            // A rate equal to this value, whether left from the initialisation or read from the
+            // grid, falls back to the manual rate in textBox4. An unparsable entry, or one not
+            // above the threshold, ends the method.
+            if (rate == PaneContext.ReadDouble(376))
+            {
+                double manualRate;
+                try
+                {
+                    manualRate = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(textBox4));
+                    rate = manualRate;
+                }
+                catch
+                {
+                    return;
+                }
+
+                if (manualRate <= PaneContext.ReadDouble(392))
+                {
+                    return;
+                }
+            }
+
+            if (GroupSettings.QuoteFunction(quoteCurrency, OutlineLoader.QuoteFunction(1129))
+                || GroupSettings.QuoteFunction(pair, OutlineLoader.QuoteFunction(1136)))
+            {
+                rate = LineCollection.QuoteFunction(rate, PaneContext.QuoteFunction(400));
+            }
+            else
+            {
+                rate = LineCollection.QuoteFunction(rate, PaneContext.QuoteFunction(404));
+            }
+
+            // The balance is scaled, passed through DirectoryScope and divided back, fixing the
+            // amount's resolution before it is sent.
+            amount = DirectoryScope.QuoteFunction(amount * PaneContext.ReadDouble(408)) / PaneContext.ReadDouble(416);
+
+            object[] requestParts = ViewManager.QuoteFunction(PaneContext.QuoteFunction(424));
+            requestParts[PaneContext.QuoteFunction(428)] = OutlineLoader.QuoteFunction(1151);
+            requestParts[PaneContext.QuoteFunction(432)] = pair;
+            requestParts[PaneContext.QuoteFunction(436)] = OutlineLoader.QuoteFunction(1270);
+            requestParts[PaneContext.QuoteFunction(440)] = rate;
+            requestParts[PaneContext.QuoteFunction(444)] = OutlineLoader.QuoteFunction(1205);
+            requestParts[PaneContext.QuoteFunction(448)] = amount;
+
+            string request = CommandContext.QuoteFunction(requestParts);
+            string response = OpenTextFile(request);
+            if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(452))
+            {
+                return;
+            }
+
+            JObject result = FunctionTree.QuoteFunction(response);
+            // statusLabel2 is updated only after a response passes the check, so a dropped
+            // response leaves the previous request showing.
+            PackageScope.QuoteFunction(statusLabel2, request);
+            QuoteFunction(result);
+        }
+
+        /// <summary>
+        /// Returns the relative difference between the two values, scaled by fixed factors. The
+        /// ratio is always the larger value over the smaller, so direction is carried only by the
+        /// extra factor applied when compareValue is larger. Equal values fall through both
+        /// branches and return var55's initial value.
+        /// </summary>
+        private double SearchSolution(double baseValue, double compareValue)
+        {
+            // A value equal to this constant never reaches either division below.
+            if (baseValue == PaneContext.ReadDouble(456) || compareValue == PaneContext.ReadDouble(464))
+            {
+                return PaneContext.ReadDouble(472);
+            }
+
+            double var55 = PaneContext.ReadDouble(480);
+
+            if (compareValue > baseValue)
+            {
+                var55 = ((compareValue / baseValue) - PaneContext.ReadDouble(488)) * PaneContext.ReadDouble(496);
+                // Scaling, passing through BuilderFactory and dividing back fixes how many
+                // decimals are kept. The final multiply applies in this branch only.
+                var55 = BuilderFactory.QuoteFunction(var55 * PaneContext.ReadDouble(504)) / PaneContext.ReadDouble(512);
+                var55 = var55 * PaneContext.ReadDouble(520);
+            }
+
+            if (compareValue < baseValue)
+            {
+                var55 = ((baseValue / compareValue) - PaneContext.ReadDouble(528)) * PaneContext.ReadDouble(536);
+                var55 = BuilderFactory.QuoteFunction(var55 * PaneContext.ReadDouble(544)) / PaneContext.ReadDouble(552);
+            }
+
+            return var55;
+        }
+
+        /// <summary>
+        /// Loads key and secret from the account's key file. The line positions read here must
+        /// match those SaveKeys writes. Any exception is swallowed, so a missing or short file
+        /// leaves the text boxes unchanged.
+        /// </summary>
+        private void OpenTextFile()
+        {
+            string keyFile = CommandInfo.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
+            try
+            {
+                string[] lines = ImageTable.QuoteFunction(keyFile);
+                string checksum = lines[PaneContext.QuoteFunction(560)];
+
+                apiKey = SearchSolution(lines[PaneContext.QuoteFunction(564)]);
+                apiSecret = SearchSolution(lines[PaneContext.QuoteFunction(568)]);
+
+                // When the comparison between the stored checksum and the one recomputed from the
+                // decoded key and secret holds, both credentials are cleared and the method
+                // returns before the text boxes are touched.
+                if (AddinContext.QuoteFunction(checksum, SplitClient(GroupStack.QuoteFunction(apiKey, apiSecret))))
+                {
+                    apiKey = "";
+                    apiSecret = "";
+                    return;
+                }
+
+                SelectionInfo.QuoteFunction(keyTextBox, Condition.QuoteFunction(apiKey, PaneContext.QuoteFunction(572), PaneContext.QuoteFunction(576)));
+                SelectionInfo.QuoteFunction(secretTextBox, OutlineLoader.QuoteFunction(1318));
+                RegistryToken.QuoteFunction(keyTextBox, PaneContext.QuoteFunction(580) != 0);
+                RegistryToken.QuoteFunction(secretTextBox, PaneContext.QuoteFunction(584) != 0);
+            }
+            catch
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Returns an empty string on success. On failure it shows a dialog and returns a message,
+        /// so callers tell the two apart by emptiness.
+        /// </summary>
+        private string SaveKeys()
+        {
+            string keyFile = CommandInfo.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
+            try
+            {
+                string[] lines = DialogScope.QuoteFunction(PaneContext.QuoteFunction(588));
+                // Key and secret pass through this class's QuoteFunction before writing, and
+                // OpenTextFile passes them through SearchSolution(string) on load. The two must
+                // stay each other's inverse so the checksum check on load sees the same plain
+                // values used here.
+                lines[PaneContext.QuoteFunction(592)] = QuoteFunction(apiKey);
+                lines[PaneContext.QuoteFunction(596)] = QuoteFunction(apiSecret);
+                // The checksum is taken over the plain key followed by the plain secret, in that
+                // order. OpenTextFile recomputes it the same way, so a change to the concatenation
+                // or its order here must be made there too, or every saved file clears the
+                // credentials on load.
+                lines[PaneContext.QuoteFunction(600)] = SplitClient(GroupStack.QuoteFunction(apiKey, apiSecret));
+                ViewConverter.QuoteFunction(keyFile, lines);
+            }
+            catch
+            {
+                DialogResult iconKey = PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(1325));
+                return OutlineLoader.QuoteFunction(1485);
+            }
+            return "";
+        }
+    }
+}
