@@ -9,7 +9,6 @@ using System.Threading;
 using Newtonsoft.Json.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms.VisualStyles;
-using simple_wex_bot.Properties;
 using System.Net.Security;
 using System.Windows.Forms.Design;
 using System.Net.NetworkInformation;
@@ -20,7 +19,6 @@ namespace simple_wex_bot
 {
     public sealed partial class DialogSite : Form
     {
-        private SqlCeConnection dbConnection;
         private SqlCeCommand dbCommand;
         private SqlCeDataReader dbReader;
 
@@ -74,10 +72,7 @@ namespace simple_wex_bot
         private Label label1;
         private DataGridView dataGridView2;
         private DataGridView dataGridView3;
-        private TextBox keyTextBox;
-        private TextBox secretTextBox;
         private Button button1;
-        private DataGridView balanceGrid;
         private System.Windows.Forms.Timer timer2;
         private DataGridView dataGridView4;
         private DataGridView dataGridView5;
@@ -201,7 +196,6 @@ namespace simple_wex_bot
         private DataGridViewTextBoxColumn uri;
         private Button button18;
         private Label label21;
-        private Label counterLabel;
         private Panel panel4;
         private DataGridView dataGridView8;
         private Label label22;
@@ -396,21 +390,21 @@ namespace simple_wex_bot
             {
                 SelectionInfo.QuoteFunction(this, "");
 
-                double lastPrice = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView7), PaneContext.QuoteFunction(76))), PaneContext.QuoteFunction(80))));
+                double lastPrice = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView8), PaneContext.QuoteFunction(76))), PaneContext.QuoteFunction(80))));
 
                 double funds = PaneContext.ReadDouble(84);
                 double rate = PaneContext.ReadDouble(92);
-                int rowCount = OptionsCollection.QuoteFunction(dataGridView4);
+                int rowCount = OptionsCollection.QuoteFunction(dataGridView5);
 
                 // The scan stops at the first row whose cell matches, and funds come from that
                 // row. If no row matches, funds keep their initial value.
                 for (int row = PaneContext.QuoteFunction(100); row < rowCount; row += PaneContext.QuoteFunction(120))
                 {
-                    if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView4), PaneContext.QuoteFunction(104))), row))), TemplateService.QuoteFunction()))
+                    if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(104))), row))), TemplateService.QuoteFunction()))
                     {
-                        funds = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView4), PaneContext.QuoteFunction(108))), row)));
+                        funds = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(108))), row)));
 
-                        double parentInstance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView4), PaneContext.QuoteFunction(112))), PaneContext.QuoteFunction(116))));
+                        double parentInstance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(112))), PaneContext.QuoteFunction(116))));
                         // This value is read from a fixed row, not from the matching row. When it
                         // exceeds funds only the form text changes, and the method goes on.
                         if (parentInstance > funds)
@@ -440,11 +434,11 @@ namespace simple_wex_bot
                     }
                 }
 
-                // If textBox7 cannot be parsed, the limit check is skipped and the request can
+                // If textBox9 cannot be parsed, the limit check is skipped and the request can
                 // still go out. Only a parsed limit below the rate stops it here.
                 try
                 {
-                    double doubleWidth = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(textBox7));
+                    double doubleWidth = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(textBox9));
 
                     if (doubleWidth < rate)
                     {
@@ -622,14 +616,14 @@ namespace simple_wex_bot
             }
 
             // A rate equal to this value, whether left from the initialisation or read from the
-            // grid, falls back to the manual rate in textBox4. An unparsable entry, or one not
+            // grid, falls back to the manual rate in textBox6. An unparsable entry, or one not
             // above the threshold, ends the method.
             if (rate == PaneContext.ReadDouble(376))
             {
                 double manualRate;
                 try
                 {
-                    manualRate = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(textBox4));
+                    manualRate = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(textBox6));
                     rate = manualRate;
                 }
                 catch

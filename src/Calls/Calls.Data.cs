@@ -1,0 +1,429 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data.Common;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using Newtonsoft.Json.Linq;
+
+namespace simple_wex_bot
+{
+    internal static class ActionProvider
+    {
+        public static DbDataRecord QuoteFunction(object value)
+        {
+            return (DbDataRecord)value;
+        }
+    }
+
+    internal static class ActivatorStream
+    {
+        public static object QuoteFunction(ComponentResourceManager resources, string name)
+        {
+            return resources.GetObject(name);
+        }
+    }
+
+    internal static class ActivitySite
+    {
+        public static void QuoteFunction(string sourceFileName, string destFileName)
+        {
+            File.Copy(sourceFileName, destFileName);
+        }
+    }
+
+    internal static class ActivityStream
+    {
+        public static KeyValuePair<string, JToken> QuoteFunction(IEnumerator<KeyValuePair<string, JToken>> enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+
+    internal static class ActivityToken
+    {
+        public static bool QuoteFunction(string path)
+        {
+            return File.Exists(path);
+        }
+    }
+
+    internal static class AssemblyOptions
+    {
+        public static void QuoteFunction(SqlCeDataReader reader)
+        {
+            reader.Close();
+        }
+    }
+
+    internal static class AssemblyScope
+    {
+        public static void QuoteFunction(SqlCeConnection connection)
+        {
+            connection.Open();
+        }
+    }
+
+    internal static class BitmapDictionary
+    {
+        public static void QuoteFunction(IDisposable value)
+        {
+            value.Dispose();
+        }
+    }
+
+    internal static class CommandSettings
+    {
+        public static RuntimeTypeHandle QuoteFunction()
+        {
+            return typeof(DialogSite).TypeHandle;
+        }
+    }
+
+    internal static class ConditionInvoker
+    {
+        public static void QuoteFunction(SqlCeCommand command, string text)
+        {
+            command.CommandText = text;
+        }
+    }
+
+    internal static class ContextScope
+    {
+        public static void QuoteFunction(TextWriter writer)
+        {
+            writer.Close();
+        }
+    }
+
+    internal static class DeploymentProvider
+    {
+        public static Type QuoteFunction(RuntimeTypeHandle handle)
+        {
+            return Type.GetTypeFromHandle(handle);
+        }
+    }
+
+    internal static class DeploymentToken
+    {
+        public static string QuoteFunction(ref KeyValuePair<string, JToken> entry)
+        {
+            return entry.Key;
+        }
+    }
+
+    internal static class DeviceScope
+    {
+        public static double QuoteFunction(JToken token)
+        {
+            return (double)token;
+        }
+    }
+
+    internal static class DialogLayout
+    {
+        public static JToken QuoteFunction(JToken token, string key)
+        {
+            return token[key];
+        }
+    }
+
+    internal static class DirectoryConverter
+    {
+        public static string QuoteFunction()
+        {
+            return System.Windows.Forms.Application.ExecutablePath;
+        }
+    }
+
+    internal static class DirectoryDesigner
+    {
+        public static IEnumerator QuoteFunction(SqlCeDataReader reader)
+        {
+            return reader.GetEnumerator();
+        }
+    }
+
+    internal static class DirectoryEventArgs
+    {
+        public static SqlCeDataReader QuoteFunction(SqlCeCommand command)
+        {
+            return command.ExecuteReader();
+        }
+    }
+
+    internal static class DiskSet
+    {
+        public static void QuoteFunction(FileSystemInfo info, FileAttributes attributes)
+        {
+            info.Attributes = attributes;
+        }
+    }
+
+    internal static class DomainService
+    {
+        public static Process QuoteFunction(string fileName)
+        {
+            return Process.Start(fileName);
+        }
+    }
+
+    internal static class EditorSettings
+    {
+        public static ComponentResourceManager QuoteFunction(Type type)
+        {
+            return new ComponentResourceManager(type);
+        }
+    }
+
+    internal static class EmulatorSettings
+    {
+        public static TraceListenerCollection QuoteFunction()
+        {
+            return Trace.Listeners;
+        }
+    }
+
+    internal static class FileAttribute
+    {
+        public static IDisposable QuoteFunction(IEnumerator enumerator)
+        {
+            return enumerator as IDisposable;
+        }
+    }
+
+    internal static class FunctionEventArgs
+    {
+        public static object QuoteFunction(IEnumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+
+    internal static class FunctionTree
+    {
+        public static JObject QuoteFunction(string json)
+        {
+            return JObject.Parse(json);
+        }
+    }
+
+    internal static class IconDictionary
+    {
+        public static bool QuoteFunction(IEnumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+
+    internal static class ImageTable
+    {
+        public static string[] QuoteFunction(string path)
+        {
+            return File.ReadAllLines(path);
+        }
+    }
+
+    internal static class LineInvoker
+    {
+        public static int QuoteFunction(SqlCeCommand command)
+        {
+            return command.ExecuteNonQuery();
+        }
+    }
+
+    internal static class MenuAttribute
+    {
+        public static StreamWriter QuoteFunction(string path, bool append)
+        {
+            return new StreamWriter(path, append);
+        }
+    }
+
+    internal static class MenuInvoker
+    {
+        public static SqlCeConnection QuoteFunction(string connectionString)
+        {
+            return new SqlCeConnection(connectionString);
+        }
+    }
+
+    internal static class MenuStack
+    {
+        public static JObject QuoteFunction(JToken token)
+        {
+            return (JObject)token;
+        }
+    }
+
+    internal static class NetworkEventArgs
+    {
+        public static string[] QuoteFunction()
+        {
+            return Environment.GetCommandLineArgs();
+        }
+    }
+
+    internal static class PackageType
+    {
+        public static Icon QuoteFunction(object value)
+        {
+            return (Icon)value;
+        }
+    }
+
+    internal static class PaneSet
+    {
+        public static object QuoteFunction(DbDataRecord record, string name)
+        {
+            return record[name];
+        }
+    }
+
+    internal static class PaneSite
+    {
+        public static string QuoteFunction(string path)
+        {
+            return File.ReadAllText(path);
+        }
+    }
+
+    internal static class PathTable
+    {
+        public static string QuoteFunction(TextReader reader)
+        {
+            return reader.ReadToEnd();
+        }
+    }
+
+    internal static class ProjectDictionary
+    {
+        public static IEnumerator<KeyValuePair<string, JToken>> QuoteFunction(JObject value)
+        {
+            return value.GetEnumerator();
+        }
+    }
+
+    internal static class QueueInvoker
+    {
+        public static void QuoteFunction(string path, string contents)
+        {
+            File.WriteAllText(path, contents);
+        }
+    }
+
+    internal static class ReferenceFactory
+    {
+        public static JToken QuoteFunction(JObject value, string propertyName)
+        {
+            return value[propertyName];
+        }
+    }
+
+    internal static class ResourceResolver
+    {
+        public static DirectoryInfo QuoteFunction(string path)
+        {
+            return Directory.CreateDirectory(path);
+        }
+    }
+
+    internal static class ResourceTree
+    {
+        public static StreamReader QuoteFunction(Stream stream)
+        {
+            return new StreamReader(stream);
+        }
+    }
+
+    internal static class SolutionLayout
+    {
+        public static object QuoteFunction(SqlCeCommand command)
+        {
+            return command.ExecuteScalar();
+        }
+    }
+
+    internal static class SolutionService
+    {
+        public static void QuoteFunction(TextWriter writer, string value)
+        {
+            writer.WriteLine(value);
+        }
+    }
+
+    internal static class StoreConverter
+    {
+        public static SqlCeCommand QuoteFunction(SqlCeConnection connection)
+        {
+            return connection.CreateCommand();
+        }
+    }
+
+    internal static class StoreHelper
+    {
+        public static string QuoteFunction(Environment.SpecialFolder folder)
+        {
+            return Environment.GetFolderPath(folder);
+        }
+    }
+
+    internal static class TemplateResolver
+    {
+        public static int QuoteFunction(JToken token)
+        {
+            return (int)token;
+        }
+    }
+
+    internal static class TemplateTable
+    {
+        public static StreamReader QuoteFunction(Stream stream, System.Text.Encoding encoding, bool detectEncodingFromByteOrderMarks)
+        {
+            return new StreamReader(stream, encoding, detectEncodingFromByteOrderMarks);
+        }
+    }
+
+    internal static class TextFileScope
+    {
+        public static TextWriterTraceListener QuoteFunction(string fileName)
+        {
+            return new TextWriterTraceListener(fileName);
+        }
+    }
+
+    internal static class VectorDesigner
+    {
+        public static int QuoteFunction(TraceListenerCollection listeners, TraceListener listener)
+        {
+            return listeners.Add(listener);
+        }
+    }
+
+    internal static class ViewConverter
+    {
+        public static void QuoteFunction(string path, string[] contents)
+        {
+            File.WriteAllLines(path, contents);
+        }
+    }
+
+    internal static class ViewLoader
+    {
+        public static void QuoteFunction(TextReader reader)
+        {
+            reader.Close();
+        }
+    }
+
+    internal static class ClientTable
+    {
+        /// <summary>
+        /// The cached delegate CleanMethod dispatches; it starts empty, so CleanMethod supplies its own.
+        /// </summary>
+        public static readonly Action firstTimer = null;
+    }
+}

@@ -1,0 +1,421 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace simple_wex_bot
+{
+    internal static class ActionManager
+    {
+        public static bool QuoteFunction(Color first, Color second)
+        {
+            return first == second;
+        }
+    }
+
+    internal static class ActivityDictionary
+    {
+        public static Color QuoteFunction()
+        {
+            return Color.Khaki;
+        }
+    }
+
+    internal static class AddinLayout
+    {
+        public static int QuoteFunction(DataGridViewCellEventArgs e)
+        {
+            return e.RowIndex;
+        }
+    }
+
+    internal static class AssistantStack
+    {
+        public static void QuoteFunction(DataGridViewColumn column, string name)
+        {
+            column.Name = name;
+        }
+    }
+
+    internal static class BookmarkConverter
+    {
+        public static DataGridViewRow QuoteFunction(DataGridViewRowCollection rows, int index)
+        {
+            return rows[index];
+        }
+    }
+
+    internal static class ConditionSite
+    {
+        public static void QuoteFunction(DataGridViewColumn column, string text)
+        {
+            column.HeaderText = text;
+        }
+    }
+
+    internal static class ConfigSet
+    {
+        public static DataGridViewTextBoxColumn QuoteFunction()
+        {
+            return new DataGridViewTextBoxColumn();
+        }
+    }
+
+    internal static class ConnectionEditor
+    {
+        public static int QuoteFunction(DataGridViewRowCollection rows, int count)
+        {
+            return rows.Add(count);
+        }
+    }
+
+    internal static class ControlDictionary
+    {
+        public static void QuoteFunction(DataGridViewCell cell, object value)
+        {
+            cell.Value = value;
+        }
+    }
+
+    internal static class ControlInfo
+    {
+        public static DataGridViewCellStyle QuoteFunction(DataGridView grid)
+        {
+            return grid.DefaultCellStyle;
+        }
+    }
+
+    internal static class DeploymentResolver
+    {
+        public static DataGridViewCell QuoteFunction(DataGridViewSelectedCellCollection cells, int index)
+        {
+            return cells[index];
+        }
+    }
+
+    internal static class DiskQueue
+    {
+        public static DataGridViewRowCollection QuoteFunction(DataGridView grid)
+        {
+            return grid.Rows;
+        }
+    }
+
+    internal static class DiskStack
+    {
+        public static void QuoteFunction(DataGridViewColumnCollection columns, DataGridViewColumn[] items)
+        {
+            columns.AddRange(items);
+        }
+    }
+
+    internal static class DockingPaneInfo
+    {
+        public static DataGridViewColumnCollection QuoteFunction(DataGridView grid)
+        {
+            return grid.Columns;
+        }
+    }
+
+    internal static class DockingPaneService
+    {
+        public static int QuoteFunction(DataGridViewRowCollection rows)
+        {
+            return rows.Count;
+        }
+    }
+
+    internal static class DomainProvider
+    {
+        public static Color QuoteFunction()
+        {
+            return Color.LightGreen;
+        }
+    }
+
+    internal static class Drive
+    {
+        public static void QuoteFunction(DataGridViewColumn column, bool value)
+        {
+            column.Frozen = value;
+        }
+    }
+
+    internal static class FileHelper
+    {
+        public static DataGridViewCell QuoteFunction(DataGridViewCellCollection cells, int index)
+        {
+            return cells[index];
+        }
+    }
+
+    internal static class GroupContext
+    {
+        public static void QuoteFunction(DataGridView grid, int width)
+        {
+            grid.RowHeadersWidth = width;
+        }
+    }
+
+    internal static class GroupLoader
+    {
+        public static void QuoteFunction(DataGridViewColumn column, int width)
+        {
+            column.Width = width;
+        }
+    }
+
+    internal static class GroupSerializer
+    {
+        public static void QuoteFunction(DataGridView grid, bool value)
+        {
+            grid.AllowUserToAddRows = value;
+        }
+    }
+
+    internal static class IconSerializer
+    {
+        public static string QuoteFunction(DataGridViewColumn column)
+        {
+            return column.HeaderText;
+        }
+    }
+
+    internal static class LineHelper
+    {
+        public static void QuoteFunction(DataGridView grid, bool value)
+        {
+            grid.MultiSelect = value;
+        }
+    }
+
+    internal static class MemoryResolver
+    {
+        public static object QuoteFunction(DataGridViewCell cell)
+        {
+            return cell.Value;
+        }
+    }
+
+    internal static class Menu
+    {
+        public static Color QuoteFunction()
+        {
+            return Color.White;
+        }
+    }
+
+    internal static class MenuItemService
+    {
+        public static void QuoteFunction(DataGridView grid, DataGridViewCellEventHandler handler)
+        {
+            grid.CellContentClick += handler;
+        }
+    }
+
+    internal static class MethodEditor
+    {
+        public static DataGridViewCellCollection QuoteFunction(DataGridViewRow row)
+        {
+            return row.Cells;
+        }
+    }
+
+    internal static class MethodSettings
+    {
+        public static Color QuoteFunction()
+        {
+            return Color.WhiteSmoke;
+        }
+    }
+
+    internal static class NetworkLoader
+    {
+        public static void QuoteFunction(DataGridView grid, bool value)
+        {
+            grid.ReadOnly = value;
+        }
+    }
+
+    internal static class NetworkSettings
+    {
+        public static DataGridViewColumn[] QuoteFunction(int length)
+        {
+            return new DataGridViewColumn[length];
+        }
+    }
+
+    internal static class OptionsCollection
+    {
+        public static int QuoteFunction(DataGridView grid)
+        {
+            return grid.ColumnCount;
+        }
+    }
+
+    internal static class OutlineStack
+    {
+        public static int QuoteFunction(DataGridViewRowCollection rows, object[] values)
+        {
+            return rows.Add(values);
+        }
+    }
+
+    internal static class PartitionInvoker
+    {
+        public static int QuoteFunction(DataGridView grid)
+        {
+            return grid.RowCount;
+        }
+    }
+
+    internal static class PartitionSite
+    {
+        public static void QuoteFunction(DataGridViewCell cell, bool value)
+        {
+            cell.Selected = value;
+        }
+    }
+
+    internal static class ProjectSite
+    {
+        public static void QuoteFunction(DataGridView grid, DataGridViewColumnHeadersHeightSizeMode mode)
+        {
+            grid.ColumnHeadersHeightSizeMode = mode;
+        }
+    }
+
+    internal static class ProjectStream
+    {
+        public static DataGridViewSelectedCellCollection QuoteFunction(DataGridView grid)
+        {
+            return grid.SelectedCells;
+        }
+    }
+
+    internal static class ReferenceList
+    {
+        public static DataGridViewCellStyle QuoteFunction(DataGridView grid)
+        {
+            return grid.AlternatingRowsDefaultCellStyle;
+        }
+    }
+
+    internal static class RegistryConverter
+    {
+        public static Color QuoteFunction(DataGridViewCellStyle style)
+        {
+            return style.BackColor;
+        }
+    }
+
+    internal static class ResourceContext
+    {
+        public static Color QuoteFunction()
+        {
+            return Color.LightSalmon;
+        }
+    }
+
+    internal static class SolutionSet
+    {
+        public static void QuoteFunction(DataGridView grid, DataGridViewCellEventHandler handler)
+        {
+            grid.CellClick += handler;
+        }
+    }
+
+    internal static class SymbolInvoker
+    {
+        public static void QuoteFunction(DataGridViewColumn column, DataGridViewColumnSortMode mode)
+        {
+            column.SortMode = mode;
+        }
+    }
+
+    internal static class SymbolManager
+    {
+        public static DataGridViewColumn QuoteFunction(DataGridViewColumnCollection columns, int index)
+        {
+            return columns[index];
+        }
+    }
+
+    internal static class SymbolService
+    {
+        public static int QuoteFunction(DataGridViewCellEventArgs e)
+        {
+            return e.ColumnIndex;
+        }
+    }
+
+    internal static class TemplateOptions
+    {
+        public static void QuoteFunction(DataGridViewColumn column, bool value)
+        {
+            column.ReadOnly = value;
+        }
+    }
+
+    internal static class TemplateService
+    {
+        public static Color QuoteFunction()
+        {
+            return Color.LightSkyBlue;
+        }
+    }
+
+    internal static class ToolbarDictionary
+    {
+        public static DataGridView QuoteFunction()
+        {
+            return new DataGridView();
+        }
+    }
+
+    internal static class ToolbarSettings
+    {
+        public static void QuoteFunction(DataGridViewRowCollection rows)
+        {
+            rows.Clear();
+        }
+    }
+
+    internal static class TreeNodeLayout
+    {
+        public static void QuoteFunction(DataGridView grid, bool value)
+        {
+            grid.RowHeadersVisible = value;
+        }
+    }
+
+    internal static class TreeNodeLoader
+    {
+        public static void QuoteFunction(DataGridView grid, bool value)
+        {
+            grid.AllowUserToDeleteRows = value;
+        }
+    }
+
+    internal static class VectorOptions
+    {
+        public static void QuoteFunction(DataGridView grid, ScrollBars bars)
+        {
+            grid.ScrollBars = bars;
+        }
+    }
+
+    internal static class WindowManager
+    {
+        public static DataGridViewCellStyle QuoteFunction(DataGridViewCell cell)
+        {
+            return cell.Style;
+        }
+    }
+
+    internal static class WindowQueue
+    {
+        public static void QuoteFunction(DataGridViewCellStyle style, Color color)
+        {
+            style.BackColor = color;
+        }
+    }
+}
