@@ -167,6 +167,12 @@ namespace simple_wex_bot
     {
         public static Process QuoteFunction(string fileName)
         {
+            // Mono starts a folder as if it were a program and fails; the desktop's opener shows
+            // it, as the Windows shell does.
+            if (Environment.OSVersion.Platform == PlatformID.Unix && Directory.Exists(fileName))
+            {
+                return Process.Start("xdg-open", "\"" + fileName + "\"");
+            }
             return Process.Start(fileName);
         }
     }

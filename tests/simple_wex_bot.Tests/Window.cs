@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -26,8 +27,21 @@ namespace simple_wex_bot.Tests
 
         public static void Run(Action<Window> body)
         {
+            Run(NewHome(), body);
+        }
+
+        public static string NewHome()
+        {
             string home = Path.Combine(Path.GetTempPath(), "wex-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(home);
+            return home;
+        }
+
+        /// <summary>
+        /// Builds a form over an existing home, as a second start of the program on the same machine.
+        /// </summary>
+        public static void Run(string home, Action<Window> body)
+        {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, "config"));
             Exception failure = null;
             Thread thread = new Thread(() =>
@@ -57,6 +71,116 @@ namespace simple_wex_bot.Tests
             {
                 throw new TargetInvocationException(failure);
             }
+        }
+
+        /// <summary>
+        /// Shows the form as Application.Run does: Load runs, its message boxes are answered, and
+        /// what it throws is kept the way Program.Main's handler would show it.
+        /// </summary>
+        public Exception Show(Boxes boxes)
+        {
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler handler = (sender, e) => thrown = e.Exception;
+            Application.ThreadException += handler;
+            try
+            {
+                ((Form)Form).Show();
+                Pump();
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+            return thrown;
+        }
+
+        /// <summary>
+        /// Shows the form and answers Load's message box: the start as Program.Main makes it.
+        /// </summary>
+        public Boxes Start(DialogResult answer = DialogResult.Yes)
+        {
+            Boxes boxes = new Boxes(answer);
+            Show(boxes);
+            boxes.Texts.Clear();
+            return boxes;
+        }
+
+        /// <summary>
+        /// The rows Load gives the ticker, history, levels and pairs grids after its database and
+        /// pair steps, which the hidden strings never let it reach.
+        /// </summary>
+        public void LoadRows()
+        {
+            Get<DataGridView>("z").Rows.Add(6);
+            Get<DataGridView>("ab").Rows.Add(3);
+            Get<DataGridView>("ac").Rows.Add(2);
+            Get<DataGridView>("ej").Rows.Add(31);
+        }
+
+        /// <summary>
+        /// Gives the form a database of its own, which its hidden connection string cannot open.
+        /// </summary>
+        public System.Data.SqlServerCe.SqlCeConnection Database()
+        {
+            System.Data.SqlServerCe.SqlCeConnection connection = new System.Data.SqlServerCe.SqlCeConnection("Data Source=" + Path.Combine(Home, "test.db"));
+            connection.Open();
+            Set("dbConnection", connection);
+            Set("dbCommand", connection.CreateCommand());
+            return connection;
+        }
+
+        public DataGridView Grid(string name)
+        {
+            return Get<DataGridView>(name);
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+
+        /// <summary>
+        /// Raises an event of a control through its protected On method, as the control itself would.
+        /// </summary>
+        public static void Raise(object control, string onMethod, EventArgs e)
+        {
+            MethodInfo method = control.GetType().GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null);
+            try
+            {
+                method.Invoke(control, new object[] { e });
+            }
+            catch (TargetInvocationException error)
+            {
+                throw error.InnerException;
+            }
+        }
+
+        public void Tick(string timer)
+        {
+            Raise(Get<Timer>(timer), "OnTick", EventArgs.Empty);
+        }
+
+        public void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+        }
+
+        public string Text(string control)
+        {
+            return Get<Control>(control).Text;
+        }
+
+        /// <summary>
+        /// The request counter as the counter file of the form's account holds it.
+        /// </summary>
+        public string Counter()
+        {
+            string file = Get<string>("r") + "811" + Get<string>("u") + "814";
+            return File.Exists(file) ? File.ReadAllText(file) : null;
         }
 
         public T Get<T>(string name)
