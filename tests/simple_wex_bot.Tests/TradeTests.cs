@@ -51,6 +51,12 @@ namespace simple_wex_bot.Tests
                     Assert.Equal("", shown.Text);
 
                     w.Get<Control>("textBox9").Text = "";
+                    w.Set("intervalLimit", 6);
+                    w.Call("SplitClient");
+                    Assert.Equal("836", ((Form)w.Form).Text);
+                    Assert.Equal("", shown.Text);
+
+                    w.Set("intervalLimit", 0);
                     w.Grid("co").Rows[0].Cells[0].Value = 50.0;
                     w.Call("SplitClient");
                     Assert.Equal("", shown.Text);
@@ -92,6 +98,10 @@ namespace simple_wex_bot.Tests
                 {
                     Ready(w, 250.0);
                     w.Set("querySet", 300.0);
+                    w.Set("intervalLimit", 20000);
+                    w.Tick("timer4");
+                    Assert.Equal("", w.Get<ToolStripItem>("statusLabel1").Text);
+                    w.Set("intervalLimit", 0);
                     w.Tick("timer4");
                     Assert.Equal(Request("297", "0.25252525"), w.Get<ToolStripItem>("statusLabel1").Text);
 
