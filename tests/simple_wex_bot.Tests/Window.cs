@@ -27,7 +27,15 @@ namespace simple_wex_bot.Tests
 
         public static void Run(Action<Window> body)
         {
-            Run(NewHome(), body);
+            string home = NewHome();
+            try
+            {
+                Run(home, body);
+            }
+            finally
+            {
+                Directory.Delete(home, true);
+            }
         }
 
         public static string NewHome()
