@@ -14,7 +14,7 @@ namespace simple_wex_bot.Tests
             {
                 using (Boxes boxes = new Boxes())
                 {
-                    Exception stop = w.Show(boxes);
+                    Exception stop = w.Show();
                     // The connection string is hidden, and so is the template the database is copied from.
                     Assert.StartsWith("System.ArgumentException", boxes.Texts[0]);
                     Assert.IsType<FileNotFoundException>(stop);

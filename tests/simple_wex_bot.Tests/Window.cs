@@ -82,10 +82,10 @@ namespace simple_wex_bot.Tests
         }
 
         /// <summary>
-        /// Shows the form as Application.Run does: Load runs, its message boxes are answered, and
-        /// what it throws is kept the way Program.Main's handler would show it.
+        /// Shows the form as Application.Run does: Load runs, and what it throws is kept the way
+        /// Program.Main's handler would show it. Load's message boxes need a Boxes alive to answer them.
         /// </summary>
-        public Exception Show(Boxes boxes)
+        public Exception Show()
         {
             Exception thrown = null;
             System.Threading.ThreadExceptionEventHandler handler = (sender, e) => thrown = e.Exception;
@@ -108,7 +108,7 @@ namespace simple_wex_bot.Tests
         public Boxes Start(DialogResult answer = DialogResult.Yes)
         {
             Boxes boxes = new Boxes(answer);
-            Show(boxes);
+            Show();
             boxes.Texts.Clear();
             return boxes;
         }
@@ -119,10 +119,10 @@ namespace simple_wex_bot.Tests
         /// </summary>
         public void LoadRows()
         {
-            Get<DataGridView>("z").Rows.Add(6);
-            Get<DataGridView>("ab").Rows.Add(3);
-            Get<DataGridView>("ac").Rows.Add(2);
-            Get<DataGridView>("ej").Rows.Add(31);
+            Grid("z").Rows.Add(6);
+            Grid("ab").Rows.Add(3);
+            Grid("ac").Rows.Add(2);
+            Grid("ej").Rows.Add(31);
         }
 
         /// <summary>
