@@ -467,11 +467,11 @@ namespace simple_wex_bot
                         // scaled product must stay within int range for the cast to hold the
                         // value. The branch gives one resolution to the matched currency or pair
                         // and another to everything else.
-                        rate = (int)(rate * PaneContext.ReadDouble(176)) / PaneContext.ReadNumber(184);
+                        rate = (int)(rate * PaneContext.ReadDouble(176)) / (double)PaneContext.ReadNumber(184);
                     }
                     else
                     {
-                        rate = (int)(rate * PaneContext.ReadDouble(188)) / PaneContext.ReadNumber(196);
+                        rate = (int)(rate * PaneContext.ReadDouble(188)) / (double)PaneContext.ReadNumber(196);
                     }
 
                     object[] requestParts = ViewManager.QuoteFunction(PaneContext.QuoteFunction(200));

@@ -39,10 +39,10 @@ namespace simple_wex_bot.Tests
                     w.Call("SplitClient");
                     Assert.Equal(Request("0.03125", "2399.30899901"), shown.Text);
 
-                    w.Grid("ac").Rows[1].Cells[4].Value = 250.1256;
+                    w.Grid("ac").Rows[1].Cells[4].Value = 250.1234;
                     w.Set("quoteCurrency", "1129");
                     w.Call("SplitClient");
-                    Assert.Equal(Request("250.125", "0.29984936"), shown.Text);
+                    Assert.Equal(Request("250.123", "0.29985199"), shown.Text);
 
                     shown.Text = "";
                     w.Get<Control>("textBox9").Text = "200";
