@@ -174,7 +174,6 @@ namespace simple_wex_bot.Tests
                 using (w.Start())
                 {
                     System.Data.SqlServerCe.SqlCeConnection connection = w.Database();
-                    Timer timer = w.Get<Timer>("timer6");
                     ((Form)w.Form).Close();
                     Window.Pump();
                     Assert.True(((Form)w.Form).IsDisposed);

@@ -10,11 +10,6 @@ namespace simple_wex_bot.Tests
         private static readonly string Key = new string('K', 40) + "-END";
         private static readonly string Secret = new string('s', 64);
 
-        private static string KeyFile(Window w)
-        {
-            return w.Get<string>("r") + "811" + w.Get<string>("u") + "1303";
-        }
-
         [Fact]
         public void KeysSurviveARestartAndATamperedChecksumClearsThem()
         {
@@ -39,9 +34,9 @@ namespace simple_wex_bot.Tests
                     Assert.Equal("1318", w.Text("secretTextBox"));
                     Assert.False(w.Get<Control>("keyTextBox").Enabled);
 
-                    string[] lines = File.ReadAllLines(KeyFile(w));
+                    string[] lines = File.ReadAllLines(w.AccountFile("1303"));
                     lines[2] = "0" + lines[2];
-                    File.WriteAllLines(KeyFile(w), lines);
+                    File.WriteAllLines(w.AccountFile("1303"), lines);
                     w.Call("OpenTextFile");
                     Assert.Equal("", w.Get<string>("g"));
                     Assert.Equal("", w.Get<string>("h"));

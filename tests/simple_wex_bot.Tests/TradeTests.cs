@@ -84,7 +84,7 @@ namespace simple_wex_bot.Tests
                     boxes.Answer = DialogResult.Yes;
                     w.Click("button11");
                     Assert.Equal(Request("282", "0.26595745"), w.Get<ToolStripItem>("statusLabel1").Text);
-                    Assert.Equal(DomainProvider(), w.Grid("ac").Rows[0].Cells[1].Style.BackColor);
+                    Assert.Equal(System.Drawing.Color.LightGreen, w.Grid("ac").Rows[0].Cells[1].Style.BackColor);
                 }
             });
         }
@@ -189,11 +189,6 @@ namespace simple_wex_bot.Tests
                     Assert.Equal((first + 1).ToString(), w.Counter());
                 }
             });
-        }
-
-        private static System.Drawing.Color DomainProvider()
-        {
-            return System.Drawing.Color.LightGreen;
         }
     }
 }

@@ -183,11 +183,19 @@ namespace simple_wex_bot.Tests
         }
 
         /// <summary>
+        /// A file of the form's account in its data folder, named by the hidden suffix's key.
+        /// </summary>
+        public string AccountFile(string suffix)
+        {
+            return Get<string>("r") + "811" + Get<string>("u") + suffix;
+        }
+
+        /// <summary>
         /// The request counter as the counter file of the form's account holds it.
         /// </summary>
         public string Counter()
         {
-            string file = Get<string>("r") + "811" + Get<string>("u") + "814";
+            string file = AccountFile("814");
             return File.Exists(file) ? File.ReadAllText(file) : null;
         }
 
