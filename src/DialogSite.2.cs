@@ -197,6 +197,8 @@ namespace simple_wex_bot
                 webResponse = NodeCollection.QuoteFunction(SolutionToken.QuoteFunction(request));
                 StreamReader reader = ResourceTree.QuoteFunction(ProcessInfo.QuoteFunction(webResponse));
                 response = PathTable.QuoteFunction(reader);
+                ViewLoader.QuoteFunction(reader);
+                BitmapDictionary.QuoteFunction(webResponse);
             }
             catch
             {

@@ -180,10 +180,9 @@ namespace simple_wex_bot
             ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2676))), PaneContext.QuoteFunction(2680)), NetworkToken.QuoteFunction(ref wrapperMap, OutlineLoader.QuoteFunction(6018)));
             ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2684))), PaneContext.QuoteFunction(2688)), NetworkToken.QuoteFunction(ref nextColor, OutlineLoader.QuoteFunction(6018)));
             System.Windows.Forms.DataGridViewCell totalCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2692))), PaneContext.QuoteFunction(2696));
-            // The new total is the cell's current value plus this pass's nextColor, so it builds
-            // up across calls rather than being recomputed. For example, 1000 in the cell and
-            // nextColor 250 give 1250; the same history on the next call gives 1500.
-            double total = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2700))), PaneContext.QuoteFunction(2704)))) + nextColor;
+            // The total is recomputed from this pass's nextColor, which covers the whole history,
+            // so the same history on the next call gives the same total.
+            double total = nextColor;
             ControlDictionary.QuoteFunction(totalCell, NetworkToken.QuoteFunction(ref total, OutlineLoader.QuoteFunction(6018)));
             // Same check as on the failure path, so SplitClient runs on both paths whenever no
             // first-kind entry was seen.

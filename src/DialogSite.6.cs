@@ -26,17 +26,21 @@ namespace simple_wex_bot
 		{
 			if (g == "")
 				return;
-			DialogResult answer = MessageBox.Show("Вы действительно хотите удалить " + g + "?");
-			string sql = r + " SET " + u + " = 'ud' WHERE id = ";
+			DialogResult answer = MessageBox.Show("Вы действительно хотите удалить " + g + "?", Text, MessageBoxButtons.YesNo);
+			if (answer != DialogResult.Yes)
+				return;
+			string sql = r + " SET " + u + " = 'ud' WHERE id = @id";
+			string id = g;
 			try {
 				// These are cleared before the update, so they stay empty even if it throws, and a
 				// repeat call returns at the check above.
 				g = "";
 				h = "";
-				track_esqlce.DB.sql_update(sql);
-			} catch {
+				track_esqlce.DB.sql_update(sql, "@id", id);
+				DialogResult info = MessageBox.Show("Информация в БД обновлена");
+			} catch (Exception error) {
+				MessageBox.Show(error.Message);
 			}
-            DialogResult info = MessageBox.Show("Информация в БД обновлена");
             Clean();
 		}
 
@@ -71,13 +75,14 @@ namespace simple_wex_bot
 			try {
 				System.Net.WebRequest request = System.Net.WebRequest.Create(url);
 				request.Method = "POST";
-				System.Net.WebResponse response = request.GetResponse();
-				Console.WriteLine(((System.Net.HttpWebResponse)response).StatusDescription);
-				System.IO.Stream stream = response.GetResponseStream();
-				System.IO.StreamReader reader = new System.IO.StreamReader(stream);
-				result = reader.ReadToEnd();
-				reader.Close();
-				response.Close();
+				// The response is closed even when reading it throws.
+				using (System.Net.WebResponse response = request.GetResponse()) {
+					Console.WriteLine(((System.Net.HttpWebResponse)response).StatusDescription);
+					System.IO.Stream stream = response.GetResponseStream();
+					System.IO.StreamReader reader = new System.IO.StreamReader(stream);
+					result = reader.ReadToEnd();
+					reader.Close();
+				}
 			} catch {
 			}
 			return result;

@@ -56,6 +56,11 @@ namespace System.Data.SqlServerCe
             set { command.CommandText = value; }
         }
 
+        public SqlCeParameterCollection Parameters
+        {
+            get { return new SqlCeParameterCollection(command.Parameters); }
+        }
+
         public int ExecuteNonQuery()
         {
             return command.ExecuteNonQuery();
@@ -69,6 +74,21 @@ namespace System.Data.SqlServerCe
         public SqlCeDataReader ExecuteReader()
         {
             return new SqlCeDataReader(command.ExecuteReader());
+        }
+    }
+
+    public sealed class SqlCeParameterCollection
+    {
+        private readonly SqliteParameterCollection parameters;
+
+        internal SqlCeParameterCollection(SqliteParameterCollection parameters)
+        {
+            this.parameters = parameters;
+        }
+
+        public void AddWithValue(string name, object value)
+        {
+            parameters.AddWithValue(name, value);
         }
     }
 

@@ -9,10 +9,14 @@ namespace track_esqlce
     {
         public static SqlCeConnection Connection;
 
-        public static int sql_update(string sql)
+        /// <summary>
+        /// Runs sql with its one parameter, name, bound to value.
+        /// </summary>
+        public static int sql_update(string sql, string name, object value)
         {
             SqlCeCommand command = Connection.CreateCommand();
             command.CommandText = sql;
+            command.Parameters.AddWithValue(name, value);
             return command.ExecuteNonQuery();
         }
     }

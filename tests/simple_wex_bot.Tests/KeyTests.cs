@@ -103,8 +103,15 @@ namespace simple_wex_bot.Tests
                     w.Set("h", Secret);
                     w.Call("fr");
                     w.Get<Control>("ad").Enabled = false;
+                    w.Database();
+                    boxes.Answer = DialogResult.No;
                     w.Click("button18");
-                    Assert.Equal("Вы действительно хотите удалить " + Key + "?", boxes.Texts[0]);
+                    Assert.Equal(Key, w.Get<string>("g"));
+                    Assert.Single(boxes.Texts);
+                    boxes.Answer = DialogResult.Yes;
+                    w.Click("button18");
+                    Assert.Equal("Вы действительно хотите удалить " + Key + "?", boxes.Texts[1]);
+                    Assert.Contains("syntax error", boxes.Texts[2]);
                     Assert.Equal("", w.Get<string>("g"));
                     Assert.Equal("", w.Text("ad"));
                     Assert.True(w.Get<Control>("ad").Enabled);
