@@ -4,6 +4,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
+using System.Text.RegularExpressions;
 
 namespace simple_wex_bot
 {
@@ -37,7 +38,7 @@ namespace simple_wex_bot
             // still runs afterwards.
             if (rowIndex == 0 && columnIndex > PaneContext.QuoteFunction(1916) && columnIndex < PaneContext.QuoteFunction(1920))
             {
-                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(3834));
+                MessageBox.Show(OutlineLoader.QuoteFunction(3834));
             }
             // Every cell of the clicked row first gets the same base value. The writes below then
             // override single cells, so this loop must stay first or its value would overwrite
@@ -90,15 +91,15 @@ namespace simple_wex_bot
             // single message instead of one per click.
             if (SelectionHelper.QuoteFunction(g) != PaneContext.QuoteFunction(1952))
             {
-                errors = GroupStack.QuoteFunction(errors, OutlineLoader.QuoteFunction(3982));
+                errors = String.Concat(errors, OutlineLoader.QuoteFunction(3982));
             }
             if (SelectionHelper.QuoteFunction(h) != PaneContext.QuoteFunction(1956))
             {
-                errors = GroupStack.QuoteFunction(errors, OutlineLoader.QuoteFunction(4065));
+                errors = String.Concat(errors, OutlineLoader.QuoteFunction(4065));
             }
             if (SelectionHelper.QuoteFunction(errors) > PaneContext.QuoteFunction(1960))
             {
-                PcitureType.QuoteFunction(errors);
+                MessageBox.Show(errors);
                 return;
             }
             string method = OutlineLoader.QuoteFunction(1114);
@@ -107,13 +108,13 @@ namespace simple_wex_bot
             // handled itself. The length check therefore covers all of those cases.
             if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(1964))
             {
-                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(4166));
+                MessageBox.Show(OutlineLoader.QuoteFunction(4166));
                 return;
             }
-            JObject json = FunctionTree.QuoteFunction(response);
+            JObject json = JObject.Parse(response);
             if (TemplateResolver.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221))) == 0)
             {
-                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(4166));
+                MessageBox.Show(OutlineLoader.QuoteFunction(4166));
                 return;
             }
             // The login is accepted only when the top-level value and both nested values match.
@@ -132,7 +133,7 @@ namespace simple_wex_bot
                         RegistryToken.QuoteFunction(ad, PaneContext.QuoteFunction(1988) != 0);
                         RegistryToken.QuoteFunction(ae, PaneContext.QuoteFunction(1992) != 0);
                         RegistryToken.QuoteFunction(af, PaneContext.QuoteFunction(1996) != 0);
-                        PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(4282));
+                        MessageBox.Show(OutlineLoader.QuoteFunction(4282));
                         fr();
                     }
                 }
@@ -149,11 +150,11 @@ namespace simple_wex_bot
             SHA512Managed sha = StoreManager.QuoteFunction();
             byte[] hashBytes = StreamScope.QuoteFunction(ServerFactory.QuoteFunction(), text);
             hashBytes = FileConverter.QuoteFunction(sha, hashBytes);
-            string hash = ProcessScope.firstTimer;
+            string hash = String.Empty;
             for (int i = PaneContext.QuoteFunction(2004); i < (int)ComponentStream.QuoteFunction(hashBytes); i += PaneContext.QuoteFunction(2008))
             {
                 byte value = hashBytes[i];
-                hash = GroupStack.QuoteFunction(hash, CommandType.QuoteFunction(ref value, OutlineLoader.QuoteFunction(1862)));
+                hash = String.Concat(hash, CommandType.QuoteFunction(ref value, OutlineLoader.QuoteFunction(1862)));
             }
             return hash;
         }
@@ -163,9 +164,9 @@ namespace simple_wex_bot
         /// </summary>
         string OpenTextFile(string method)
         {
-            string postData = ProcessScope.firstTimer;
+            string postData = String.Empty;
             string response = "";
-            postData = CommandInfo.QuoteFunction(OutlineLoader.QuoteFunction(4295), method, OutlineLoader.QuoteFunction(4310), QuoteFunction(PaneContext.QuoteFunction(2012)));
+            postData = String.Concat(OutlineLoader.QuoteFunction(4295), method, OutlineLoader.QuoteFunction(4310), QuoteFunction(PaneContext.QuoteFunction(2012)));
             // The HMAC key is h in the same encoding as the body. Changing either encoding alone
             // would break every signature.
             HMACSHA512 hmac = EmulatorTable.QuoteFunction(StreamScope.QuoteFunction(PaneCollection.QuoteFunction(), h));
@@ -173,11 +174,11 @@ namespace simple_wex_bot
             // The signature is computed over exactly these bytes, and the same array is written to
             // the body and used for its length. postData must not change after this point.
             byte[] signBytes = FileConverter.QuoteFunction(hmac, postBytes);
-            string sign = ToolboxTable.QuoteFunction(signBytes);
+            string sign = BitConverter.ToString(signBytes);
             sign = ToolbarSerializer.QuoteFunction(sign, OutlineLoader.QuoteFunction(4325), "");
             try
             {
-                HttpWebRequest request = DeploymentLoader.QuoteFunction(ConditionScope.QuoteFunction(OutlineLoader.QuoteFunction(4328)));
+                HttpWebRequest request = WebRequest.CreateHttp(ConditionScope.QuoteFunction(OutlineLoader.QuoteFunction(4328)));
                 BuilderLoader.QuoteFunction(request, PaneContext.QuoteFunction(2016));
                 StreamLoader.QuoteFunction(request, OutlineLoader.QuoteFunction(4367));
                 EmulatorLoader.QuoteFunction(request, PaneContext.QuoteFunction(2020) != 0);
@@ -193,7 +194,7 @@ namespace simple_wex_bot
                 // The whole postBytes array is written, matching the length declared at line 147.
                 DiskDictionary.QuoteFunction(requestStream, postBytes, PaneContext.QuoteFunction(2024), (int)ComponentStream.QuoteFunction(postBytes));
                 MenuQueue.QuoteFunction(requestStream);
-                HttpWebResponse webResponse = ImageStream.firstTimer;
+                HttpWebResponse webResponse = null;
                 webResponse = NodeCollection.QuoteFunction(SolutionToken.QuoteFunction(request));
                 StreamReader reader = ResourceTree.QuoteFunction(ProcessInfo.QuoteFunction(webResponse));
                 response = PathTable.QuoteFunction(reader);
@@ -221,7 +222,7 @@ namespace simple_wex_bot
             {
                 int start = LineTree.QuoteFunction(response, nonceMarker) + SelectionHelper.QuoteFunction(nonceMarker);
                 string rest = MethodAttribute.QuoteFunction(response, start);
-                int nonce = WindowService.QuoteFunction(MenuItemStream.QuoteFunction(rest, OutlineLoader.QuoteFunction(4702), ""));
+                int nonce = Convert.ToInt32(Regex.Replace(rest, OutlineLoader.QuoteFunction(4702), ""));
                 QuoteFunction(nonce);
                 response = "";
             }
@@ -272,7 +273,7 @@ namespace simple_wex_bot
             }
             if (columnIndex > PaneContext.QuoteFunction(2080))
             {
-                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(4715));
+                MessageBox.Show(OutlineLoader.QuoteFunction(4715));
             }
             WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2084))), columnIndex)), TemplateService.QuoteFunction());
         }
@@ -325,7 +326,7 @@ namespace simple_wex_bot
             }
             try
             {
-                SelectionInfo.QuoteFunction(dn, ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), rowIndex)), columnIndex))));
+                SelectionInfo.QuoteFunction(dn, Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), rowIndex)), columnIndex))));
             }
             catch
             {
@@ -368,14 +369,14 @@ namespace simple_wex_bot
             string method = OutlineLoader.QuoteFunction(4875);
             for (int i = PaneContext.QuoteFunction(2140); i < rowCount; i += PaneContext.QuoteFunction(2152))
             {
-                string response = OpenTextFile(ImageDictionary.QuoteFunction(method, OutlineLoader.QuoteFunction(4898), ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ak), i)), PaneContext.QuoteFunction(2144))))));
+                string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ak), i)), PaneContext.QuoteFunction(2144))))));
                 // The first failed reply stops the loop. Later rows are not sent, and the grid is
                 // not cleared or refreshed.
                 if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2148))
                 {
                     return;
                 }
-                json = FunctionTree.QuoteFunction(response);
+                json = JObject.Parse(response);
                 // Each reply is passed on as soon as it arrives, so earlier rows stay processed
                 // even if a later one fails.
                 QuoteFunction(json);
@@ -402,26 +403,26 @@ namespace simple_wex_bot
             }
             // This dialog result cancels the action before any request is made. The row reset
             // above has already happened.
-            if ((int)SymbolStack.QuoteFunction(OutlineLoader.QuoteFunction(4919), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons)PaneContext.QuoteFunction(2176)) == PaneContext.QuoteFunction(2180))
+            if ((int)MessageBox.Show(OutlineLoader.QuoteFunction(4919), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons)PaneContext.QuoteFunction(2176)) == PaneContext.QuoteFunction(2180))
             {
                 return;
             }
             int rowCount = PartitionInvoker.QuoteFunction(aj) - PaneContext.QuoteFunction(2184);
             if (rowCount == 0)
             {
-                PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(5063));
+                MessageBox.Show(OutlineLoader.QuoteFunction(5063));
                 return;
             }
             JObject json;
             string method = OutlineLoader.QuoteFunction(4875);
             for (int i = PaneContext.QuoteFunction(2188); i < rowCount; i += PaneContext.QuoteFunction(2200))
             {
-                string response = OpenTextFile(ImageDictionary.QuoteFunction(method, OutlineLoader.QuoteFunction(4898), ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), i)), PaneContext.QuoteFunction(2192))))));
+                string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), i)), PaneContext.QuoteFunction(2192))))));
                 if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2196))
                 {
                     return;
                 }
-                json = FunctionTree.QuoteFunction(response);
+                json = JObject.Parse(response);
                 QuoteFunction(json);
             }
             ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(aj));
@@ -445,7 +446,7 @@ namespace simple_wex_bot
                 DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2216) != 0);
                 return;
             }
-            JObject json = FunctionTree.QuoteFunction(response);
+            JObject json = JObject.Parse(response);
             if (ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221)).Value<int>() == 0)
             {
                 DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2220) != 0);
@@ -467,36 +468,36 @@ namespace simple_wex_bot
                 // whether anything is written.
                 string summaryFormat = OutlineLoader.QuoteFunction(5149);
                 object[] summaryValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2232));
-                summaryValues[PaneContext.QuoteFunction(2236)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2240))), PaneContext.QuoteFunction(2244))));
-                summaryValues[PaneContext.QuoteFunction(2248)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2252))), PaneContext.QuoteFunction(2256))));
-                summaryValues[PaneContext.QuoteFunction(2260)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2264))), PaneContext.QuoteFunction(2268))));
-                summaryValues[PaneContext.QuoteFunction(2272)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2276))), PaneContext.QuoteFunction(2280))));
+                summaryValues[PaneContext.QuoteFunction(2236)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2240))), PaneContext.QuoteFunction(2244))));
+                summaryValues[PaneContext.QuoteFunction(2248)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2252))), PaneContext.QuoteFunction(2256))));
+                summaryValues[PaneContext.QuoteFunction(2260)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2264))), PaneContext.QuoteFunction(2268))));
+                summaryValues[PaneContext.QuoteFunction(2272)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2276))), PaneContext.QuoteFunction(2280))));
                 summaryValues[PaneContext.QuoteFunction(2284)] = p;
-                string summary = OutlineSettings.QuoteFunction(summaryFormat, summaryValues);
+                string summary = String.Format(summaryFormat, summaryValues);
 
                 string firstLineFormat = OutlineLoader.QuoteFunction(5307);
                 object[] firstLineValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2288));
                 DateTime firstDate = EditorInvoker.QuoteFunction();
                 firstLineValues[PaneContext.QuoteFunction(2292)] = ConfigEditor.QuoteFunction(ref firstDate, OutlineLoader.QuoteFunction(5489));
-                firstLineValues[PaneContext.QuoteFunction(2296)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2300))), PaneContext.QuoteFunction(2304))));
-                firstLineValues[PaneContext.QuoteFunction(2308)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2312))), PaneContext.QuoteFunction(2316))));
-                firstLineValues[PaneContext.QuoteFunction(2320)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2324))), PaneContext.QuoteFunction(2328))));
-                firstLineValues[PaneContext.QuoteFunction(2332)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2336))), PaneContext.QuoteFunction(2340))));
+                firstLineValues[PaneContext.QuoteFunction(2296)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2300))), PaneContext.QuoteFunction(2304))));
+                firstLineValues[PaneContext.QuoteFunction(2308)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2312))), PaneContext.QuoteFunction(2316))));
+                firstLineValues[PaneContext.QuoteFunction(2320)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2324))), PaneContext.QuoteFunction(2328))));
+                firstLineValues[PaneContext.QuoteFunction(2332)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2336))), PaneContext.QuoteFunction(2340))));
                 firstLineValues[PaneContext.QuoteFunction(2344)] = p;
                 firstLineValues[PaneContext.QuoteFunction(2348)] = n;
-                string firstLine = OutlineSettings.QuoteFunction(firstLineFormat, firstLineValues);
+                string firstLine = String.Format(firstLineFormat, firstLineValues);
 
                 string secondLineFormat = OutlineLoader.QuoteFunction(5528);
                 object[] secondLineValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2352));
                 DateTime secondDate = EditorInvoker.QuoteFunction();
                 secondLineValues[PaneContext.QuoteFunction(2356)] = ConfigEditor.QuoteFunction(ref secondDate, OutlineLoader.QuoteFunction(5730));
-                secondLineValues[PaneContext.QuoteFunction(2360)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2364))), PaneContext.QuoteFunction(2368))));
-                secondLineValues[PaneContext.QuoteFunction(2372)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2376))), PaneContext.QuoteFunction(2380))));
-                secondLineValues[PaneContext.QuoteFunction(2384)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2388))), PaneContext.QuoteFunction(2392))));
-                secondLineValues[PaneContext.QuoteFunction(2396)] = ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2400))), PaneContext.QuoteFunction(2404))));
+                secondLineValues[PaneContext.QuoteFunction(2360)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2364))), PaneContext.QuoteFunction(2368))));
+                secondLineValues[PaneContext.QuoteFunction(2372)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2376))), PaneContext.QuoteFunction(2380))));
+                secondLineValues[PaneContext.QuoteFunction(2384)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2388))), PaneContext.QuoteFunction(2392))));
+                secondLineValues[PaneContext.QuoteFunction(2396)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2400))), PaneContext.QuoteFunction(2404))));
                 secondLineValues[PaneContext.QuoteFunction(2408)] = p;
                 secondLineValues[PaneContext.QuoteFunction(2412)] = n;
-                string secondLine = OutlineSettings.QuoteFunction(secondLineFormat, secondLineValues);
+                string secondLine = String.Format(secondLineFormat, secondLineValues);
 
                 // The write depends on comparing the summary with t. t is set to the summary only
                 // after both files are written, so a failure part-way leaves t unchanged.
@@ -514,7 +515,7 @@ namespace simple_wex_bot
                     firstPathParts[PaneContext.QuoteFunction(2440)] = OutlineLoader.QuoteFunction(5783);
                     // Each writer is closed right after its single line, so the file is not held
                     // open between refreshes.
-                    StreamWriter firstWriter = MenuAttribute.QuoteFunction(PaneQueue.QuoteFunction(firstPathParts), PaneContext.QuoteFunction(2444) != 0);
+                    StreamWriter firstWriter = MenuAttribute.QuoteFunction(String.Concat(firstPathParts), PaneContext.QuoteFunction(2444) != 0);
                     SolutionService.QuoteFunction(firstWriter, firstLine);
                     ContextScope.QuoteFunction(firstWriter);
 
@@ -526,9 +527,9 @@ namespace simple_wex_bot
                     secondPathParts[PaneContext.QuoteFunction(2464)] = OutlineLoader.QuoteFunction(5780);
                     secondPathParts[PaneContext.QuoteFunction(2468)] = u;
                     secondPathParts[PaneContext.QuoteFunction(2472)] = OutlineLoader.QuoteFunction(5810);
-                    StreamWriter secondWriter = MenuAttribute.QuoteFunction(PaneQueue.QuoteFunction(secondPathParts), PaneContext.QuoteFunction(2476) != 0);
+                    StreamWriter secondWriter = MenuAttribute.QuoteFunction(String.Concat(secondPathParts), PaneContext.QuoteFunction(2476) != 0);
                     // Before writing, one fixed substring is replaced in the second line only.
-                    SolutionService.QuoteFunction(secondWriter, ToolbarSerializer.QuoteFunction(secondLine, OutlineLoader.QuoteFunction(5849), ProcessScope.firstTimer));
+                    SolutionService.QuoteFunction(secondWriter, ToolbarSerializer.QuoteFunction(secondLine, OutlineLoader.QuoteFunction(5849), String.Empty));
                     ContextScope.QuoteFunction(secondWriter);
                     t = summary;
                 }

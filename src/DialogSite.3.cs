@@ -1,3 +1,6 @@
+using System;
+using Newtonsoft.Json.Linq;
+
 #pragma warning disable 1591
 
 namespace simple_wex_bot
@@ -13,7 +16,7 @@ namespace simple_wex_bot
         {
             DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2484) != 0);
             string source = OutlineLoader.QuoteFunction(1114);
-            source = GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(5852), n);
+            source = String.Concat(OutlineLoader.QuoteFunction(5852), n);
             Newtonsoft.Json.Linq.JObject json;
             // The whole file is read on each call, so history read here runs up to three times per
             // call.
@@ -32,7 +35,7 @@ namespace simple_wex_bot
             nextColor = PaneContext.fv(2504);
             // Start value for the largest amount; only second-kind entries raise it.
             double maxAmount = PaneContext.fv(2512);
-            json = FunctionTree.QuoteFunction(content);
+            json = JObject.Parse(content);
             // Both grids go through the same two calls before any row is appended at the Add calls
             // below. This order holds on the failure path too, which returns after these calls.
             ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(aj));
@@ -97,10 +100,10 @@ namespace simple_wex_bot
                     // shares one origin.
                     epoch = new System.DateTime(PaneContext.QuoteFunction(2568), PaneContext.QuoteFunction(2572), PaneContext.QuoteFunction(2576), PaneContext.QuoteFunction(2580), PaneContext.QuoteFunction(2584), PaneContext.QuoteFunction(2588), PaneContext.QuoteFunction(2592));
                     entryTime = SolutionHelper.QuoteFunction(ref epoch, timestamp);
-                    timeText = ConfigService.QuoteFunction(format, ContextSerializer.QuoteFunction(ref entryTime));
+                    timeText = String.Format(format, ContextSerializer.QuoteFunction(ref entryTime));
                     // Entries whose type matches neither text add to no total and no grid. They
                     // still run the timestamp and format work above.
-                    if (GroupSettings.QuoteFunction(ToolboxManager.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5987))), OutlineLoader.QuoteFunction(2130)))
+                    if (GroupSettings.QuoteFunction(Convert.ToString(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5987))), OutlineLoader.QuoteFunction(2130)))
                     {
                         // Volume adds the amount field times nextValues. With amount 2 and
                         // nextValues 3, volume grows by 6.
@@ -131,7 +134,7 @@ namespace simple_wex_bot
                     m = firstCount;
                     // This is a separate test, not an else, so each entry is checked against both
                     // types.
-                    if (GroupSettings.QuoteFunction(ToolboxManager.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5987))), OutlineLoader.QuoteFunction(2137)))
+                    if (GroupSettings.QuoteFunction(Convert.ToString(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5987))), OutlineLoader.QuoteFunction(2137)))
                     {
                         wrapperMap += (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * nextValues;
                         secondTotal = PaneContext.fv(2632);
@@ -148,9 +151,9 @@ namespace simple_wex_bot
                         int secondIndex = OutlineStack.QuoteFunction(secondRows, secondRow);
                         // Strict comparison: a tie does not replace the current maximum. Only
                         // second-kind entries reach this check.
-                        if (maxAmount < PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009))))
+                        if (maxAmount < Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009))))
                         {
-                            maxAmount = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009)));
+                            maxAmount = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009)));
                         }
 
                         secondCount += PaneContext.QuoteFunction(2664);
@@ -223,7 +226,7 @@ namespace simple_wex_bot
                 // cell as it was.
                 if (TemplateResolver.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4221))) == 0)
                 {
-                    PackageScope.QuoteFunction(ar, ToolboxManager.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(5889))));
+                    PackageScope.QuoteFunction(ar, Convert.ToString(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(5889))));
                     return;
                 }
 
@@ -232,25 +235,25 @@ namespace simple_wex_bot
                 // Each of these seven blocks moves one numeric field of the nested object into the
                 // next ag row, one field per row.
                 System.Windows.Forms.DataGridViewCell firstCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2740))), PaneContext.QuoteFunction(2744));
-                double firstValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1129)));
+                double firstValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1129)));
                 ControlDictionary.QuoteFunction(firstCell, NetworkToken.QuoteFunction(ref firstValue, OutlineLoader.QuoteFunction(6018)));
                 System.Windows.Forms.DataGridViewCell secondCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2748))), PaneContext.QuoteFunction(2752));
-                double secondValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1228)));
+                double secondValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1228)));
                 ControlDictionary.QuoteFunction(secondCell, NetworkToken.QuoteFunction(ref secondValue, OutlineLoader.QuoteFunction(6018)));
                 System.Windows.Forms.DataGridViewCell thirdCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2756))), PaneContext.QuoteFunction(2760));
-                double thirdValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1235)));
+                double thirdValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1235)));
                 ControlDictionary.QuoteFunction(thirdCell, NetworkToken.QuoteFunction(ref thirdValue, OutlineLoader.QuoteFunction(6018)));
                 System.Windows.Forms.DataGridViewCell fourthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2764))), PaneContext.QuoteFunction(2768));
-                double fourthValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1242)));
+                double fourthValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1242)));
                 ControlDictionary.QuoteFunction(fourthCell, NetworkToken.QuoteFunction(ref fourthValue, OutlineLoader.QuoteFunction(6018)));
                 System.Windows.Forms.DataGridViewCell fifthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2772))), PaneContext.QuoteFunction(2776));
-                double fifthValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1249)));
+                double fifthValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1249)));
                 ControlDictionary.QuoteFunction(fifthCell, NetworkToken.QuoteFunction(ref fifthValue, OutlineLoader.QuoteFunction(6018)));
                 System.Windows.Forms.DataGridViewCell sixthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2780))), PaneContext.QuoteFunction(2784));
-                double sixthValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1256)));
+                double sixthValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1256)));
                 ControlDictionary.QuoteFunction(sixthCell, NetworkToken.QuoteFunction(ref sixthValue, OutlineLoader.QuoteFunction(6018)));
                 System.Windows.Forms.DataGridViewCell seventhCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2788))), PaneContext.QuoteFunction(2792));
-                double seventhValue = PackageService.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1263)));
+                double seventhValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1263)));
                 ControlDictionary.QuoteFunction(seventhCell, NetworkToken.QuoteFunction(ref seventhValue, OutlineLoader.QuoteFunction(6018)));
                 // The p field is written to eight ai rows, each times its own constant factor. The
                 // row after these gets it unscaled.

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.IO;
 
 namespace simple_wex_bot
 {
@@ -12,7 +13,7 @@ namespace simple_wex_bot
         private void ExitActivator(object sender, EventArgs e)
         {
             // r is set here and only read at the end of the method; nothing between depends on it.
-            r = GroupStack.QuoteFunction(q, OutlineLoader.QuoteFunction(24));
+            r = String.Concat(q, OutlineLoader.QuoteFunction(24));
             QuoteFunction();
             // The outer catch drops everything thrown inside, including failures while building u.
             // Setup always goes on to the title.
@@ -31,7 +32,7 @@ namespace simple_wex_bot
                         // Any exception from reading or converting the value lands in the catch
                         // below, so a missing or malformed value yields the fallback count rather
                         // than an error.
-                        digits = DialogType.QuoteFunction(ToolboxManager.QuoteFunction(v[PaneContext.QuoteFunction(2964)]));
+                        digits = Int32.Parse(Convert.ToString(v[PaneContext.QuoteFunction(2964)]));
                         // A parsed count above this limit is replaced rather than kept, so u never
                         // uses more digits than the cap allows.
                         if (digits > PaneContext.QuoteFunction(2968))
@@ -49,7 +50,7 @@ namespace simple_wex_bot
                     // u is built from the clamped digit count and is read again for the title and
                     // for bn and bo. If this block is skipped or throws, u keeps whatever value it
                     // had before.
-                    u = ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(6050), digits);
+                    u = String.Format(OutlineLoader.QuoteFunction(6050), digits);
                 } 
                 
             } catch
@@ -57,7 +58,7 @@ namespace simple_wex_bot
             
             // The title is built from u, so it must come after the precision block. Moving it
             // earlier would show the previous value of u.
-            SelectionInfo.QuoteFunction(this, GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(6067), ToolbarSerializer.QuoteFunction(u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
+            SelectionInfo.QuoteFunction(this, String.Concat(OutlineLoader.QuoteFunction(6067), ToolbarSerializer.QuoteFunction(u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
             SearchSolution();
             // The three controls get their style from a cast of a looked-up integer. The cast is
             // not checked, so the value must be one the enum defines.
@@ -240,8 +241,8 @@ namespace simple_wex_bot
                 // This reads r, set at the top, and u, set by the precision block, so it has to
                 // stay after both. If the call for bn throws, bo is never set, and the exception
                 // is dropped.
-                SelectionInfo.QuoteFunction(bn, PaneSite.QuoteFunction(CommandInfo.QuoteFunction(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1867))));
-                SelectionInfo.QuoteFunction(bo, PaneSite.QuoteFunction(CommandInfo.QuoteFunction(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1892))));
+                SelectionInfo.QuoteFunction(bn, File.ReadAllText(String.Concat(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1867))));
+                SelectionInfo.QuoteFunction(bo, File.ReadAllText(String.Concat(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1892))));
             } catch
             {} 
             

@@ -14,7 +14,7 @@ namespace simple_wex_bot
         {
             DriveInfo.QuoteFunction(ap);
             SelectionInfo.QuoteFunction(dv, "");
-            this.n = ToolboxManager.QuoteFunction(SymbolSite.QuoteFunction(bj));
+            this.n = Convert.ToString(SymbolSite.QuoteFunction(bj));
             // When the pair equals the value tested here, bj and n are both switched to the
             // replacement so the box and the stored pair agree. The split below then works on the
             // replacement.
@@ -32,19 +32,19 @@ namespace simple_wex_bot
             this.p = array[PaneContext.QuoteFunction(3496)];
             // Header texts for co, aj and ak are rebuilt from p on every change, so they follow
             // the chosen pair.
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(co), PaneContext.QuoteFunction(3500)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8766)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(co), PaneContext.QuoteFunction(3500)), String.Concat(this.p, OutlineLoader.QuoteFunction(8766)));
             ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(aj), PaneContext.QuoteFunction(3504)), this.p);
             ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ak), PaneContext.QuoteFunction(3508)), this.p);
             SelectionInfo.QuoteFunction(dm, XmlFileToken.QuoteFunction(this.o));
             SelectionInfo.QuoteFunction(dq, XmlFileToken.QuoteFunction(this.p));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3512)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8777)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3516)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8786)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3520)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8795)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3524)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8804)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3528)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8813)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3532)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8824)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3536)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8835)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3540)), GroupStack.QuoteFunction(this.p, OutlineLoader.QuoteFunction(8846)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3512)), String.Concat(this.p, OutlineLoader.QuoteFunction(8777)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3516)), String.Concat(this.p, OutlineLoader.QuoteFunction(8786)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3520)), String.Concat(this.p, OutlineLoader.QuoteFunction(8795)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3524)), String.Concat(this.p, OutlineLoader.QuoteFunction(8804)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3528)), String.Concat(this.p, OutlineLoader.QuoteFunction(8813)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3532)), String.Concat(this.p, OutlineLoader.QuoteFunction(8824)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3536)), String.Concat(this.p, OutlineLoader.QuoteFunction(8835)));
+            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3540)), String.Concat(this.p, OutlineLoader.QuoteFunction(8846)));
             // These checks on o are independent of each other. Each one that holds sets a header
             // of ai to a fixed text.
             if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(1129)))
@@ -111,7 +111,7 @@ namespace simple_wex_bot
             WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3596))), PaneContext.QuoteFunction(3600))), DomainProvider.QuoteFunction());
             // The computed price is shown for confirmation. SplitClient runs only when the answer
             // equals the value compared here.
-            if ((int) SymbolStack.QuoteFunction(GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3604)) == PaneContext.QuoteFunction(3608))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3604)) == PaneContext.QuoteFunction(3608))
             {
                 this.SplitClient();
                 return;
@@ -143,7 +143,7 @@ namespace simple_wex_bot
                 WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3632))), num2)), simple_wex_bot.Menu.QuoteFunction());
             }
             WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3640))), PaneContext.QuoteFunction(3644))), DomainProvider.QuoteFunction());
-            if ((int) SymbolStack.QuoteFunction(GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3648)) == PaneContext.QuoteFunction(3652))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3648)) == PaneContext.QuoteFunction(3652))
             {
                 this.SplitClient();
                 return;
@@ -174,7 +174,7 @@ namespace simple_wex_bot
                 WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3676))), num2)), simple_wex_bot.Menu.QuoteFunction());
             }
             WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3684))), PaneContext.QuoteFunction(3688))), DomainProvider.QuoteFunction());
-            if ((int) SymbolStack.QuoteFunction(GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3692)) == PaneContext.QuoteFunction(3696))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3692)) == PaneContext.QuoteFunction(3696))
             {
                 this.SplitClient();
                 return;
@@ -205,7 +205,7 @@ namespace simple_wex_bot
                 WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3720))), num2)), simple_wex_bot.Menu.QuoteFunction());
             }
             WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3728))), PaneContext.QuoteFunction(3732))), DomainProvider.QuoteFunction());
-            if ((int) SymbolStack.QuoteFunction(GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3736)) == PaneContext.QuoteFunction(3740))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3736)) == PaneContext.QuoteFunction(3740))
             {
                 this.SplitClient();
                 return;
@@ -236,7 +236,7 @@ namespace simple_wex_bot
                 WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3764))), num2)), simple_wex_bot.Menu.QuoteFunction());
             }
             WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3772))), PaneContext.QuoteFunction(3776))), DomainProvider.QuoteFunction());
-            if ((int) SymbolStack.QuoteFunction(GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3780)) == PaneContext.QuoteFunction(3784))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3780)) == PaneContext.QuoteFunction(3784))
             {
                 this.SplitClient();
                 return;
@@ -267,7 +267,7 @@ namespace simple_wex_bot
                 WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3808))), num2)), simple_wex_bot.Menu.QuoteFunction());
             }
             WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3816))), PaneContext.QuoteFunction(3820))), DomainProvider.QuoteFunction());
-            if ((int) SymbolStack.QuoteFunction(GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3824)) == PaneContext.QuoteFunction(3828))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3824)) == PaneContext.QuoteFunction(3828))
             {
                 this.SplitClient();
                 return;
@@ -309,7 +309,7 @@ namespace simple_wex_bot
             }
             // The handler stops when l is above the number read from di's text, before any price
             // is computed.
-            if (this.l > WindowService.QuoteFunction(PaneSettings.QuoteFunction(di)))
+            if (this.l > Convert.ToInt32(PaneSettings.QuoteFunction(di)))
             {
                 return;
             }
@@ -379,13 +379,13 @@ namespace simple_wex_bot
                 // instead of being blended in. The first usable row therefore seeds the average.
                 if (num2 == PaneContext.fv(3948) || num3 == PaneContext.fv(3956))
                 {
-                    num2 = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3964))));
-                    num3 = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3968))));
+                    num2 = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3964))));
+                    num3 = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3968))));
                 }
                 else
                 {
-                    num4 = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3972))));
-                    num5 = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3976))));
+                    num4 = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3972))));
+                    num5 = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3976))));
                     // Example: an average of 100 over weight 2 and a row of 130 with weight 1 give
                     // num6 = 3 and num2 = 100*2/3 + 130*1/3 = 110. num3 then becomes 3 for the
                     // next row.
@@ -406,7 +406,7 @@ namespace simple_wex_bot
         private void ReduceActivity(object firstTimer, EventArgs nextAddress)
         {
             int value = StreamEditor.QuoteFunction(db);
-            int value2 = DockingPaneScope.QuoteFunction(StreamEditor.QuoteFunction(db));
+            int value2 = Convert.ToInt32(StreamEditor.QuoteFunction(db));
             // One specific value of db shows a fixed text in dc and switches dd through
             // DiskResolver. The value passed through ResourceToken is left as it was.
             if (value2 == PaneContext.QuoteFunction(3984))
@@ -415,7 +415,7 @@ namespace simple_wex_bot
                 DiskResolver.QuoteFunction(dd, PaneContext.QuoteFunction(3988) != 0);
                 return;
             }
-            SelectionInfo.QuoteFunction(dc, ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(9057), (object) value2));
+            SelectionInfo.QuoteFunction(dc, String.Format(OutlineLoader.QuoteFunction(9057), (object) value2));
             // The product is computed in int, so a large enough db value wraps around before it
             // reaches dd.
             ResourceToken.QuoteFunction(dd, value2 * PaneContext.QuoteFunction(3992) * PaneContext.QuoteFunction(3996));
@@ -440,8 +440,8 @@ namespace simple_wex_bot
         /// </summary>
         private void UnregisterGroup(object firstTimer, EventArgs nextAddress)
         {
-            int value = DockingPaneScope.QuoteFunction(StreamEditor.QuoteFunction(df));
-            SelectionInfo.QuoteFunction(de, ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(9096), FunctionService.QuoteFunction(ref value)));
+            int value = Convert.ToInt32(StreamEditor.QuoteFunction(df));
+            SelectionInfo.QuoteFunction(de, String.Format(OutlineLoader.QuoteFunction(9096), FunctionService.QuoteFunction(ref value)));
         }
 
         private void HideContext(object firstTimer, EventArgs nextAddress)
@@ -450,7 +450,7 @@ namespace simple_wex_bot
             {
                 // If cy's text does not parse, the exception skips DisableDrive and is swallowed
                 // without any message.
-                double num = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(cy));
+                double num = Double.Parse(PaneSettings.QuoteFunction(cy));
                 this.DisableDrive();
             }
             catch
@@ -465,9 +465,9 @@ namespace simple_wex_bot
         private void DeployConnection(object firstTimer, EventArgs nextAddress)
         {
             // The steps below run for every answer to this message box.
-            DialogResult dialogResult = PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(9189));
-            SelectionInfo.QuoteFunction(dn, ToolboxManager.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(4004))), PaneContext.QuoteFunction(4008)))));
-            SelectionInfo.QuoteFunction(dl, ToolboxManager.QuoteFunction(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(4012)))));
+            DialogResult dialogResult = MessageBox.Show(OutlineLoader.QuoteFunction(9189));
+            SelectionInfo.QuoteFunction(dn, Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(4004))), PaneContext.QuoteFunction(4008)))));
+            SelectionInfo.QuoteFunction(dl, Convert.ToString(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(4012)))));
             int num = OptionsCollection.QuoteFunction(ac);
             // Two cells are restyled in each row of ac.
             for (int num2 = PaneContext.QuoteFunction(4016); num2 < num; num2 += PaneContext.QuoteFunction(4028))
@@ -498,9 +498,9 @@ namespace simple_wex_bot
             {
                 EmulatorResolver.QuoteFunction(nextAddress, (char) PaneContext.QuoteFunction(4080));
             }
-            if (!EditorConverter.QuoteFunction(MenuFactory.QuoteFunction(nextAddress)))
+            if (!Char.IsDigit(MenuFactory.QuoteFunction(nextAddress)))
             {
-                // Among keys failing the EditorConverter test, only three characters get past this
+                // Among keys failing the Char.IsDigit test, only three characters get past this
                 // line. Any other key gets the flag through ImageFactory and returns.
                 if (MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4084) && MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4088) && MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4092))
                 {
@@ -529,7 +529,7 @@ namespace simple_wex_bot
             {
                 EmulatorResolver.QuoteFunction(nextAddress, (char) PaneContext.QuoteFunction(4112));
             }
-            if (!EditorConverter.QuoteFunction(MenuFactory.QuoteFunction(nextAddress)))
+            if (!Char.IsDigit(MenuFactory.QuoteFunction(nextAddress)))
             {
                 if (MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4116) && MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4120) && MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4124))
                 {
@@ -557,14 +557,14 @@ namespace simple_wex_bot
             // log is then written back unchanged except for the length cap.
             if (this.firstPropStore > PaneContext.fv(4140))
             {
-                text = GroupStack.QuoteFunction(NetworkToken.QuoteFunction(ref this.firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
+                text = String.Concat(NetworkToken.QuoteFunction(ref this.firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
             }
             if (this.firstPropStore < PaneContext.fv(4148))
             {
-                text = GroupStack.QuoteFunction(NetworkToken.QuoteFunction(ref this.firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
+                text = String.Concat(NetworkToken.QuoteFunction(ref this.firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
             }
             // The new line goes after the existing log contents.
-            text = GroupStack.QuoteFunction(PaneSettings.QuoteFunction(dv), text);
+            text = String.Concat(PaneSettings.QuoteFunction(dv), text);
             // The cap is applied after appending, which keeps the log in dv bounded from one call
             // to the next.
             if (SelectionHelper.QuoteFunction(text) > PaneContext.QuoteFunction(4156))
@@ -572,19 +572,19 @@ namespace simple_wex_bot
                 text = DeploymentOptions.QuoteFunction(text, PaneContext.QuoteFunction(4160), PaneContext.QuoteFunction(4164));
             }
             SelectionInfo.QuoteFunction(dv, text);
-            SelectionInfo.QuoteFunction(this, GroupStack.QuoteFunction(OutlineLoader.QuoteFunction(6067), ToolbarSerializer.QuoteFunction(this.u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
+            SelectionInfo.QuoteFunction(this, String.Concat(OutlineLoader.QuoteFunction(6067), ToolbarSerializer.QuoteFunction(this.u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
         }
 
         private void SelectRegistry(object firstTimer, EventArgs nextAddress)
         {
-            int value = DockingPaneScope.QuoteFunction(StreamEditor.QuoteFunction(df));
-            SelectionInfo.QuoteFunction(de, ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(9096), FunctionService.QuoteFunction(ref value)));
+            int value = Convert.ToInt32(StreamEditor.QuoteFunction(df));
+            SelectionInfo.QuoteFunction(de, String.Format(OutlineLoader.QuoteFunction(9096), FunctionService.QuoteFunction(ref value)));
         }
 
         private void ReduceCommand(object firstTimer, EventArgs nextAddress)
         {
             int value = StreamEditor.QuoteFunction(db);
-            int value2 = DockingPaneScope.QuoteFunction(StreamEditor.QuoteFunction(db));
+            int value2 = Convert.ToInt32(StreamEditor.QuoteFunction(db));
             // Same rule as in ReduceActivity: this one value shows fixed text and switches dd
             // without passing a new value to it.
             if (value2 == PaneContext.QuoteFunction(4168))
@@ -593,7 +593,7 @@ namespace simple_wex_bot
                 DiskResolver.QuoteFunction(dd, PaneContext.QuoteFunction(4172) != 0);
                 return;
             }
-            SelectionInfo.QuoteFunction(dc, ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(9057), (object) value2));
+            SelectionInfo.QuoteFunction(dc, String.Format(OutlineLoader.QuoteFunction(9057), (object) value2));
             // The product is computed in int, so a large enough db value wraps around before it
             // reaches dd.
             ResourceToken.QuoteFunction(dd, value2 * PaneContext.QuoteFunction(4176) * PaneContext.QuoteFunction(4180));

@@ -46,7 +46,7 @@ namespace simple_wex_bot
 
 		private void CleanMethod(object sender, System.EventArgs e)
 		{
-			System.Action action = ClientTable.firstTimer;
+			System.Action action = null;
 			// Stopped so no tick arrives while this one dispatches.
 			el.Stop();
 			try {

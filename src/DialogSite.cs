@@ -216,12 +216,12 @@ namespace simple_wex_bot
         private string pair = OutlineLoader.QuoteFunction(6275);
         private string baseCurrency = "";
         private string quoteCurrency = "";
-        private string appDataPath = StoreHelper.QuoteFunction((Environment.SpecialFolder)PaneContext.QuoteFunction(7864));
+        private string appDataPath = Environment.GetFolderPath((Environment.SpecialFolder)PaneContext.QuoteFunction(7864));
         private string dataFolder = "";
         private string applicationPath = DirectoryConverter.QuoteFunction();
         private string statusText = "";
         private string accountName = OutlineLoader.QuoteFunction(20436);
-        string[] pageDictionary = NetworkEventArgs.QuoteFunction();
+        string[] pageDictionary = Environment.GetCommandLineArgs();
         Random instanceMap = new Random();
 
         public DialogSite()
@@ -239,15 +239,15 @@ namespace simple_wex_bot
         {
             try
             {
-                DirectoryInfo dirInfo = ResourceResolver.QuoteFunction(GroupStack.QuoteFunction(appDataPath, OutlineLoader.QuoteFunction(1)));
+                DirectoryInfo dirInfo = Directory.CreateDirectory(String.Concat(appDataPath, OutlineLoader.QuoteFunction(1)));
                 DiskSet.QuoteFunction(dirInfo, (FileAttributes)PaneContext.QuoteFunction(0));
 
-                dirInfo = ResourceResolver.QuoteFunction(GroupStack.QuoteFunction(appDataPath, OutlineLoader.QuoteFunction(24)));
+                dirInfo = Directory.CreateDirectory(String.Concat(appDataPath, OutlineLoader.QuoteFunction(24)));
                 DiskSet.QuoteFunction(dirInfo, (FileAttributes)PaneContext.QuoteFunction(4));
             }
             catch
             {
-                DialogResult iconKey = PcitureType.QuoteFunction(ImageDictionary.QuoteFunction(OutlineLoader.QuoteFunction(55), appDataPath, OutlineLoader.QuoteFunction(24)));
+                DialogResult iconKey = MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(55), appDataPath, OutlineLoader.QuoteFunction(24)));
 
                 StreamEventArgs.QuoteFunction(this);
             }
@@ -255,8 +255,8 @@ namespace simple_wex_bot
 
             try
             {
-                string folderPath = GroupStack.QuoteFunction(PartitionScope.QuoteFunction(applicationPath), OutlineLoader.QuoteFunction(100));
-                ActivitySite.QuoteFunction(folderPath, BitmapConverter.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(125)));
+                string folderPath = String.Concat(System.IO.Path.GetDirectoryName(applicationPath), OutlineLoader.QuoteFunction(100));
+                File.Copy(folderPath, System.IO.Path.Combine(dataFolder, OutlineLoader.QuoteFunction(125)));
             }
             catch
             {
@@ -274,30 +274,30 @@ namespace simple_wex_bot
             bool retry = false;
             try
             {
-                firstTimer = ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(140), GroupStack.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(282)));
+                firstTimer = String.Format(OutlineLoader.QuoteFunction(140), String.Concat(dataFolder, OutlineLoader.QuoteFunction(282)));
                 dbConnection = MenuInvoker.QuoteFunction(firstTimer);
                 AssemblyScope.QuoteFunction(dbConnection);
                 dbCommand = StoreConverter.QuoteFunction(dbConnection);
             }
             catch (Exception ex)
             {
-                string sourcePath = GroupStack.QuoteFunction(PartitionScope.QuoteFunction(applicationPath), OutlineLoader.QuoteFunction(100));
-                DialogResult iconKey = PcitureType.QuoteFunction(ToolboxManager.QuoteFunction(ex));
+                string sourcePath = String.Concat(System.IO.Path.GetDirectoryName(applicationPath), OutlineLoader.QuoteFunction(100));
+                DialogResult iconKey = MessageBox.Show(Convert.ToString(ex));
 
                 // When the database file exists, the timers are stopped, the error is shown and
                 // the form handler is called. Otherwise a copy is made from the application folder
                 // before the retry.
-                if (ActivityToken.QuoteFunction(GroupStack.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(282))))
+                if (File.Exists(String.Concat(dataFolder, OutlineLoader.QuoteFunction(282))))
                 {
                     DiskResolver.QuoteFunction(timer1, PaneContext.QuoteFunction(8) != 0);
                     DiskResolver.QuoteFunction(timer2, PaneContext.QuoteFunction(12) != 0);
                     DiskResolver.QuoteFunction(timer3, PaneContext.QuoteFunction(16) != 0);
-                    DialogResult errorResult = PcitureFactory.QuoteFunction(OutlineLoader.QuoteFunction(299), ToolboxManager.QuoteFunction(ex));
+                    DialogResult errorResult = MessageBox.Show(OutlineLoader.QuoteFunction(299), Convert.ToString(ex));
                     StreamEventArgs.QuoteFunction(this);
                 }
                 else
                 {
-                    ActivitySite.QuoteFunction(sourcePath, BitmapConverter.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(125)));
+                    File.Copy(sourcePath, System.IO.Path.Combine(dataFolder, OutlineLoader.QuoteFunction(125)));
                 }
                 retry = true;
             }
@@ -306,7 +306,7 @@ namespace simple_wex_bot
             {
                 try
                 {
-                    firstTimer = ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(483), GroupStack.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(282)));
+                    firstTimer = String.Format(OutlineLoader.QuoteFunction(483), String.Concat(dataFolder, OutlineLoader.QuoteFunction(282)));
                     dbConnection = MenuInvoker.QuoteFunction(firstTimer);
                     AssemblyScope.QuoteFunction(dbConnection);
                     dbCommand = StoreConverter.QuoteFunction(dbConnection);
@@ -316,7 +316,7 @@ namespace simple_wex_bot
                     DiskResolver.QuoteFunction(timer1, PaneContext.QuoteFunction(20) != 0);
                     DiskResolver.QuoteFunction(timer2, PaneContext.QuoteFunction(24) != 0);
                     DiskResolver.QuoteFunction(timer3, PaneContext.QuoteFunction(28) != 0);
-                    DialogResult errorResult = PcitureFactory.QuoteFunction(OutlineLoader.QuoteFunction(627), ToolboxManager.QuoteFunction(ex));
+                    DialogResult errorResult = MessageBox.Show(OutlineLoader.QuoteFunction(627), Convert.ToString(ex));
                     StreamEventArgs.QuoteFunction(this);
                 }
             }
@@ -330,25 +330,25 @@ namespace simple_wex_bot
         private string UpdateCounter(int minimum = 1)
         {
             int density = PaneContext.QuoteFunction(32);
-            string counterFile = CommandInfo.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(814));
+            string counterFile = String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(814));
 
             try
             {
                 // The file is read before the label is checked, so a missing or short file sends
                 // control to the fallback even when the label alone could have supplied the value.
-                string[] height = ImageTable.QuoteFunction(counterFile);
+                string[] height = File.ReadAllLines(counterFile);
                 string urlQuery = height[PaneContext.QuoteFunction(36)];
 
                 // When the label text passes this comparison, the label's own value is the base.
                 // Otherwise the value from the file is used.
                 if (AddinContext.QuoteFunction(PaneSettings.QuoteFunction(counterLabel), OutlineLoader.QuoteFunction(833)))
                 {
-                    density = WindowService.QuoteFunction(PaneSettings.QuoteFunction(counterLabel));
+                    density = Convert.ToInt32(PaneSettings.QuoteFunction(counterLabel));
                     density += PaneContext.QuoteFunction(40);
                 }
                 else
                 {
-                    density = WindowService.QuoteFunction(urlQuery);
+                    density = Convert.ToInt32(urlQuery);
                     density += PaneContext.QuoteFunction(44);
                 }
 
@@ -369,7 +369,7 @@ namespace simple_wex_bot
             try
             {            
                 SelectionInfo.QuoteFunction(counterLabel, FunctionService.QuoteFunction(ref density));
-                QueueInvoker.QuoteFunction(counterFile, FunctionService.QuoteFunction(ref density));
+                File.WriteAllText(counterFile, FunctionService.QuoteFunction(ref density));
             }
             catch
             {
@@ -382,15 +382,15 @@ namespace simple_wex_bot
         private void SplitClient()
         {
             // Below intervalLimit only the form text is set, and none of the order logic runs.
-            if (DockingPaneScope.QuoteFunction(StreamEditor.QuoteFunction(trackBar2)) < intervalLimit)
+            if (Convert.ToInt32(StreamEditor.QuoteFunction(trackBar2)) < intervalLimit)
             {
-                SelectionInfo.QuoteFunction(this, ConfigService.QuoteFunction(OutlineLoader.QuoteFunction(836), StreamEditor.QuoteFunction(trackBar2)));
+                SelectionInfo.QuoteFunction(this, String.Format(OutlineLoader.QuoteFunction(836), StreamEditor.QuoteFunction(trackBar2)));
             }
             else
             {
                 SelectionInfo.QuoteFunction(this, "");
 
-                double lastPrice = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView8), PaneContext.QuoteFunction(76))), PaneContext.QuoteFunction(80))));
+                double lastPrice = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView8), PaneContext.QuoteFunction(76))), PaneContext.QuoteFunction(80))));
 
                 double funds = PaneContext.ReadDouble(84);
                 double rate = PaneContext.ReadDouble(92);
@@ -402,9 +402,9 @@ namespace simple_wex_bot
                 {
                     if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(104))), row))), TemplateService.QuoteFunction()))
                     {
-                        funds = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(108))), row)));
+                        funds = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(108))), row)));
 
-                        double parentInstance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(112))), PaneContext.QuoteFunction(116))));
+                        double parentInstance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(112))), PaneContext.QuoteFunction(116))));
                         // This value is read from a fixed row, not from the matching row. When it
                         // exceeds funds only the form text changes, and the method goes on.
                         if (parentInstance > funds)
@@ -420,7 +420,7 @@ namespace simple_wex_bot
                 {
                     if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(128))), row))), ResourceContext.QuoteFunction()))
                     {
-                        rate = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(132))), row)));
+                        rate = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(132))), row)));
 
                         // parentUrl is a one-shot override. When it exceeds the threshold it
                         // replaces the rate read from the grid for this pass and is reset at once,
@@ -438,7 +438,7 @@ namespace simple_wex_bot
                 // still go out. Only a parsed limit below the rate stops it here.
                 try
                 {
-                    double doubleWidth = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(textBox9));
+                    double doubleWidth = Double.Parse(PaneSettings.QuoteFunction(textBox9));
 
                     if (doubleWidth < rate)
                     {
@@ -458,7 +458,7 @@ namespace simple_wex_bot
                     // amount is taken from the rate before it is cut down below, so the amount and
                     // the sent rate use different precisions of the same price.
                     double amount = funds / rate;
-                    amount = LineCollection.QuoteFunction(amount, PaneContext.QuoteFunction(172));
+                    amount = Math.Round(amount, PaneContext.QuoteFunction(172));
                     if (GroupSettings.QuoteFunction(quoteCurrency, OutlineLoader.QuoteFunction(1129))
                         || GroupSettings.QuoteFunction(pair, OutlineLoader.QuoteFunction(1136)))
                     {
@@ -482,7 +482,7 @@ namespace simple_wex_bot
                     requestParts[PaneContext.QuoteFunction(220)] = OutlineLoader.QuoteFunction(1205);
                     requestParts[PaneContext.QuoteFunction(224)] = amount;
 
-                    string request = CommandContext.QuoteFunction(requestParts);
+                    string request = String.Concat(requestParts);
                     request = ToolbarSerializer.QuoteFunction(request, OutlineLoader.QuoteFunction(1222), OutlineLoader.QuoteFunction(1225));
                     // The request text is shown in statusLabel1 before it is sent, so the label
                     // reflects the attempt even when the response is dropped below.
@@ -496,7 +496,7 @@ namespace simple_wex_bot
                         return;
                     }
 
-                    JObject result = FunctionTree.QuoteFunction(response);
+                    JObject result = JObject.Parse(response);
                     QuoteFunction(result);
                 }
             }
@@ -512,31 +512,31 @@ namespace simple_wex_bot
             double balance = PaneContext.ReadDouble(232);
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1129)))
             {
-                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(240))), PaneContext.QuoteFunction(244))));
+                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(240))), PaneContext.QuoteFunction(244))));
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1228)))
             {
-                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(248))), PaneContext.QuoteFunction(252))));
+                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(248))), PaneContext.QuoteFunction(252))));
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1235)))
             {
-                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(256))), PaneContext.QuoteFunction(260))));
+                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(256))), PaneContext.QuoteFunction(260))));
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1242)))
             {
-                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(264))), PaneContext.QuoteFunction(268))));
+                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(264))), PaneContext.QuoteFunction(268))));
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1249)))
             {
-                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(272))), PaneContext.QuoteFunction(276))));
+                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(272))), PaneContext.QuoteFunction(276))));
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1256)))
             {
-                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(280))), PaneContext.QuoteFunction(284))));
+                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(280))), PaneContext.QuoteFunction(284))));
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1263)))
             {
-                balance = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(288))), PaneContext.QuoteFunction(292))));
+                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(288))), PaneContext.QuoteFunction(292))));
             }
 
             return balance;
@@ -610,7 +610,7 @@ namespace simple_wex_bot
             {
                 if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(364))), row))), DomainProvider.QuoteFunction()))
                 {
-                    rate = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(368))), row)));
+                    rate = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(368))), row)));
                     break;
                 }
             }
@@ -623,7 +623,7 @@ namespace simple_wex_bot
                 double manualRate;
                 try
                 {
-                    manualRate = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(textBox6));
+                    manualRate = Double.Parse(PaneSettings.QuoteFunction(textBox6));
                     rate = manualRate;
                 }
                 catch
@@ -640,16 +640,16 @@ namespace simple_wex_bot
             if (GroupSettings.QuoteFunction(quoteCurrency, OutlineLoader.QuoteFunction(1129))
                 || GroupSettings.QuoteFunction(pair, OutlineLoader.QuoteFunction(1136)))
             {
-                rate = LineCollection.QuoteFunction(rate, PaneContext.QuoteFunction(400));
+                rate = Math.Round(rate, PaneContext.QuoteFunction(400));
             }
             else
             {
-                rate = LineCollection.QuoteFunction(rate, PaneContext.QuoteFunction(404));
+                rate = Math.Round(rate, PaneContext.QuoteFunction(404));
             }
 
-            // The balance is scaled, passed through DirectoryScope and divided back, fixing the
+            // The balance is scaled, passed through Math.Floor and divided back, fixing the
             // amount's resolution before it is sent.
-            amount = DirectoryScope.QuoteFunction(amount * PaneContext.ReadDouble(408)) / PaneContext.ReadDouble(416);
+            amount = Math.Floor(amount * PaneContext.ReadDouble(408)) / PaneContext.ReadDouble(416);
 
             object[] requestParts = ViewManager.QuoteFunction(PaneContext.QuoteFunction(424));
             requestParts[PaneContext.QuoteFunction(428)] = OutlineLoader.QuoteFunction(1151);
@@ -659,14 +659,14 @@ namespace simple_wex_bot
             requestParts[PaneContext.QuoteFunction(444)] = OutlineLoader.QuoteFunction(1205);
             requestParts[PaneContext.QuoteFunction(448)] = amount;
 
-            string request = CommandContext.QuoteFunction(requestParts);
+            string request = String.Concat(requestParts);
             string response = OpenTextFile(request);
             if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(452))
             {
                 return;
             }
 
-            JObject result = FunctionTree.QuoteFunction(response);
+            JObject result = JObject.Parse(response);
             // statusLabel2 is updated only after a response passes the check, so a dropped
             // response leaves the previous request showing.
             PackageScope.QuoteFunction(statusLabel2, request);
@@ -692,16 +692,16 @@ namespace simple_wex_bot
             if (compareValue > baseValue)
             {
                 var55 = ((compareValue / baseValue) - PaneContext.ReadDouble(488)) * PaneContext.ReadDouble(496);
-                // Scaling, passing through BuilderFactory and dividing back fixes how many
+                // Scaling, passing through Math.Round and dividing back fixes how many
                 // decimals are kept. The final multiply applies in this branch only.
-                var55 = BuilderFactory.QuoteFunction(var55 * PaneContext.ReadDouble(504)) / PaneContext.ReadDouble(512);
+                var55 = Math.Round(var55 * PaneContext.ReadDouble(504)) / PaneContext.ReadDouble(512);
                 var55 = var55 * PaneContext.ReadDouble(520);
             }
 
             if (compareValue < baseValue)
             {
                 var55 = ((baseValue / compareValue) - PaneContext.ReadDouble(528)) * PaneContext.ReadDouble(536);
-                var55 = BuilderFactory.QuoteFunction(var55 * PaneContext.ReadDouble(544)) / PaneContext.ReadDouble(552);
+                var55 = Math.Round(var55 * PaneContext.ReadDouble(544)) / PaneContext.ReadDouble(552);
             }
 
             return var55;
@@ -714,10 +714,10 @@ namespace simple_wex_bot
         /// </summary>
         private void OpenTextFile()
         {
-            string keyFile = CommandInfo.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
+            string keyFile = String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
             try
             {
-                string[] lines = ImageTable.QuoteFunction(keyFile);
+                string[] lines = File.ReadAllLines(keyFile);
                 string checksum = lines[PaneContext.QuoteFunction(560)];
 
                 apiKey = SearchSolution(lines[PaneContext.QuoteFunction(564)]);
@@ -726,7 +726,7 @@ namespace simple_wex_bot
                 // When the comparison between the stored checksum and the one recomputed from the
                 // decoded key and secret holds, both credentials are cleared and the method
                 // returns before the text boxes are touched.
-                if (AddinContext.QuoteFunction(checksum, SplitClient(GroupStack.QuoteFunction(apiKey, apiSecret))))
+                if (AddinContext.QuoteFunction(checksum, SplitClient(String.Concat(apiKey, apiSecret))))
                 {
                     apiKey = "";
                     apiSecret = "";
@@ -750,7 +750,7 @@ namespace simple_wex_bot
         /// </summary>
         private string SaveKeys()
         {
-            string keyFile = CommandInfo.QuoteFunction(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
+            string keyFile = String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
             try
             {
                 string[] lines = DialogScope.QuoteFunction(PaneContext.QuoteFunction(588));
@@ -764,12 +764,12 @@ namespace simple_wex_bot
                 // order. OpenTextFile recomputes it the same way, so a change to the concatenation
                 // or its order here must be made there too, or every saved file clears the
                 // credentials on load.
-                lines[PaneContext.QuoteFunction(600)] = SplitClient(GroupStack.QuoteFunction(apiKey, apiSecret));
-                ViewConverter.QuoteFunction(keyFile, lines);
+                lines[PaneContext.QuoteFunction(600)] = SplitClient(String.Concat(apiKey, apiSecret));
+                File.WriteAllLines(keyFile, lines);
             }
             catch
             {
-                DialogResult iconKey = PcitureType.QuoteFunction(OutlineLoader.QuoteFunction(1325));
+                DialogResult iconKey = MessageBox.Show(OutlineLoader.QuoteFunction(1325));
                 return OutlineLoader.QuoteFunction(1485);
             }
             return "";

@@ -14,9 +14,9 @@ namespace simple_wex_bot
         {
             DiskResolver.QuoteFunction(refreshTimer, PaneContext.QuoteFunction(660) != 0);
             ResourceToken.QuoteFunction(refreshTimer, PaneContext.QuoteFunction(664));
-            ConditionInvoker.QuoteFunction(command, FormManager.QuoteFunction(OutlineLoader.QuoteFunction(1917), (object)currentVersion, OutlineLoader.QuoteFunction(2004)));
+            ConditionInvoker.QuoteFunction(command, String.Concat(OutlineLoader.QuoteFunction(1917), (object)currentVersion, OutlineLoader.QuoteFunction(2004)));
             LineInvoker.QuoteFunction(command);
-            HttpWebRequest request = DeploymentLoader.QuoteFunction(ConditionScope.QuoteFunction(ImageDictionary.QuoteFunction(OutlineLoader.QuoteFunction(2027), pairName, OutlineLoader.QuoteFunction(2070))));
+            HttpWebRequest request = WebRequest.CreateHttp(ConditionScope.QuoteFunction(String.Concat(OutlineLoader.QuoteFunction(2027), pairName, OutlineLoader.QuoteFunction(2070))));
             BuilderLoader.QuoteFunction(request, PaneContext.QuoteFunction(668));
             RegistryContext.QuoteFunction(request, PaneContext.QuoteFunction(672));
             try
@@ -27,25 +27,25 @@ namespace simple_wex_bot
                 {
                     this.nextAddress = PathTable.QuoteFunction(stream);
                     ViewLoader.QuoteFunction(stream);
-                    JObject nextAttempt = FunctionTree.QuoteFunction(this.nextAddress);
-                    highRate = PackageService.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2098)));
-                    lowRate = PackageService.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2107)));
-                    lastRate = PackageService.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2114)));
-                    userDataMap = PackageService.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2123)));
-                    messageSet = PackageService.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2130)));
-                    nextCancel = PackageService.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2137)));
-                    currentVersion = PackageService.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2146)));
+                    JObject nextAttempt = JObject.Parse(this.nextAddress);
+                    highRate = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2098)));
+                    lowRate = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2107)));
+                    lastRate = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2114)));
+                    userDataMap = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2123)));
+                    messageSet = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2130)));
+                    nextCancel = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2137)));
+                    currentVersion = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2146)));
                     firstPropStore = SearchSolution(lastRate, lowRate);
                     if (GroupSettings.QuoteFunction(PaneSettings.QuoteFunction(changeLabel), string.Empty))
                     {
                         string prefix = string.Empty;
                         if (firstPropStore > PaneContext.fv(680))
                         {
-                            prefix = GroupStack.QuoteFunction(NetworkToken.QuoteFunction(ref firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
+                            prefix = String.Concat(NetworkToken.QuoteFunction(ref firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
                         }
                         if (firstPropStore < PaneContext.fv(688))
                         {
-                            prefix = GroupStack.QuoteFunction(NetworkToken.QuoteFunction(ref firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
+                            prefix = String.Concat(NetworkToken.QuoteFunction(ref firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
                         }
 
                         SelectionInfo.QuoteFunction(changeLabel, prefix);
@@ -55,38 +55,38 @@ namespace simple_wex_bot
                     {
                         if (AddinContext.QuoteFunction(PaneSettings.QuoteFunction(targetBox), string.Empty) && AddinContext.QuoteFunction(PaneSettings.QuoteFunction(targetBox), OutlineLoader.QuoteFunction(2178)))
                         {
-                            double workspace = ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(targetBox));
+                            double workspace = Double.Parse(PaneSettings.QuoteFunction(targetBox));
                             workspace = (workspace / lastRate - PaneContext.fv(696)) * PaneContext.fv(704);
-                            workspace = DirectoryScope.QuoteFunction(workspace * PaneContext.fv(712)) / PaneContext.fv(720);
+                            workspace = Math.Floor(workspace * PaneContext.fv(712)) / PaneContext.fv(720);
                             string prefix2 = string.Empty;
                             if (workspace <= PaneContext.fv(728))
                             {
-                                prefix2 = SolutionContext.QuoteFunction((object)workspace, OutlineLoader.QuoteFunction(2181));
+                                prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2181));
                             }
                             if (workspace > PaneContext.fv(736))
                             {
                                 if (workspace <= PaneContext.fv(744))
                                 {
-                                    prefix2 = SolutionContext.QuoteFunction((object)workspace, OutlineLoader.QuoteFunction(2190));
+                                    prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2190));
                                 }
                             }
                             if (workspace > PaneContext.fv(752))
                             {
                                 if (workspace <= PaneContext.fv(760))
                                 {
-                                    prefix2 = SolutionContext.QuoteFunction((object)workspace, OutlineLoader.QuoteFunction(2199));
+                                    prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2199));
                                 }
                             }
                             if (workspace > PaneContext.fv(768))
                             {
                                 if (workspace <= PaneContext.fv(776))
                                 {
-                                    prefix2 = SolutionContext.QuoteFunction((object)workspace, OutlineLoader.QuoteFunction(2208));
+                                    prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2208));
                                 }
                             }
                             if (workspace > PaneContext.fv(784))
                             {
-                                prefix2 = SolutionContext.QuoteFunction((object)workspace, OutlineLoader.QuoteFunction(2219));
+                                prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2219));
                             }
 
                             SelectionInfo.QuoteFunction(profitLabel, prefix2);
@@ -143,7 +143,7 @@ namespace simple_wex_bot
                     }
 
                     DateTime now = EditorInvoker.QuoteFunction();
-                    SelectionInfo.QuoteFunction(infoTextBox, EmulatorService.QuoteFunction(OutlineLoader.QuoteFunction(2738), (object)firstPropStore, ConfigEditor.QuoteFunction(ref now, OutlineLoader.QuoteFunction(2811)), prefix3));
+                    SelectionInfo.QuoteFunction(infoTextBox, String.Format(OutlineLoader.QuoteFunction(2738), (object)firstPropStore, ConfigEditor.QuoteFunction(ref now, OutlineLoader.QuoteFunction(2811)), prefix3));
                     ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(864))), PaneContext.QuoteFunction(868)), (object)highRate);
                     ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(872))), PaneContext.QuoteFunction(876)), (object)messageSet);
                     ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(880))), PaneContext.QuoteFunction(884)), (object)lastRate);
@@ -163,7 +163,7 @@ namespace simple_wex_bot
                     values[PaneContext.QuoteFunction(944)] = (object)TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(3231)));
                     values[PaneContext.QuoteFunction(948)] = DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2146));
                     values[PaneContext.QuoteFunction(952)] = pairName;
-                    sessionCount = OutlineSettings.QuoteFunction(insertFormat, values);
+                    sessionCount = String.Format(insertFormat, values);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     LineInvoker.QuoteFunction(command);
                     sessionCount = OutlineLoader.QuoteFunction(3238);
@@ -178,7 +178,7 @@ namespace simple_wex_bot
                     query[PaneContext.QuoteFunction(968)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(972)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(976)] = OutlineLoader.QuoteFunction(3637);
-                    sessionCount = CommandContext.QuoteFunction(query);
+                    sessionCount = String.Concat(query);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     dataReader = DirectoryEventArgs.QuoteFunction(command);
                     IEnumerator enumProgress = DirectoryDesigner.QuoteFunction(dataReader);
@@ -188,10 +188,10 @@ namespace simple_wex_bot
                         {
                             DbDataRecord streamState = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumProgress));
                             DataGridViewCell firstCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(980))), PaneContext.QuoteFunction(984));
-                            nextNode = statValue = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3648)));
+                            nextNode = statValue = Convert.ToDouble(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3648)));
                             ControlDictionary.QuoteFunction(firstCell, (object)statValue);
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(988))), PaneContext.QuoteFunction(992)), (object)(nextValues = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(996))), PaneContext.QuoteFunction(1000)), (object)(rootNode = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3654)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(988))), PaneContext.QuoteFunction(992)), (object)(nextValues = Convert.ToDouble(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3651)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(996))), PaneContext.QuoteFunction(1000)), (object)(rootNode = Convert.ToDouble(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3654)))));
                         }
                     }
                     finally
@@ -211,7 +211,7 @@ namespace simple_wex_bot
                     query[PaneContext.QuoteFunction(1016)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1020)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1024)] = OutlineLoader.QuoteFunction(3657);
-                    sessionCount = CommandContext.QuoteFunction(query);
+                    sessionCount = String.Concat(query);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     dataReader = DirectoryEventArgs.QuoteFunction(command);
                     IEnumerator enumSolution = DirectoryDesigner.QuoteFunction(dataReader);
@@ -220,9 +220,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumSolution))
                         {
                             DbDataRecord streamStart = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumSolution));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1028))), PaneContext.QuoteFunction(1032)), (object)(querySet = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1036))), PaneContext.QuoteFunction(1040)), (object)(queryMap = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1044))), PaneContext.QuoteFunction(1048)), (object)(captionDisposed = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3654)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1028))), PaneContext.QuoteFunction(1032)), (object)(querySet = Convert.ToDouble(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3648)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1036))), PaneContext.QuoteFunction(1040)), (object)(queryMap = Convert.ToDouble(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3651)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1044))), PaneContext.QuoteFunction(1048)), (object)(captionDisposed = Convert.ToDouble(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3654)))));
                         }
                     }
                     finally
@@ -242,7 +242,7 @@ namespace simple_wex_bot
                     query[PaneContext.QuoteFunction(1064)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1068)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1072)] = OutlineLoader.QuoteFunction(3668);
-                    sessionCount = CommandContext.QuoteFunction(query);
+                    sessionCount = String.Concat(query);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     dataReader = DirectoryEventArgs.QuoteFunction(command);
                     IEnumerator enumBody = DirectoryDesigner.QuoteFunction(dataReader);
@@ -251,9 +251,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumBody))
                         {
                             DbDataRecord streamCenter = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumBody));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1076))), PaneContext.QuoteFunction(1080)), (object)(containerInstance = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1084))), PaneContext.QuoteFunction(1088)), (object)(lastName = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1092))), PaneContext.QuoteFunction(1096)), (object)(propStoreDisposed = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3654)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1076))), PaneContext.QuoteFunction(1080)), (object)(containerInstance = Convert.ToDouble(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3648)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1084))), PaneContext.QuoteFunction(1088)), (object)(lastName = Convert.ToDouble(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3651)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1092))), PaneContext.QuoteFunction(1096)), (object)(propStoreDisposed = Convert.ToDouble(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3654)))));
                         }
                     }
                     finally
@@ -273,7 +273,7 @@ namespace simple_wex_bot
                     query[PaneContext.QuoteFunction(1112)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1116)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1120)] = OutlineLoader.QuoteFunction(3683);
-                    sessionCount = CommandContext.QuoteFunction(query);
+                    sessionCount = String.Concat(query);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     dataReader = DirectoryEventArgs.QuoteFunction(command);
                     IEnumerator enumStore = DirectoryDesigner.QuoteFunction(dataReader);
@@ -282,9 +282,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumStore))
                         {
                             DbDataRecord streamEnd = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumStore));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1124))), PaneContext.QuoteFunction(1128)), (object)(messageEnabled = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1132))), PaneContext.QuoteFunction(1136)), (object)(userDataID = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1140))), PaneContext.QuoteFunction(1144)), (object)(filter = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3654)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1124))), PaneContext.QuoteFunction(1128)), (object)(messageEnabled = Convert.ToDouble(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3648)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1132))), PaneContext.QuoteFunction(1136)), (object)(userDataID = Convert.ToDouble(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3651)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1140))), PaneContext.QuoteFunction(1144)), (object)(filter = Convert.ToDouble(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3654)))));
                         }
                     }
                     finally
@@ -304,7 +304,7 @@ namespace simple_wex_bot
                     query[PaneContext.QuoteFunction(1160)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1164)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1168)] = OutlineLoader.QuoteFunction(3700);
-                    sessionCount = CommandContext.QuoteFunction(query);
+                    sessionCount = String.Concat(query);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     dataReader = DirectoryEventArgs.QuoteFunction(command);
                     IEnumerator enumOld = DirectoryDesigner.QuoteFunction(dataReader);
@@ -313,9 +313,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumOld))
                         {
                             DbDataRecord streamNext = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumOld));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1172))), PaneContext.QuoteFunction(1176)), (object)(reasonEnabled = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1180))), PaneContext.QuoteFunction(1184)), (object)(outputInitialized = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1188))), PaneContext.QuoteFunction(1192)), (object)(urlPosition = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3654)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1172))), PaneContext.QuoteFunction(1176)), (object)(reasonEnabled = Convert.ToDouble(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3648)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1180))), PaneContext.QuoteFunction(1184)), (object)(outputInitialized = Convert.ToDouble(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3651)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1188))), PaneContext.QuoteFunction(1192)), (object)(urlPosition = Convert.ToDouble(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3654)))));
                         }
                     }
                     finally
@@ -335,7 +335,7 @@ namespace simple_wex_bot
                     query[PaneContext.QuoteFunction(1208)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1212)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1216)] = OutlineLoader.QuoteFunction(3717);
-                    sessionCount = CommandContext.QuoteFunction(query);
+                    sessionCount = String.Concat(query);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     dataReader = DirectoryEventArgs.QuoteFunction(command);
                     IEnumerator enumElement = DirectoryDesigner.QuoteFunction(dataReader);
@@ -344,9 +344,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumElement))
                         {
                             DbDataRecord streamIndex = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumElement));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1220))), PaneContext.QuoteFunction(1224)), (object)(managerList = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1228))), PaneContext.QuoteFunction(1232)), (object)(currentOptions = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1236))), PaneContext.QuoteFunction(1240)), (object)(keywordsList = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3654)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1220))), PaneContext.QuoteFunction(1224)), (object)(managerList = Convert.ToDouble(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3648)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1228))), PaneContext.QuoteFunction(1232)), (object)(currentOptions = Convert.ToDouble(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3651)))));
+                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1236))), PaneContext.QuoteFunction(1240)), (object)(keywordsList = Convert.ToDouble(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3654)))));
                         }
                     }
                     finally
@@ -366,7 +366,7 @@ namespace simple_wex_bot
                     query[PaneContext.QuoteFunction(1256)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1260)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1264)] = OutlineLoader.QuoteFunction(3734);
-                    sessionCount = CommandContext.QuoteFunction(query);
+                    sessionCount = String.Concat(query);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     dataReader = DirectoryEventArgs.QuoteFunction(command);
                     IEnumerator enumRates = DirectoryDesigner.QuoteFunction(dataReader);
@@ -396,7 +396,7 @@ namespace simple_wex_bot
                     query[PaneContext.QuoteFunction(1304)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1308)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1312)] = OutlineLoader.QuoteFunction(3751);
-                    sessionCount = CommandContext.QuoteFunction(query);
+                    sessionCount = String.Concat(query);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
                     dataReader = DirectoryEventArgs.QuoteFunction(command);
                     IEnumerator enumRange = DirectoryDesigner.QuoteFunction(dataReader);
@@ -406,13 +406,13 @@ namespace simple_wex_bot
                         {
                             DbDataRecord streamRange = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumRange));
                             DataGridViewCell firstCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1316))), PaneContext.QuoteFunction(1320));
-                            namePosition = statValue = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3648)));
+                            namePosition = statValue = Convert.ToDouble(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3648)));
                             ControlDictionary.QuoteFunction(firstCell, (object)statValue);
                             DataGridViewCell secondCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1324))), PaneContext.QuoteFunction(1328));
-                            timerLength = statValue = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3651)));
+                            timerLength = statValue = Convert.ToDouble(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3651)));
                             ControlDictionary.QuoteFunction(secondCell, (object)statValue);
                             DataGridViewCell thirdCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1332))), PaneContext.QuoteFunction(1336));
-                            sessionSet = statValue = PackageService.QuoteFunction(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3654)));
+                            sessionSet = statValue = Convert.ToDouble(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3654)));
                             ControlDictionary.QuoteFunction(thirdCell, (object)statValue);
                             if (namePosition < highRate)
                             {
@@ -445,8 +445,8 @@ namespace simple_wex_bot
                     {
                         if (textLines == PaneContext.QuoteFunction(1384))
                         {
-                            tickPosition = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1388))), textLines)));
-                            gridMaxDate = PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1392))), textLines)));
+                            tickPosition = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1388))), textLines)));
+                            gridMaxDate = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1392))), textLines)));
                         }
                         else if (textLines >= OptionsCollection.QuoteFunction(historyGrid) - PaneContext.QuoteFunction(1396))
                         {
@@ -471,12 +471,12 @@ namespace simple_wex_bot
                         }
                         else
                         {
-                            if (tickPosition == PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1448))), textLines))))
+                            if (tickPosition == Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1448))), textLines))))
                             {
                                 baseMax += PaneContext.QuoteFunction(1452);
                             }
 
-                            if (gridMaxDate == PackageService.QuoteFunction(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1456))), textLines))))
+                            if (gridMaxDate == Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1456))), textLines))))
                             {
                                 baseMin += PaneContext.QuoteFunction(1460);
                             }
@@ -586,10 +586,10 @@ namespace simple_wex_bot
                     innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1856))), PaneContext.QuoteFunction(1860));
                     statValue = lastRate / PaneContext.fv(1864);
                     ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1872))), PaneContext.QuoteFunction(1876)), (object)(lastRate * ClientOptions.QuoteFunction(ToolboxManager.QuoteFunction(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1880)))))));
+                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1872))), PaneContext.QuoteFunction(1876)), (object)(lastRate * Double.Parse(Convert.ToString(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1880)))))));
                     try
                     {
-                        ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1884))), PaneContext.QuoteFunction(1888)), (object)(lastRate * ClientOptions.QuoteFunction(PaneSettings.QuoteFunction(amountBox))));
+                        ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1884))), PaneContext.QuoteFunction(1888)), (object)(lastRate * Double.Parse(PaneSettings.QuoteFunction(amountBox))));
                     }
                     catch
                     {

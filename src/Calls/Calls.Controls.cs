@@ -216,14 +216,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class DockingPaneScope
-    {
-        public static int QuoteFunction(int value)
-        {
-            return Convert.ToInt32(value);
-        }
-    }
-
     internal static class DockingPaneSerializer
     {
         public static void QuoteFunction(Form form, FormBorderStyle style)
@@ -261,14 +253,6 @@ namespace simple_wex_bot
         public static void QuoteFunction(TextBox box, ScrollBars bars)
         {
             box.ScrollBars = bars;
-        }
-    }
-
-    internal static class EditorConverter
-    {
-        public static bool QuoteFunction(char value)
-        {
-            return char.IsDigit(value);
         }
     }
 
@@ -474,22 +458,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class PcitureFactory
-    {
-        public static DialogResult QuoteFunction(string text, string caption)
-        {
-            return MessageBox.Show(text, caption);
-        }
-    }
-
-    internal static class PcitureType
-    {
-        public static DialogResult QuoteFunction(string text)
-        {
-            return MessageBox.Show(text);
-        }
-    }
-
     internal static class ProcessSerializer
     {
         public static void QuoteFunction(ComboBox box, bool value)
@@ -620,14 +588,6 @@ namespace simple_wex_bot
         public static object QuoteFunction(ComboBox box)
         {
             return box.SelectedItem;
-        }
-    }
-
-    internal static class SymbolStack
-    {
-        public static DialogResult QuoteFunction(string text, string caption, MessageBoxButtons buttons)
-        {
-            return MessageBox.Show(text, caption, buttons);
         }
     }
 

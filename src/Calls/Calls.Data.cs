@@ -27,27 +27,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class ActivitySite
-    {
-        public static void QuoteFunction(string sourceFileName, string destFileName)
-        {
-            File.Copy(sourceFileName, destFileName);
-        }
-    }
-
     internal static class ActivityStream
     {
         public static KeyValuePair<string, JToken> QuoteFunction(IEnumerator<KeyValuePair<string, JToken>> enumerator)
         {
             return enumerator.Current;
-        }
-    }
-
-    internal static class ActivityToken
-    {
-        public static bool QuoteFunction(string path)
-        {
-            return File.Exists(path);
         }
     }
 
@@ -209,27 +193,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class FunctionTree
-    {
-        public static JObject QuoteFunction(string json)
-        {
-            return JObject.Parse(json);
-        }
-    }
-
     internal static class IconDictionary
     {
         public static bool QuoteFunction(IEnumerator enumerator)
         {
             return enumerator.MoveNext();
-        }
-    }
-
-    internal static class ImageTable
-    {
-        public static string[] QuoteFunction(string path)
-        {
-            return File.ReadAllLines(path);
         }
     }
 
@@ -265,14 +233,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class NetworkEventArgs
-    {
-        public static string[] QuoteFunction()
-        {
-            return Environment.GetCommandLineArgs();
-        }
-    }
-
     internal static class PackageType
     {
         public static Icon QuoteFunction(object value)
@@ -286,14 +246,6 @@ namespace simple_wex_bot
         public static object QuoteFunction(DbDataRecord record, string name)
         {
             return record[name];
-        }
-    }
-
-    internal static class PaneSite
-    {
-        public static string QuoteFunction(string path)
-        {
-            return File.ReadAllText(path);
         }
     }
 
@@ -313,27 +265,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class QueueInvoker
-    {
-        public static void QuoteFunction(string path, string contents)
-        {
-            File.WriteAllText(path, contents);
-        }
-    }
-
     internal static class ReferenceFactory
     {
         public static JToken QuoteFunction(JObject value, string propertyName)
         {
             return value[propertyName];
-        }
-    }
-
-    internal static class ResourceResolver
-    {
-        public static DirectoryInfo QuoteFunction(string path)
-        {
-            return Directory.CreateDirectory(path);
         }
     }
 
@@ -369,14 +305,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class StoreHelper
-    {
-        public static string QuoteFunction(Environment.SpecialFolder folder)
-        {
-            return Environment.GetFolderPath(folder);
-        }
-    }
-
     internal static class TemplateResolver
     {
         public static int QuoteFunction(JToken token)
@@ -409,27 +337,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class ViewConverter
-    {
-        public static void QuoteFunction(string path, string[] contents)
-        {
-            File.WriteAllLines(path, contents);
-        }
-    }
-
     internal static class ViewLoader
     {
         public static void QuoteFunction(TextReader reader)
         {
             reader.Close();
         }
-    }
-
-    internal static class ClientTable
-    {
-        /// <summary>
-        /// The cached delegate CleanMethod dispatches; it starts empty, so CleanMethod supplies its own.
-        /// </summary>
-        public static readonly Action firstTimer = null;
     }
 }

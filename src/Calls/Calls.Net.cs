@@ -54,14 +54,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class DeploymentLoader
-    {
-        public static HttpWebRequest QuoteFunction(Uri uri)
-        {
-            return WebRequest.CreateHttp(uri);
-        }
-    }
-
     internal static class DeviceSite
     {
         public static string QuoteFunction(string text)
@@ -196,18 +188,5 @@ namespace simple_wex_bot
         {
             return encoding.GetBytes(text);
         }
-    }
-
-    internal static class ToolboxTable
-    {
-        public static string QuoteFunction(byte[] value)
-        {
-            return BitConverter.ToString(value);
-        }
-    }
-
-    internal static class ImageStream
-    {
-        public static readonly HttpWebResponse firstTimer = null;
     }
 }

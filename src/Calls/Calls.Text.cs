@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 
 namespace simple_wex_bot
 {
@@ -8,46 +7,6 @@ namespace simple_wex_bot
         public static bool QuoteFunction(string first, string second)
         {
             return first != second;
-        }
-    }
-
-    internal static class BitmapConverter
-    {
-        public static string QuoteFunction(string first, string second)
-        {
-            return System.IO.Path.Combine(first, second);
-        }
-    }
-
-    internal static class BuilderFactory
-    {
-        public static double QuoteFunction(double value)
-        {
-            return Math.Round(value);
-        }
-    }
-
-    internal static class ClientOptions
-    {
-        public static double QuoteFunction(string text)
-        {
-            return double.Parse(text);
-        }
-    }
-
-    internal static class CommandContext
-    {
-        public static string QuoteFunction(object[] parts)
-        {
-            return string.Concat(parts);
-        }
-    }
-
-    internal static class CommandInfo
-    {
-        public static string QuoteFunction(string first, string second, string third, string fourth)
-        {
-            return string.Concat(first, second, third, fourth);
         }
     }
 
@@ -91,14 +50,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class ConfigService
-    {
-        public static string QuoteFunction(string format, object argument)
-        {
-            return string.Format(format, argument);
-        }
-    }
-
     internal static class ContextSerializer
     {
         public static DateTime QuoteFunction(ref DateTime value)
@@ -131,22 +82,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class DialogType
-    {
-        public static int QuoteFunction(string text)
-        {
-            return int.Parse(text);
-        }
-    }
-
-    internal static class DirectoryScope
-    {
-        public static double QuoteFunction(double value)
-        {
-            return Math.Floor(value);
-        }
-    }
-
     internal static class DomainTable
     {
         public static double QuoteFunction(ref TimeSpan value)
@@ -160,14 +95,6 @@ namespace simple_wex_bot
         public static DateTime QuoteFunction()
         {
             return DateTime.Now;
-        }
-    }
-
-    internal static class EmulatorService
-    {
-        public static string QuoteFunction(string format, object first, object second, object third)
-        {
-            return string.Format(format, first, second, third);
         }
     }
 
@@ -187,14 +114,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class FormManager
-    {
-        public static string QuoteFunction(object first, object second, object third)
-        {
-            return string.Concat(first, second, third);
-        }
-    }
-
     internal static class FunctionService
     {
         public static string QuoteFunction(ref int value)
@@ -211,43 +130,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class GroupStack
-    {
-        public static string QuoteFunction(string first, string second)
-        {
-            return string.Concat(first, second);
-        }
-    }
-
-    internal static class ImageDictionary
-    {
-        public static string QuoteFunction(string first, string second, string third)
-        {
-            return string.Concat(first, second, third);
-        }
-    }
-
-    internal static class LineCollection
-    {
-        public static double QuoteFunction(double value, int digits)
-        {
-            return Math.Round(value, digits);
-        }
-    }
-
     internal static class LineTree
     {
         public static int QuoteFunction(string text, string value)
         {
             return text.IndexOf(value);
-        }
-    }
-
-    internal static class MenuItemStream
-    {
-        public static string QuoteFunction(string input, string pattern, string replacement)
-        {
-            return Regex.Replace(input, pattern, replacement);
         }
     }
 
@@ -267,38 +154,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class OutlineSettings
-    {
-        public static string QuoteFunction(string format, object[] arguments)
-        {
-            return string.Format(format, arguments);
-        }
-    }
-
-    internal static class PackageService
-    {
-        public static double QuoteFunction(object value)
-        {
-            return Convert.ToDouble(value);
-        }
-    }
-
-    internal static class PaneQueue
-    {
-        public static string QuoteFunction(string[] parts)
-        {
-            return string.Concat(parts);
-        }
-    }
-
-    internal static class PartitionScope
-    {
-        public static string QuoteFunction(string path)
-        {
-            return System.IO.Path.GetDirectoryName(path);
-        }
-    }
-
     internal static class PcitureSite
     {
         public static double QuoteFunction(object value)
@@ -312,14 +167,6 @@ namespace simple_wex_bot
         public static int QuoteFunction(string text)
         {
             return text.Length;
-        }
-    }
-
-    internal static class SolutionContext
-    {
-        public static string QuoteFunction(object first, object second)
-        {
-            return string.Concat(first, second);
         }
     }
 
@@ -339,14 +186,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class ToolboxManager
-    {
-        public static string QuoteFunction(object value)
-        {
-            return Convert.ToString(value);
-        }
-    }
-
     internal static class VectorToken
     {
         public static string[] QuoteFunction(string text, string[] separator, StringSplitOptions options)
@@ -363,24 +202,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class WindowService
-    {
-        public static int QuoteFunction(string text)
-        {
-            return Convert.ToInt32(text);
-        }
-    }
-
     internal static class XmlFileToken
     {
         public static string QuoteFunction(string text)
         {
             return text.ToUpper();
         }
-    }
-
-    internal static class ProcessScope
-    {
-        public static readonly string firstTimer = string.Empty;
     }
 }
