@@ -5,6 +5,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Text.RegularExpressions;
+using System.Drawing;
 
 namespace simple_wex_bot
 {
@@ -45,18 +46,18 @@ namespace simple_wex_bot
             // them.
             for (int i = PaneContext.QuoteFunction(1924); i < columnCount; i += PaneContext.QuoteFunction(1928))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), rowIndex)), i)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[rowIndex].Cells[i].Style.BackColor = Color.White;
             }
             // The order matters: the row reset above runs before this, so the clicked cell keeps
             // the value written here.
             if (rowIndex == 0 && columnIndex > PaneContext.QuoteFunction(1932))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), rowIndex)), columnIndex)), DomainProvider.QuoteFunction());
+                ac.Rows[rowIndex].Cells[columnIndex].Style.BackColor = Color.LightGreen;
             }
             // This uses a third value, and only for one fixed row and any column except 0.
             if (rowIndex == PaneContext.QuoteFunction(1936) && columnIndex != 0)
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), rowIndex)), columnIndex)), ResourceContext.QuoteFunction());
+                ac.Rows[rowIndex].Cells[columnIndex].Style.BackColor = Color.LightSalmon;
             }
         }
         void SearchSolution(object sender, DataGridViewCellEventArgs e)
@@ -112,18 +113,18 @@ namespace simple_wex_bot
                 return;
             }
             JObject json = JObject.Parse(response);
-            if (TemplateResolver.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221))) == 0)
+            if ((int)json[OutlineLoader.QuoteFunction(4221)] == 0)
             {
                 MessageBox.Show(OutlineLoader.QuoteFunction(4166));
                 return;
             }
             // The login is accepted only when the top-level value and both nested values match.
             // Any mismatch falls through with the inputs still editable.
-            if (TemplateResolver.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221))) == PaneContext.QuoteFunction(1968))
+            if ((int)json[OutlineLoader.QuoteFunction(4221)] == PaneContext.QuoteFunction(1968))
             {
-                if (TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(4249)), OutlineLoader.QuoteFunction(4262))) == PaneContext.QuoteFunction(1972))
+                if ((int)json[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(4249)][OutlineLoader.QuoteFunction(4262)] == PaneContext.QuoteFunction(1972))
                 {
-                    if (TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(4249)), OutlineLoader.QuoteFunction(4271))) == PaneContext.QuoteFunction(1976))
+                    if ((int)json[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(4249)][OutlineLoader.QuoteFunction(4271)] == PaneContext.QuoteFunction(1976))
                     {
                         // The box shows only the part of the key that Condition takes from g. The
                         // full key stays in g.
@@ -269,13 +270,13 @@ namespace simple_wex_bot
             }
             for (int i = PaneContext.QuoteFunction(2072); i < columnCount; i += PaneContext.QuoteFunction(2076))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), rowIndex)), i)), simple_wex_bot.Menu.QuoteFunction());
+                ai.Rows[rowIndex].Cells[i].Style.BackColor = Color.White;
             }
             if (columnIndex > PaneContext.QuoteFunction(2080))
             {
                 MessageBox.Show(OutlineLoader.QuoteFunction(4715));
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2084))), columnIndex)), TemplateService.QuoteFunction());
+            ai.Rows[PaneContext.QuoteFunction(2084)].Cells[columnIndex].Style.BackColor = Color.LightSkyBlue;
         }
         void OpenTextFile(object sender, DataGridViewCellEventArgs e)
         {
@@ -326,7 +327,7 @@ namespace simple_wex_bot
             }
             try
             {
-                SelectionInfo.QuoteFunction(dn, Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), rowIndex)), columnIndex))));
+                SelectionInfo.QuoteFunction(dn, Convert.ToString(ab.Rows[rowIndex].Cells[columnIndex].Value));
             }
             catch
             {
@@ -369,7 +370,7 @@ namespace simple_wex_bot
             string method = OutlineLoader.QuoteFunction(4875);
             for (int i = PaneContext.QuoteFunction(2140); i < rowCount; i += PaneContext.QuoteFunction(2152))
             {
-                string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ak), i)), PaneContext.QuoteFunction(2144))))));
+                string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(ak.Rows[i].Cells[PaneContext.QuoteFunction(2144)].Value)));
                 // The first failed reply stops the loop. Later rows are not sent, and the grid is
                 // not cleared or refreshed.
                 if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2148))
@@ -381,7 +382,7 @@ namespace simple_wex_bot
                 // even if a later one fails.
                 QuoteFunction(json);
             }
-            ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(ak));
+            ak.Rows.Clear();
             LineInfo.QuoteFunction(ak);
             LineInfo.QuoteFunction(ag);
             j = PaneContext.QuoteFunction(2156);
@@ -399,7 +400,7 @@ namespace simple_wex_bot
             EditNetwork();
             for (int column = PaneContext.QuoteFunction(2160); column <= PaneContext.QuoteFunction(2172); column += PaneContext.QuoteFunction(2168))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(2164))), column)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(2164)].Cells[column].Style.BackColor = Color.White;
             }
             // This dialog result cancels the action before any request is made. The row reset
             // above has already happened.
@@ -417,7 +418,7 @@ namespace simple_wex_bot
             string method = OutlineLoader.QuoteFunction(4875);
             for (int i = PaneContext.QuoteFunction(2188); i < rowCount; i += PaneContext.QuoteFunction(2200))
             {
-                string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), i)), PaneContext.QuoteFunction(2192))))));
+                string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(aj.Rows[i].Cells[PaneContext.QuoteFunction(2192)].Value)));
                 if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2196))
                 {
                     return;
@@ -425,7 +426,7 @@ namespace simple_wex_bot
                 json = JObject.Parse(response);
                 QuoteFunction(json);
             }
-            ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(aj));
+            aj.Rows.Clear();
             LineInfo.QuoteFunction(aj);
             LineInfo.QuoteFunction(ag);
             k = PaneContext.QuoteFunction(2204);
@@ -447,14 +448,14 @@ namespace simple_wex_bot
                 return;
             }
             JObject json = JObject.Parse(response);
-            if (ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221)).Value<int>() == 0)
+            if (json[OutlineLoader.QuoteFunction(4221)].Value<int>() == 0)
             {
                 DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2220) != 0);
                 return;
             }
             // A zero in this nested field resets k and j, the same fields EditClient() and
             // EditNetwork() set after their loops.
-            if (DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(5126)).Value<int>() == 0)
+            if (json[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(5126)].Value<int>() == 0)
             {
                 k = PaneContext.QuoteFunction(2224);
                 j = PaneContext.QuoteFunction(2228);
@@ -468,10 +469,10 @@ namespace simple_wex_bot
                 // whether anything is written.
                 string summaryFormat = OutlineLoader.QuoteFunction(5149);
                 object[] summaryValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2232));
-                summaryValues[PaneContext.QuoteFunction(2236)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2240))), PaneContext.QuoteFunction(2244))));
-                summaryValues[PaneContext.QuoteFunction(2248)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2252))), PaneContext.QuoteFunction(2256))));
-                summaryValues[PaneContext.QuoteFunction(2260)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2264))), PaneContext.QuoteFunction(2268))));
-                summaryValues[PaneContext.QuoteFunction(2272)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2276))), PaneContext.QuoteFunction(2280))));
+                summaryValues[PaneContext.QuoteFunction(2236)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2240)].Cells[PaneContext.QuoteFunction(2244)].Value);
+                summaryValues[PaneContext.QuoteFunction(2248)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2252)].Cells[PaneContext.QuoteFunction(2256)].Value);
+                summaryValues[PaneContext.QuoteFunction(2260)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2264)].Cells[PaneContext.QuoteFunction(2268)].Value);
+                summaryValues[PaneContext.QuoteFunction(2272)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2276)].Cells[PaneContext.QuoteFunction(2280)].Value);
                 summaryValues[PaneContext.QuoteFunction(2284)] = p;
                 string summary = String.Format(summaryFormat, summaryValues);
 
@@ -479,10 +480,10 @@ namespace simple_wex_bot
                 object[] firstLineValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2288));
                 DateTime firstDate = EditorInvoker.QuoteFunction();
                 firstLineValues[PaneContext.QuoteFunction(2292)] = ConfigEditor.QuoteFunction(ref firstDate, OutlineLoader.QuoteFunction(5489));
-                firstLineValues[PaneContext.QuoteFunction(2296)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2300))), PaneContext.QuoteFunction(2304))));
-                firstLineValues[PaneContext.QuoteFunction(2308)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2312))), PaneContext.QuoteFunction(2316))));
-                firstLineValues[PaneContext.QuoteFunction(2320)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2324))), PaneContext.QuoteFunction(2328))));
-                firstLineValues[PaneContext.QuoteFunction(2332)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2336))), PaneContext.QuoteFunction(2340))));
+                firstLineValues[PaneContext.QuoteFunction(2296)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2300)].Cells[PaneContext.QuoteFunction(2304)].Value);
+                firstLineValues[PaneContext.QuoteFunction(2308)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2312)].Cells[PaneContext.QuoteFunction(2316)].Value);
+                firstLineValues[PaneContext.QuoteFunction(2320)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2324)].Cells[PaneContext.QuoteFunction(2328)].Value);
+                firstLineValues[PaneContext.QuoteFunction(2332)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2336)].Cells[PaneContext.QuoteFunction(2340)].Value);
                 firstLineValues[PaneContext.QuoteFunction(2344)] = p;
                 firstLineValues[PaneContext.QuoteFunction(2348)] = n;
                 string firstLine = String.Format(firstLineFormat, firstLineValues);
@@ -491,10 +492,10 @@ namespace simple_wex_bot
                 object[] secondLineValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2352));
                 DateTime secondDate = EditorInvoker.QuoteFunction();
                 secondLineValues[PaneContext.QuoteFunction(2356)] = ConfigEditor.QuoteFunction(ref secondDate, OutlineLoader.QuoteFunction(5730));
-                secondLineValues[PaneContext.QuoteFunction(2360)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2364))), PaneContext.QuoteFunction(2368))));
-                secondLineValues[PaneContext.QuoteFunction(2372)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2376))), PaneContext.QuoteFunction(2380))));
-                secondLineValues[PaneContext.QuoteFunction(2384)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2388))), PaneContext.QuoteFunction(2392))));
-                secondLineValues[PaneContext.QuoteFunction(2396)] = Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2400))), PaneContext.QuoteFunction(2404))));
+                secondLineValues[PaneContext.QuoteFunction(2360)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2364)].Cells[PaneContext.QuoteFunction(2368)].Value);
+                secondLineValues[PaneContext.QuoteFunction(2372)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2376)].Cells[PaneContext.QuoteFunction(2380)].Value);
+                secondLineValues[PaneContext.QuoteFunction(2384)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2388)].Cells[PaneContext.QuoteFunction(2392)].Value);
+                secondLineValues[PaneContext.QuoteFunction(2396)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2400)].Cells[PaneContext.QuoteFunction(2404)].Value);
                 secondLineValues[PaneContext.QuoteFunction(2408)] = p;
                 secondLineValues[PaneContext.QuoteFunction(2412)] = n;
                 string secondLine = String.Format(secondLineFormat, secondLineValues);

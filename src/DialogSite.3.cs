@@ -38,17 +38,17 @@ namespace simple_wex_bot
             json = JObject.Parse(content);
             // Both grids go through the same two calls before any row is appended at the Add calls
             // below. This order holds on the failure path too, which returns after these calls.
-            ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(aj));
+            aj.Rows.Clear();
             LineInfo.QuoteFunction(aj);
-            ToolbarSettings.QuoteFunction(DiskQueue.QuoteFunction(ak));
+            ak.Rows.Clear();
             LineInfo.QuoteFunction(ak);
             // A zero in this field of the response takes the failure path. The grids have already
             // been processed, but the count, maximum and summary cells are not rewritten.
-            if (Newtonsoft.Json.Linq.Extensions.Value<int>(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4221))) == 0)
+            if (Newtonsoft.Json.Linq.Extensions.Value<int>(json[OutlineLoader.QuoteFunction(4221)]) == 0)
             {
                 // j and k are set only when the response's message field matches this text;
                 // otherwise they keep their values from earlier calls.
-                if (GroupSettings.QuoteFunction(Newtonsoft.Json.Linq.Extensions.Value<string>(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(5889))), OutlineLoader.QuoteFunction(5900)))
+                if (GroupSettings.QuoteFunction(Newtonsoft.Json.Linq.Extensions.Value<string>(json[OutlineLoader.QuoteFunction(5889)]), OutlineLoader.QuoteFunction(5900)))
                 {
                     j = PaneContext.QuoteFunction(2520);
                     k = PaneContext.QuoteFunction(2524);
@@ -66,7 +66,7 @@ namespace simple_wex_bot
 
             // Each entry is keyed by its property name. The loop reads every field back through
             // that key instead of through the entry's own value.
-            Newtonsoft.Json.Linq.JObject entries = MenuStack.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)));
+            Newtonsoft.Json.Linq.JObject entries = (JObject)json[OutlineLoader.QuoteFunction(4236)];
             // The counters start over on each call, so j, l and m describe this pass only.
             int firstCount = PaneContext.QuoteFunction(2532);
             int secondCount = PaneContext.QuoteFunction(2536);
@@ -94,7 +94,7 @@ namespace simple_wex_bot
                 while (IconDictionary.QuoteFunction(enumerator))
                 {
                     entry = ActivityStream.QuoteFunction(enumerator);
-                    timestamp = TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5919)));
+                    timestamp = (int)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5919)];
                     string format = OutlineLoader.QuoteFunction(5954);
                     // The epoch is rebuilt per entry from the same constants, so every entryTime
                     // shares one origin.
@@ -103,26 +103,26 @@ namespace simple_wex_bot
                     timeText = String.Format(format, ContextSerializer.QuoteFunction(ref entryTime));
                     // Entries whose type matches neither text add to no total and no grid. They
                     // still run the timestamp and format work above.
-                    if (GroupSettings.QuoteFunction(Convert.ToString(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5987))), OutlineLoader.QuoteFunction(2130)))
+                    if (GroupSettings.QuoteFunction(Convert.ToString(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5987)]), OutlineLoader.QuoteFunction(2130)))
                     {
                         // Volume adds the amount field times nextValues. With amount 2 and
                         // nextValues 3, volume grows by 6.
-                        wrapperMap += (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * nextValues;
+                        wrapperMap += (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * nextValues;
                         firstTotal = PaneContext.fv(2596);
                         // Row total is amount times the other numeric field, e.g. 2 × 150 = 300.
                         // This value is added to nextColor and shown in the row.
-                        firstTotal = (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009)));
+                        firstTotal = (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
                         nextColor += firstTotal;
                         // First-kind rows go to grid ak, not aj.
-                        System.Windows.Forms.DataGridViewRowCollection firstRows = DiskQueue.QuoteFunction(ak);
+                        System.Windows.Forms.DataGridViewRowCollection firstRows = ak.Rows;
                         // Cell order: the other field, amount, row total, formatted time, entry
                         // key. The grid's columns must match this order.
                         firstRow = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2604));
-                        firstRow[PaneContext.QuoteFunction(2608)] = DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009));
-                        firstRow[PaneContext.QuoteFunction(2612)] = DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996));
+                        firstRow[PaneContext.QuoteFunction(2608)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
+                        firstRow[PaneContext.QuoteFunction(2612)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)];
                         firstRow[PaneContext.QuoteFunction(2616)] = firstTotal;
                         firstRow[PaneContext.QuoteFunction(2620)] = timeText;
-                        firstRow[PaneContext.QuoteFunction(2624)] = DeploymentToken.QuoteFunction(ref entry);
+                        firstRow[PaneContext.QuoteFunction(2624)] = entry.Key;
                         int firstIndex = OutlineStack.QuoteFunction(firstRows, firstRow);
                         firstCount += PaneContext.QuoteFunction(2628);
                         // j follows firstCount, so after the loop j is 0 only when no first-kind
@@ -134,26 +134,26 @@ namespace simple_wex_bot
                     m = firstCount;
                     // This is a separate test, not an else, so each entry is checked against both
                     // types.
-                    if (GroupSettings.QuoteFunction(Convert.ToString(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5987))), OutlineLoader.QuoteFunction(2137)))
+                    if (GroupSettings.QuoteFunction(Convert.ToString(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5987)]), OutlineLoader.QuoteFunction(2137)))
                     {
-                        wrapperMap += (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * nextValues;
+                        wrapperMap += (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * nextValues;
                         secondTotal = PaneContext.fv(2632);
-                        secondTotal = (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996))) * (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009)));
+                        secondTotal = (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
                         nextColor += secondTotal;
                         // Second-kind rows go to grid aj.
-                        System.Windows.Forms.DataGridViewRowCollection secondRows = DiskQueue.QuoteFunction(aj);
+                        System.Windows.Forms.DataGridViewRowCollection secondRows = aj.Rows;
                         secondRow = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2640));
-                        secondRow[PaneContext.QuoteFunction(2644)] = DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009));
-                        secondRow[PaneContext.QuoteFunction(2648)] = DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(5996));
+                        secondRow[PaneContext.QuoteFunction(2644)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
+                        secondRow[PaneContext.QuoteFunction(2648)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)];
                         secondRow[PaneContext.QuoteFunction(2652)] = secondTotal;
                         secondRow[PaneContext.QuoteFunction(2656)] = timeText;
-                        secondRow[PaneContext.QuoteFunction(2660)] = DeploymentToken.QuoteFunction(ref entry);
+                        secondRow[PaneContext.QuoteFunction(2660)] = entry.Key;
                         int secondIndex = OutlineStack.QuoteFunction(secondRows, secondRow);
                         // Strict comparison: a tie does not replace the current maximum. Only
                         // second-kind entries reach this check.
-                        if (maxAmount < Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009))))
+                        if (maxAmount < Convert.ToDouble(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)]))
                         {
-                            maxAmount = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(json, OutlineLoader.QuoteFunction(4236)), DeploymentToken.QuoteFunction(ref entry)), OutlineLoader.QuoteFunction(6009)));
+                            maxAmount = Convert.ToDouble(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)]);
                         }
 
                         secondCount += PaneContext.QuoteFunction(2664);
@@ -180,13 +180,13 @@ namespace simple_wex_bot
             // Shows the second-kind count and the largest amount from this pass.
             SelectionInfo.QuoteFunction(ds, FunctionService.QuoteFunction(ref l));
             SelectionInfo.QuoteFunction(du, FileCollection.QuoteFunction(ref maxAmount));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2676))), PaneContext.QuoteFunction(2680)), NetworkToken.QuoteFunction(ref wrapperMap, OutlineLoader.QuoteFunction(6018)));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2684))), PaneContext.QuoteFunction(2688)), NetworkToken.QuoteFunction(ref nextColor, OutlineLoader.QuoteFunction(6018)));
-            System.Windows.Forms.DataGridViewCell totalCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2692))), PaneContext.QuoteFunction(2696));
+            co.Rows[PaneContext.QuoteFunction(2676)].Cells[PaneContext.QuoteFunction(2680)].Value = NetworkToken.QuoteFunction(ref wrapperMap, OutlineLoader.QuoteFunction(6018));
+            co.Rows[PaneContext.QuoteFunction(2684)].Cells[PaneContext.QuoteFunction(2688)].Value = NetworkToken.QuoteFunction(ref nextColor, OutlineLoader.QuoteFunction(6018));
+            System.Windows.Forms.DataGridViewCell totalCell = co.Rows[PaneContext.QuoteFunction(2692)].Cells[PaneContext.QuoteFunction(2696)];
             // The total is recomputed from this pass's nextColor, which covers the whole history,
             // so the same history on the next call gives the same total.
             double total = nextColor;
-            ControlDictionary.QuoteFunction(totalCell, NetworkToken.QuoteFunction(ref total, OutlineLoader.QuoteFunction(6018)));
+            totalCell.Value = NetworkToken.QuoteFunction(ref total, OutlineLoader.QuoteFunction(6018));
             // Same check as on the failure path, so SplitClient runs on both paths whenever no
             // first-kind entry was seen.
             if (!ConnectionDictionary.QuoteFunction(ao) && j == 0)
@@ -224,48 +224,48 @@ namespace simple_wex_bot
             {
                 // A zero in this field writes the response's message field to ar and leaves every
                 // cell as it was.
-                if (TemplateResolver.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4221))) == 0)
+                if ((int)firstTimer[OutlineLoader.QuoteFunction(4221)] == 0)
                 {
-                    PackageScope.QuoteFunction(ar, Convert.ToString(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(5889))));
+                    PackageScope.QuoteFunction(ar, Convert.ToString(firstTimer[OutlineLoader.QuoteFunction(5889)]));
                     return;
                 }
 
                 // The p field of the nested object goes into a co cell unscaled.
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2732))), PaneContext.QuoteFunction(2736)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)));
+                co.Rows[PaneContext.QuoteFunction(2732)].Cells[PaneContext.QuoteFunction(2736)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p];
                 // Each of these seven blocks moves one numeric field of the nested object into the
                 // next ag row, one field per row.
-                System.Windows.Forms.DataGridViewCell firstCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2740))), PaneContext.QuoteFunction(2744));
-                double firstValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1129)));
-                ControlDictionary.QuoteFunction(firstCell, NetworkToken.QuoteFunction(ref firstValue, OutlineLoader.QuoteFunction(6018)));
-                System.Windows.Forms.DataGridViewCell secondCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2748))), PaneContext.QuoteFunction(2752));
-                double secondValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1228)));
-                ControlDictionary.QuoteFunction(secondCell, NetworkToken.QuoteFunction(ref secondValue, OutlineLoader.QuoteFunction(6018)));
-                System.Windows.Forms.DataGridViewCell thirdCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2756))), PaneContext.QuoteFunction(2760));
-                double thirdValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1235)));
-                ControlDictionary.QuoteFunction(thirdCell, NetworkToken.QuoteFunction(ref thirdValue, OutlineLoader.QuoteFunction(6018)));
-                System.Windows.Forms.DataGridViewCell fourthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2764))), PaneContext.QuoteFunction(2768));
-                double fourthValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1242)));
-                ControlDictionary.QuoteFunction(fourthCell, NetworkToken.QuoteFunction(ref fourthValue, OutlineLoader.QuoteFunction(6018)));
-                System.Windows.Forms.DataGridViewCell fifthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2772))), PaneContext.QuoteFunction(2776));
-                double fifthValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1249)));
-                ControlDictionary.QuoteFunction(fifthCell, NetworkToken.QuoteFunction(ref fifthValue, OutlineLoader.QuoteFunction(6018)));
-                System.Windows.Forms.DataGridViewCell sixthCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2780))), PaneContext.QuoteFunction(2784));
-                double sixthValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1256)));
-                ControlDictionary.QuoteFunction(sixthCell, NetworkToken.QuoteFunction(ref sixthValue, OutlineLoader.QuoteFunction(6018)));
-                System.Windows.Forms.DataGridViewCell seventhCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ag), PaneContext.QuoteFunction(2788))), PaneContext.QuoteFunction(2792));
-                double seventhValue = Convert.ToDouble(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), OutlineLoader.QuoteFunction(1263)));
-                ControlDictionary.QuoteFunction(seventhCell, NetworkToken.QuoteFunction(ref seventhValue, OutlineLoader.QuoteFunction(6018)));
+                System.Windows.Forms.DataGridViewCell firstCell = ag.Rows[PaneContext.QuoteFunction(2740)].Cells[PaneContext.QuoteFunction(2744)];
+                double firstValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1129)]);
+                firstCell.Value = NetworkToken.QuoteFunction(ref firstValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell secondCell = ag.Rows[PaneContext.QuoteFunction(2748)].Cells[PaneContext.QuoteFunction(2752)];
+                double secondValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1228)]);
+                secondCell.Value = NetworkToken.QuoteFunction(ref secondValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell thirdCell = ag.Rows[PaneContext.QuoteFunction(2756)].Cells[PaneContext.QuoteFunction(2760)];
+                double thirdValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1235)]);
+                thirdCell.Value = NetworkToken.QuoteFunction(ref thirdValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell fourthCell = ag.Rows[PaneContext.QuoteFunction(2764)].Cells[PaneContext.QuoteFunction(2768)];
+                double fourthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1242)]);
+                fourthCell.Value = NetworkToken.QuoteFunction(ref fourthValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell fifthCell = ag.Rows[PaneContext.QuoteFunction(2772)].Cells[PaneContext.QuoteFunction(2776)];
+                double fifthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1249)]);
+                fifthCell.Value = NetworkToken.QuoteFunction(ref fifthValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell sixthCell = ag.Rows[PaneContext.QuoteFunction(2780)].Cells[PaneContext.QuoteFunction(2784)];
+                double sixthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1256)]);
+                sixthCell.Value = NetworkToken.QuoteFunction(ref sixthValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell seventhCell = ag.Rows[PaneContext.QuoteFunction(2788)].Cells[PaneContext.QuoteFunction(2792)];
+                double seventhValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1263)]);
+                seventhCell.Value = NetworkToken.QuoteFunction(ref seventhValue, OutlineLoader.QuoteFunction(6018));
                 // The p field is written to eight ai rows, each times its own constant factor. The
                 // row after these gets it unscaled.
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2796))), PaneContext.QuoteFunction(2800)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2804));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2812))), PaneContext.QuoteFunction(2816)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2820));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2828))), PaneContext.QuoteFunction(2832)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2836));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2844))), PaneContext.QuoteFunction(2848)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2852));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2860))), PaneContext.QuoteFunction(2864)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2868));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2876))), PaneContext.QuoteFunction(2880)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2884));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2892))), PaneContext.QuoteFunction(2896)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2900));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2908))), PaneContext.QuoteFunction(2912)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)) * PaneContext.fv(2916));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(2924))), PaneContext.QuoteFunction(2928)), (double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(firstTimer, OutlineLoader.QuoteFunction(4236)), OutlineLoader.QuoteFunction(6039)), p)));
+                ai.Rows[PaneContext.QuoteFunction(2796)].Cells[PaneContext.QuoteFunction(2800)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2804);
+                ai.Rows[PaneContext.QuoteFunction(2812)].Cells[PaneContext.QuoteFunction(2816)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2820);
+                ai.Rows[PaneContext.QuoteFunction(2828)].Cells[PaneContext.QuoteFunction(2832)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2836);
+                ai.Rows[PaneContext.QuoteFunction(2844)].Cells[PaneContext.QuoteFunction(2848)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2852);
+                ai.Rows[PaneContext.QuoteFunction(2860)].Cells[PaneContext.QuoteFunction(2864)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2868);
+                ai.Rows[PaneContext.QuoteFunction(2876)].Cells[PaneContext.QuoteFunction(2880)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2884);
+                ai.Rows[PaneContext.QuoteFunction(2892)].Cells[PaneContext.QuoteFunction(2896)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2900);
+                ai.Rows[PaneContext.QuoteFunction(2908)].Cells[PaneContext.QuoteFunction(2912)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2916);
+                ai.Rows[PaneContext.QuoteFunction(2924)].Cells[PaneContext.QuoteFunction(2928)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p];
             }
             catch
             {

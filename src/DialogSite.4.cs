@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
+using System.Drawing;
 
 namespace simple_wex_bot
 {
@@ -120,38 +121,38 @@ namespace simple_wex_bot
             QueueList.QuoteFunction(bj, OutlineLoader.QuoteFunction(6275));
             // The four calls on co each pick an element by index and then apply a value to it. The
             // four calls after them use the same index pattern but with a third looked-up number.
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(2992))), PaneContext.QuoteFunction(2996))), DomainProvider.QuoteFunction());
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(3000))), PaneContext.QuoteFunction(3004))), ResourceContext.QuoteFunction());
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(3008))), PaneContext.QuoteFunction(3012))), ActivityDictionary.QuoteFunction());
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(3016))), PaneContext.QuoteFunction(3020))), TemplateService.QuoteFunction());
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(3024))), PaneContext.QuoteFunction(3028)), PaneContext.QuoteFunction(3032));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(3036))), PaneContext.QuoteFunction(3040)), PaneContext.QuoteFunction(3044));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(3048))), PaneContext.QuoteFunction(3052)), PaneContext.QuoteFunction(3056));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(co), PaneContext.QuoteFunction(3060))), PaneContext.QuoteFunction(3064)), PaneContext.QuoteFunction(3068));
+            co.Rows[PaneContext.QuoteFunction(2992)].Cells[PaneContext.QuoteFunction(2996)].Style.BackColor = Color.LightGreen;
+            co.Rows[PaneContext.QuoteFunction(3000)].Cells[PaneContext.QuoteFunction(3004)].Style.BackColor = Color.LightSalmon;
+            co.Rows[PaneContext.QuoteFunction(3008)].Cells[PaneContext.QuoteFunction(3012)].Style.BackColor = Color.Khaki;
+            co.Rows[PaneContext.QuoteFunction(3016)].Cells[PaneContext.QuoteFunction(3020)].Style.BackColor = Color.LightSkyBlue;
+            co.Rows[PaneContext.QuoteFunction(3024)].Cells[PaneContext.QuoteFunction(3028)].Value = PaneContext.QuoteFunction(3032);
+            co.Rows[PaneContext.QuoteFunction(3036)].Cells[PaneContext.QuoteFunction(3040)].Value = PaneContext.QuoteFunction(3044);
+            co.Rows[PaneContext.QuoteFunction(3048)].Cells[PaneContext.QuoteFunction(3052)].Value = PaneContext.QuoteFunction(3056);
+            co.Rows[PaneContext.QuoteFunction(3060)].Cells[PaneContext.QuoteFunction(3064)].Value = PaneContext.QuoteFunction(3068);
             // aj, ak and ej each get the same pair of calls in the same order.
-            WindowQueue.QuoteFunction(ControlInfo.QuoteFunction(aj), simple_wex_bot.Menu.QuoteFunction());
-            WindowQueue.QuoteFunction(ReferenceList.QuoteFunction(aj), MethodSettings.QuoteFunction());
-            WindowQueue.QuoteFunction(ControlInfo.QuoteFunction(ak), simple_wex_bot.Menu.QuoteFunction());
-            WindowQueue.QuoteFunction(ReferenceList.QuoteFunction(ak), MethodSettings.QuoteFunction());
+            aj.DefaultCellStyle.BackColor = Color.White;
+            aj.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
+            ak.DefaultCellStyle.BackColor = Color.White;
+            ak.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
 
             // Each of z, ab, ac and ej gets this call before its index-based calls below. All four
             // keep the same order.
-            ConnectionEditor.QuoteFunction(DiskQueue.QuoteFunction(z), PaneContext.QuoteFunction(3072));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(z), PaneContext.QuoteFunction(3076))), PaneContext.QuoteFunction(3080)), OutlineLoader.QuoteFunction(6545));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(z), PaneContext.QuoteFunction(3084))), PaneContext.QuoteFunction(3088)), OutlineLoader.QuoteFunction(6670));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(z), PaneContext.QuoteFunction(3092))), PaneContext.QuoteFunction(3096)), OutlineLoader.QuoteFunction(6789));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(z), PaneContext.QuoteFunction(3100))), PaneContext.QuoteFunction(3104)), OutlineLoader.QuoteFunction(6923));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(z), PaneContext.QuoteFunction(3108))), PaneContext.QuoteFunction(3112)), OutlineLoader.QuoteFunction(7046));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(z), PaneContext.QuoteFunction(3116))), PaneContext.QuoteFunction(3120)), OutlineLoader.QuoteFunction(7167));
-            ConnectionEditor.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(3124));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(3128))), PaneContext.QuoteFunction(3132)), OutlineLoader.QuoteFunction(7309));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(3136))), PaneContext.QuoteFunction(3140)), OutlineLoader.QuoteFunction(7350));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(3144))), PaneContext.QuoteFunction(3148)), OutlineLoader.QuoteFunction(7389));
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(3152))), PaneContext.QuoteFunction(3156))), DomainProvider.QuoteFunction());
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(3160))), PaneContext.QuoteFunction(3164))), ResourceContext.QuoteFunction());
-            ConnectionEditor.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3168));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3172))), PaneContext.QuoteFunction(3176)), OutlineLoader.QuoteFunction(7426));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3180))), PaneContext.QuoteFunction(3184)), OutlineLoader.QuoteFunction(7509));
+            z.Rows.Add(PaneContext.QuoteFunction(3072));
+            z.Rows[PaneContext.QuoteFunction(3076)].Cells[PaneContext.QuoteFunction(3080)].Value = OutlineLoader.QuoteFunction(6545);
+            z.Rows[PaneContext.QuoteFunction(3084)].Cells[PaneContext.QuoteFunction(3088)].Value = OutlineLoader.QuoteFunction(6670);
+            z.Rows[PaneContext.QuoteFunction(3092)].Cells[PaneContext.QuoteFunction(3096)].Value = OutlineLoader.QuoteFunction(6789);
+            z.Rows[PaneContext.QuoteFunction(3100)].Cells[PaneContext.QuoteFunction(3104)].Value = OutlineLoader.QuoteFunction(6923);
+            z.Rows[PaneContext.QuoteFunction(3108)].Cells[PaneContext.QuoteFunction(3112)].Value = OutlineLoader.QuoteFunction(7046);
+            z.Rows[PaneContext.QuoteFunction(3116)].Cells[PaneContext.QuoteFunction(3120)].Value = OutlineLoader.QuoteFunction(7167);
+            ab.Rows.Add(PaneContext.QuoteFunction(3124));
+            ab.Rows[PaneContext.QuoteFunction(3128)].Cells[PaneContext.QuoteFunction(3132)].Value = OutlineLoader.QuoteFunction(7309);
+            ab.Rows[PaneContext.QuoteFunction(3136)].Cells[PaneContext.QuoteFunction(3140)].Value = OutlineLoader.QuoteFunction(7350);
+            ab.Rows[PaneContext.QuoteFunction(3144)].Cells[PaneContext.QuoteFunction(3148)].Value = OutlineLoader.QuoteFunction(7389);
+            ab.Rows[PaneContext.QuoteFunction(3152)].Cells[PaneContext.QuoteFunction(3156)].Style.BackColor = Color.LightGreen;
+            ab.Rows[PaneContext.QuoteFunction(3160)].Cells[PaneContext.QuoteFunction(3164)].Style.BackColor = Color.LightSalmon;
+            ac.Rows.Add(PaneContext.QuoteFunction(3168));
+            ac.Rows[PaneContext.QuoteFunction(3172)].Cells[PaneContext.QuoteFunction(3176)].Value = OutlineLoader.QuoteFunction(7426);
+            ac.Rows[PaneContext.QuoteFunction(3180)].Cells[PaneContext.QuoteFunction(3184)].Value = OutlineLoader.QuoteFunction(7509);
 
             // The four steps on b run as pairs, each call with an entry followed by the call
             // without one. If any pair throws, the pairs after it are skipped and the exception is
@@ -185,9 +186,9 @@ namespace simple_wex_bot
                 
             } 
             
-            WindowQueue.QuoteFunction(ControlInfo.QuoteFunction(ej), simple_wex_bot.Menu.QuoteFunction());
-            WindowQueue.QuoteFunction(ReferenceList.QuoteFunction(ej), MethodSettings.QuoteFunction());
-            ConnectionEditor.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3196));
+            ej.DefaultCellStyle.BackColor = Color.White;
+            ej.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
+            ej.Rows.Add(PaneContext.QuoteFunction(3196));
 
             // The bounds are inclusive (<=), and the upper bound lookup runs again on every check
             // of the condition. The step comes from a different lookup than the bound. It must be
@@ -195,46 +196,46 @@ namespace simple_wex_bot
             for (int row = PaneContext.QuoteFunction(3200); row <= PaneContext.QuoteFunction(3228); row += PaneContext.QuoteFunction(3224))
             {
                 // row is used both to select the element and as the value written into it.
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), row)), PaneContext.QuoteFunction(3204)), row);
+                ej.Rows[row].Cells[PaneContext.QuoteFunction(3204)].Value = row;
                 // These two calls use fu rather than QuoteFunction for the written value, while
                 // the index and member lookups stay the same as on the line above.
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), row)), PaneContext.QuoteFunction(3208)), PaneContext.fu(3212));
-                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), row)), PaneContext.QuoteFunction(3216)), PaneContext.fu(3220));
+                ej.Rows[row].Cells[PaneContext.QuoteFunction(3208)].Value = PaneContext.fu(3212);
+                ej.Rows[row].Cells[PaneContext.QuoteFunction(3216)].Value = PaneContext.fu(3220);
             } 
             
             // Many of these entries are the same ones added to bj's list above (6350, 6380, 6170,
             // 6200 and others), so a change to one of those entries shows in both places.
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3232))), PaneContext.QuoteFunction(3236)), OutlineLoader.QuoteFunction(8676));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3240))), PaneContext.QuoteFunction(3244)), OutlineLoader.QuoteFunction(8691));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3248))), PaneContext.QuoteFunction(3252)), OutlineLoader.QuoteFunction(8706));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3256))), PaneContext.QuoteFunction(3260)), OutlineLoader.QuoteFunction(6350));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3264))), PaneContext.QuoteFunction(3268)), OutlineLoader.QuoteFunction(6380));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3272))), PaneContext.QuoteFunction(3276)), OutlineLoader.QuoteFunction(6365));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3280))), PaneContext.QuoteFunction(3284)), OutlineLoader.QuoteFunction(6395));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3288))), PaneContext.QuoteFunction(3292)), OutlineLoader.QuoteFunction(6170));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3296))), PaneContext.QuoteFunction(3300)), OutlineLoader.QuoteFunction(8721));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3304))), PaneContext.QuoteFunction(3308)), OutlineLoader.QuoteFunction(6200));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3312))), PaneContext.QuoteFunction(3316)), OutlineLoader.QuoteFunction(6185));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3320))), PaneContext.QuoteFunction(3324)), OutlineLoader.QuoteFunction(6230));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3328))), PaneContext.QuoteFunction(3332)), OutlineLoader.QuoteFunction(6290));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3336))), PaneContext.QuoteFunction(3340)), OutlineLoader.QuoteFunction(6275));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3344))), PaneContext.QuoteFunction(3348)), OutlineLoader.QuoteFunction(6260));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3352))), PaneContext.QuoteFunction(3356)), OutlineLoader.QuoteFunction(6305));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3360))), PaneContext.QuoteFunction(3364)), OutlineLoader.QuoteFunction(6335));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3368))), PaneContext.QuoteFunction(3372)), OutlineLoader.QuoteFunction(6320));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3376))), PaneContext.QuoteFunction(3380)), OutlineLoader.QuoteFunction(8736));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3384))), PaneContext.QuoteFunction(3388)), OutlineLoader.QuoteFunction(8751));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3392))), PaneContext.QuoteFunction(3396)), OutlineLoader.QuoteFunction(6455));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3400))), PaneContext.QuoteFunction(3404)), OutlineLoader.QuoteFunction(6440));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3408))), PaneContext.QuoteFunction(3412)), OutlineLoader.QuoteFunction(6485));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3416))), PaneContext.QuoteFunction(3420)), OutlineLoader.QuoteFunction(6515));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3424))), PaneContext.QuoteFunction(3428)), OutlineLoader.QuoteFunction(6500));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3432))), PaneContext.QuoteFunction(3436)), OutlineLoader.QuoteFunction(6530));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3440))), PaneContext.QuoteFunction(3444)), OutlineLoader.QuoteFunction(6410));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3448))), PaneContext.QuoteFunction(3452)), OutlineLoader.QuoteFunction(6425));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3456))), PaneContext.QuoteFunction(3460)), OutlineLoader.QuoteFunction(1136));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3464))), PaneContext.QuoteFunction(3468)), OutlineLoader.QuoteFunction(6215));
-            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ej), PaneContext.QuoteFunction(3472))), PaneContext.QuoteFunction(3476)), OutlineLoader.QuoteFunction(6470));
+            ej.Rows[PaneContext.QuoteFunction(3232)].Cells[PaneContext.QuoteFunction(3236)].Value = OutlineLoader.QuoteFunction(8676);
+            ej.Rows[PaneContext.QuoteFunction(3240)].Cells[PaneContext.QuoteFunction(3244)].Value = OutlineLoader.QuoteFunction(8691);
+            ej.Rows[PaneContext.QuoteFunction(3248)].Cells[PaneContext.QuoteFunction(3252)].Value = OutlineLoader.QuoteFunction(8706);
+            ej.Rows[PaneContext.QuoteFunction(3256)].Cells[PaneContext.QuoteFunction(3260)].Value = OutlineLoader.QuoteFunction(6350);
+            ej.Rows[PaneContext.QuoteFunction(3264)].Cells[PaneContext.QuoteFunction(3268)].Value = OutlineLoader.QuoteFunction(6380);
+            ej.Rows[PaneContext.QuoteFunction(3272)].Cells[PaneContext.QuoteFunction(3276)].Value = OutlineLoader.QuoteFunction(6365);
+            ej.Rows[PaneContext.QuoteFunction(3280)].Cells[PaneContext.QuoteFunction(3284)].Value = OutlineLoader.QuoteFunction(6395);
+            ej.Rows[PaneContext.QuoteFunction(3288)].Cells[PaneContext.QuoteFunction(3292)].Value = OutlineLoader.QuoteFunction(6170);
+            ej.Rows[PaneContext.QuoteFunction(3296)].Cells[PaneContext.QuoteFunction(3300)].Value = OutlineLoader.QuoteFunction(8721);
+            ej.Rows[PaneContext.QuoteFunction(3304)].Cells[PaneContext.QuoteFunction(3308)].Value = OutlineLoader.QuoteFunction(6200);
+            ej.Rows[PaneContext.QuoteFunction(3312)].Cells[PaneContext.QuoteFunction(3316)].Value = OutlineLoader.QuoteFunction(6185);
+            ej.Rows[PaneContext.QuoteFunction(3320)].Cells[PaneContext.QuoteFunction(3324)].Value = OutlineLoader.QuoteFunction(6230);
+            ej.Rows[PaneContext.QuoteFunction(3328)].Cells[PaneContext.QuoteFunction(3332)].Value = OutlineLoader.QuoteFunction(6290);
+            ej.Rows[PaneContext.QuoteFunction(3336)].Cells[PaneContext.QuoteFunction(3340)].Value = OutlineLoader.QuoteFunction(6275);
+            ej.Rows[PaneContext.QuoteFunction(3344)].Cells[PaneContext.QuoteFunction(3348)].Value = OutlineLoader.QuoteFunction(6260);
+            ej.Rows[PaneContext.QuoteFunction(3352)].Cells[PaneContext.QuoteFunction(3356)].Value = OutlineLoader.QuoteFunction(6305);
+            ej.Rows[PaneContext.QuoteFunction(3360)].Cells[PaneContext.QuoteFunction(3364)].Value = OutlineLoader.QuoteFunction(6335);
+            ej.Rows[PaneContext.QuoteFunction(3368)].Cells[PaneContext.QuoteFunction(3372)].Value = OutlineLoader.QuoteFunction(6320);
+            ej.Rows[PaneContext.QuoteFunction(3376)].Cells[PaneContext.QuoteFunction(3380)].Value = OutlineLoader.QuoteFunction(8736);
+            ej.Rows[PaneContext.QuoteFunction(3384)].Cells[PaneContext.QuoteFunction(3388)].Value = OutlineLoader.QuoteFunction(8751);
+            ej.Rows[PaneContext.QuoteFunction(3392)].Cells[PaneContext.QuoteFunction(3396)].Value = OutlineLoader.QuoteFunction(6455);
+            ej.Rows[PaneContext.QuoteFunction(3400)].Cells[PaneContext.QuoteFunction(3404)].Value = OutlineLoader.QuoteFunction(6440);
+            ej.Rows[PaneContext.QuoteFunction(3408)].Cells[PaneContext.QuoteFunction(3412)].Value = OutlineLoader.QuoteFunction(6485);
+            ej.Rows[PaneContext.QuoteFunction(3416)].Cells[PaneContext.QuoteFunction(3420)].Value = OutlineLoader.QuoteFunction(6515);
+            ej.Rows[PaneContext.QuoteFunction(3424)].Cells[PaneContext.QuoteFunction(3428)].Value = OutlineLoader.QuoteFunction(6500);
+            ej.Rows[PaneContext.QuoteFunction(3432)].Cells[PaneContext.QuoteFunction(3436)].Value = OutlineLoader.QuoteFunction(6530);
+            ej.Rows[PaneContext.QuoteFunction(3440)].Cells[PaneContext.QuoteFunction(3444)].Value = OutlineLoader.QuoteFunction(6410);
+            ej.Rows[PaneContext.QuoteFunction(3448)].Cells[PaneContext.QuoteFunction(3452)].Value = OutlineLoader.QuoteFunction(6425);
+            ej.Rows[PaneContext.QuoteFunction(3456)].Cells[PaneContext.QuoteFunction(3460)].Value = OutlineLoader.QuoteFunction(1136);
+            ej.Rows[PaneContext.QuoteFunction(3464)].Cells[PaneContext.QuoteFunction(3468)].Value = OutlineLoader.QuoteFunction(6215);
+            ej.Rows[PaneContext.QuoteFunction(3472)].Cells[PaneContext.QuoteFunction(3476)].Value = OutlineLoader.QuoteFunction(6470);
 
             try
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
+using System.Drawing;
 
 namespace simple_wex_bot
 {
@@ -106,9 +107,9 @@ namespace simple_wex_bot
             // stands out afterwards.
             for (int num2 = PaneContext.QuoteFunction(3584); num2 < num; num2 += PaneContext.QuoteFunction(3592))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3588))), num2)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(3588)].Cells[num2].Style.BackColor = Color.White;
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3596))), PaneContext.QuoteFunction(3600))), DomainProvider.QuoteFunction());
+            ac.Rows[PaneContext.QuoteFunction(3596)].Cells[PaneContext.QuoteFunction(3600)].Style.BackColor = Color.LightGreen;
             // The computed price is shown for confirmation. SplitClient runs only when the answer
             // equals the value compared here.
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3604)) == PaneContext.QuoteFunction(3608))
@@ -140,9 +141,9 @@ namespace simple_wex_bot
             int num = OptionsCollection.QuoteFunction(ac);
             for (int num2 = PaneContext.QuoteFunction(3628); num2 < num; num2 += PaneContext.QuoteFunction(3636))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3632))), num2)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(3632)].Cells[num2].Style.BackColor = Color.White;
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3640))), PaneContext.QuoteFunction(3644))), DomainProvider.QuoteFunction());
+            ac.Rows[PaneContext.QuoteFunction(3640)].Cells[PaneContext.QuoteFunction(3644)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3648)) == PaneContext.QuoteFunction(3652))
             {
                 this.SplitClient();
@@ -171,9 +172,9 @@ namespace simple_wex_bot
             int num = OptionsCollection.QuoteFunction(ac);
             for (int num2 = PaneContext.QuoteFunction(3672); num2 < num; num2 += PaneContext.QuoteFunction(3680))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3676))), num2)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(3676)].Cells[num2].Style.BackColor = Color.White;
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3684))), PaneContext.QuoteFunction(3688))), DomainProvider.QuoteFunction());
+            ac.Rows[PaneContext.QuoteFunction(3684)].Cells[PaneContext.QuoteFunction(3688)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3692)) == PaneContext.QuoteFunction(3696))
             {
                 this.SplitClient();
@@ -202,9 +203,9 @@ namespace simple_wex_bot
             int num = OptionsCollection.QuoteFunction(ac);
             for (int num2 = PaneContext.QuoteFunction(3716); num2 < num; num2 += PaneContext.QuoteFunction(3724))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3720))), num2)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(3720)].Cells[num2].Style.BackColor = Color.White;
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3728))), PaneContext.QuoteFunction(3732))), DomainProvider.QuoteFunction());
+            ac.Rows[PaneContext.QuoteFunction(3728)].Cells[PaneContext.QuoteFunction(3732)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3736)) == PaneContext.QuoteFunction(3740))
             {
                 this.SplitClient();
@@ -233,9 +234,9 @@ namespace simple_wex_bot
             int num = OptionsCollection.QuoteFunction(ac);
             for (int num2 = PaneContext.QuoteFunction(3760); num2 < num; num2 += PaneContext.QuoteFunction(3768))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3764))), num2)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(3764)].Cells[num2].Style.BackColor = Color.White;
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3772))), PaneContext.QuoteFunction(3776))), DomainProvider.QuoteFunction());
+            ac.Rows[PaneContext.QuoteFunction(3772)].Cells[PaneContext.QuoteFunction(3776)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3780)) == PaneContext.QuoteFunction(3784))
             {
                 this.SplitClient();
@@ -264,9 +265,9 @@ namespace simple_wex_bot
             int num = OptionsCollection.QuoteFunction(ac);
             for (int num2 = PaneContext.QuoteFunction(3804); num2 < num; num2 += PaneContext.QuoteFunction(3812))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3808))), num2)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(3808)].Cells[num2].Style.BackColor = Color.White;
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3816))), PaneContext.QuoteFunction(3820))), DomainProvider.QuoteFunction());
+            ac.Rows[PaneContext.QuoteFunction(3816)].Cells[PaneContext.QuoteFunction(3820)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3824)) == PaneContext.QuoteFunction(3828))
             {
                 this.SplitClient();
@@ -330,7 +331,7 @@ namespace simple_wex_bot
             // num2 ends as the index of the last row of ac that passes the check, not the first.
             for (int num3 = PaneContext.QuoteFunction(3880); num3 < num; num3 += PaneContext.QuoteFunction(3888))
             {
-                if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3884))), num3))), DomainProvider.QuoteFunction()))
+                if (ac.Rows[PaneContext.QuoteFunction(3884)].Cells[num3].Style.BackColor== Color.LightGreen)
                 {
                     num2 = num3;
                 }
@@ -339,7 +340,7 @@ namespace simple_wex_bot
             // well.
             if (num2 == 0)
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(3892))), PaneContext.QuoteFunction(3896))), DomainProvider.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(3892)].Cells[PaneContext.QuoteFunction(3896)].Style.BackColor = Color.LightGreen;
             }
             // SplitClient runs here whether or not a row matched.
             this.SplitClient();
@@ -362,7 +363,7 @@ namespace simple_wex_bot
         /// </summary>
         private void EditNetwork()
         {
-            int num = DockingPaneService.QuoteFunction(DiskQueue.QuoteFunction(aj));
+            int num = aj.Rows.Count;
             // With fewer rows than this threshold, cy keeps its previous text.
             if (num < PaneContext.QuoteFunction(3900))
             {
@@ -379,13 +380,13 @@ namespace simple_wex_bot
                 // instead of being blended in. The first usable row therefore seeds the average.
                 if (num2 == PaneContext.fv(3948) || num3 == PaneContext.fv(3956))
                 {
-                    num2 = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3964))));
-                    num3 = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3968))));
+                    num2 = Convert.ToDouble(aj.Rows[num7].Cells[PaneContext.QuoteFunction(3964)].Value);
+                    num3 = Convert.ToDouble(aj.Rows[num7].Cells[PaneContext.QuoteFunction(3968)].Value);
                 }
                 else
                 {
-                    num4 = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3972))));
-                    num5 = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(aj), num7)), PaneContext.QuoteFunction(3976))));
+                    num4 = Convert.ToDouble(aj.Rows[num7].Cells[PaneContext.QuoteFunction(3972)].Value);
+                    num5 = Convert.ToDouble(aj.Rows[num7].Cells[PaneContext.QuoteFunction(3976)].Value);
                     // Example: an average of 100 over weight 2 and a row of 130 with weight 1 give
                     // num6 = 3 and num2 = 100*2/3 + 130*1/3 = 110. num3 then becomes 3 for the
                     // next row.
@@ -466,24 +467,24 @@ namespace simple_wex_bot
         {
             // The steps below run for every answer to this message box.
             DialogResult dialogResult = MessageBox.Show(OutlineLoader.QuoteFunction(9189));
-            SelectionInfo.QuoteFunction(dn, Convert.ToString(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ab), PaneContext.QuoteFunction(4004))), PaneContext.QuoteFunction(4008)))));
+            SelectionInfo.QuoteFunction(dn, Convert.ToString(ab.Rows[PaneContext.QuoteFunction(4004)].Cells[PaneContext.QuoteFunction(4008)].Value));
             SelectionInfo.QuoteFunction(dl, Convert.ToString(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(4012)))));
             int num = OptionsCollection.QuoteFunction(ac);
             // Two cells are restyled in each row of ac.
             for (int num2 = PaneContext.QuoteFunction(4016); num2 < num; num2 += PaneContext.QuoteFunction(4028))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(4020))), num2)), simple_wex_bot.Menu.QuoteFunction());
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(4024))), num2)), simple_wex_bot.Menu.QuoteFunction());
+                ac.Rows[PaneContext.QuoteFunction(4020)].Cells[num2].Style.BackColor = Color.White;
+                ac.Rows[PaneContext.QuoteFunction(4024)].Cells[num2].Style.BackColor = Color.White;
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(4032))), PaneContext.QuoteFunction(4036))), DomainProvider.QuoteFunction());
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ac), PaneContext.QuoteFunction(4040))), PaneContext.QuoteFunction(4044))), ResourceContext.QuoteFunction());
+            ac.Rows[PaneContext.QuoteFunction(4032)].Cells[PaneContext.QuoteFunction(4036)].Style.BackColor = Color.LightGreen;
+            ac.Rows[PaneContext.QuoteFunction(4040)].Cells[PaneContext.QuoteFunction(4044)].Style.BackColor = Color.LightSalmon;
             // num is reused here for the row count of ai.
             num = OptionsCollection.QuoteFunction(ai);
             for (int num3 = PaneContext.QuoteFunction(4048); num3 < num; num3 += PaneContext.QuoteFunction(4056))
             {
-                WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(4052))), num3)), simple_wex_bot.Menu.QuoteFunction());
+                ai.Rows[PaneContext.QuoteFunction(4052)].Cells[num3].Style.BackColor = Color.White;
             }
-            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(ai), PaneContext.QuoteFunction(4060))), PaneContext.QuoteFunction(4064))), TemplateService.QuoteFunction());
+            ai.Rows[PaneContext.QuoteFunction(4060)].Cells[PaneContext.QuoteFunction(4064)].Style.BackColor = Color.LightSkyBlue;
             ActivatorType.QuoteFunction(db, PaneContext.QuoteFunction(4068));
             ActivatorType.QuoteFunction(df, PaneContext.QuoteFunction(4072));
         }

@@ -538,7 +538,7 @@ namespace simple_wex_bot
 			DiskStack.QuoteFunction(dataGridView4Columns, dataGridView4ColumnArray);
 			// Mono keeps no value in a grid's new row, and these three grids are written through
 			// their first row only, so each gets one row of its own.
-			ConnectionEditor.QuoteFunction(DiskQueue.QuoteFunction(dataGridView4), 1);
+			dataGridView4.Rows.Add(1);
 			DockingPaneTree.QuoteFunction(dataGridView4, new System.Drawing.Point(PaneContext.QuoteFunction(4968), PaneContext.QuoteFunction(4972)));
 			LineHelper.QuoteFunction(dataGridView4, PaneContext.QuoteFunction(4976) != 0);
 			ClientSet.SearchSolution(dataGridView4, OutlineLoader.QuoteFunction(11603));
@@ -615,7 +615,7 @@ namespace simple_wex_bot
 			dataGridView5ColumnArray[PaneContext.QuoteFunction(5164)] = dataGridView5Column9;
 			dataGridView5ColumnArray[PaneContext.QuoteFunction(5168)] = rootData;
 			DiskStack.QuoteFunction(dataGridView5Columns, dataGridView5ColumnArray);
-			ConnectionEditor.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), 1);
+			dataGridView5.Rows.Add(1);
 			DockingPaneTree.QuoteFunction(dataGridView5, new System.Drawing.Point(PaneContext.QuoteFunction(5172), PaneContext.QuoteFunction(5176)));
 			LineHelper.QuoteFunction(dataGridView5, PaneContext.QuoteFunction(5180) != 0);
 			ClientSet.SearchSolution(dataGridView5, OutlineLoader.QuoteFunction(11899));
@@ -1031,7 +1031,7 @@ namespace simple_wex_bot
 			dataGridView8ColumnArray[PaneContext.QuoteFunction(6328)] = lockCount;
 			dataGridView8ColumnArray[PaneContext.QuoteFunction(6332)] = addressSet;
 			DiskStack.QuoteFunction(dataGridView8Columns, dataGridView8ColumnArray);
-			ConnectionEditor.QuoteFunction(DiskQueue.QuoteFunction(dataGridView8), 1);
+			dataGridView8.Rows.Add(1);
 			DockingPaneTree.QuoteFunction(dataGridView8, new System.Drawing.Point(PaneContext.QuoteFunction(6336), PaneContext.QuoteFunction(6340)));
 			ClientSet.SearchSolution(dataGridView8, OutlineLoader.QuoteFunction(16154));
 			TreeNodeLayout.QuoteFunction(dataGridView8, PaneContext.QuoteFunction(6344) != 0);

@@ -14,6 +14,7 @@ using System.Windows.Forms.Design;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Management;
+using System.Drawing;
 
 namespace simple_wex_bot
 {
@@ -390,7 +391,7 @@ namespace simple_wex_bot
             {
                 SelectionInfo.QuoteFunction(this, "");
 
-                double lastPrice = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView8), PaneContext.QuoteFunction(76))), PaneContext.QuoteFunction(80))));
+                double lastPrice = Convert.ToDouble(dataGridView8.Rows[PaneContext.QuoteFunction(76)].Cells[PaneContext.QuoteFunction(80)].Value);
 
                 double funds = PaneContext.ReadDouble(84);
                 double rate = PaneContext.ReadDouble(92);
@@ -400,11 +401,11 @@ namespace simple_wex_bot
                 // row. If no row matches, funds keep their initial value.
                 for (int row = PaneContext.QuoteFunction(100); row < rowCount; row += PaneContext.QuoteFunction(120))
                 {
-                    if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(104))), row))), TemplateService.QuoteFunction()))
+                    if (dataGridView5.Rows[PaneContext.QuoteFunction(104)].Cells[row].Style.BackColor== Color.LightSkyBlue)
                     {
-                        funds = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(108))), row)));
+                        funds = Convert.ToDouble(dataGridView5.Rows[PaneContext.QuoteFunction(108)].Cells[row].Value);
 
-                        double parentInstance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView5), PaneContext.QuoteFunction(112))), PaneContext.QuoteFunction(116))));
+                        double parentInstance = Convert.ToDouble(dataGridView5.Rows[PaneContext.QuoteFunction(112)].Cells[PaneContext.QuoteFunction(116)].Value);
                         // This value is read from a fixed row, not from the matching row. When it
                         // exceeds funds only the form text changes, and the method goes on.
                         if (parentInstance > funds)
@@ -418,9 +419,9 @@ namespace simple_wex_bot
                 rowCount = OptionsCollection.QuoteFunction(dataGridView3);
                 for (int row = PaneContext.QuoteFunction(124); row < rowCount; row += PaneContext.QuoteFunction(152))
                 {
-                    if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(128))), row))), ResourceContext.QuoteFunction()))
+                    if (dataGridView3.Rows[PaneContext.QuoteFunction(128)].Cells[row].Style.BackColor== Color.LightSalmon)
                     {
-                        rate = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(132))), row)));
+                        rate = Convert.ToDouble(dataGridView3.Rows[PaneContext.QuoteFunction(132)].Cells[row].Value);
 
                         // parentUrl is a one-shot override. When it exceeds the threshold it
                         // replaces the rate read from the grid for this pass and is reset at once,
@@ -512,31 +513,31 @@ namespace simple_wex_bot
             double balance = PaneContext.ReadDouble(232);
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1129)))
             {
-                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(240))), PaneContext.QuoteFunction(244))));
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(240)].Cells[PaneContext.QuoteFunction(244)].Value);
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1228)))
             {
-                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(248))), PaneContext.QuoteFunction(252))));
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(248)].Cells[PaneContext.QuoteFunction(252)].Value);
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1235)))
             {
-                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(256))), PaneContext.QuoteFunction(260))));
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(256)].Cells[PaneContext.QuoteFunction(260)].Value);
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1242)))
             {
-                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(264))), PaneContext.QuoteFunction(268))));
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(264)].Cells[PaneContext.QuoteFunction(268)].Value);
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1249)))
             {
-                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(272))), PaneContext.QuoteFunction(276))));
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(272)].Cells[PaneContext.QuoteFunction(276)].Value);
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1256)))
             {
-                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(280))), PaneContext.QuoteFunction(284))));
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(280)].Cells[PaneContext.QuoteFunction(284)].Value);
             }
             if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1263)))
             {
-                balance = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(balanceGrid), PaneContext.QuoteFunction(288))), PaneContext.QuoteFunction(292))));
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(288)].Cells[PaneContext.QuoteFunction(292)].Value);
             }
 
             return balance;
@@ -608,9 +609,9 @@ namespace simple_wex_bot
             double rate = PaneContext.ReadDouble(352);
             for (int row = PaneContext.QuoteFunction(360); row < rowCount; row += PaneContext.QuoteFunction(372))
             {
-                if (ActionManager.QuoteFunction(RegistryConverter.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(364))), row))), DomainProvider.QuoteFunction()))
+                if (dataGridView3.Rows[PaneContext.QuoteFunction(364)].Cells[row].Style.BackColor== Color.LightGreen)
                 {
-                    rate = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(dataGridView3), PaneContext.QuoteFunction(368))), row)));
+                    rate = Convert.ToDouble(dataGridView3.Rows[PaneContext.QuoteFunction(368)].Cells[row].Value);
                     break;
                 }
             }

@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
+using System.Drawing;
 
 namespace simple_wex_bot
 {
@@ -28,13 +29,13 @@ namespace simple_wex_bot
                     this.nextAddress = PathTable.QuoteFunction(stream);
                     ViewLoader.QuoteFunction(stream);
                     JObject nextAttempt = JObject.Parse(this.nextAddress);
-                    highRate = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2098)));
-                    lowRate = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2107)));
-                    lastRate = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2114)));
-                    userDataMap = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2123)));
-                    messageSet = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2130)));
-                    nextCancel = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2137)));
-                    currentVersion = Convert.ToDouble(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2146)));
+                    highRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2098)]);
+                    lowRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2107)]);
+                    lastRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2114)]);
+                    userDataMap = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2123)]);
+                    messageSet = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2130)]);
+                    nextCancel = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)]);
+                    currentVersion = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)]);
                     firstPropStore = SearchSolution(lastRate, lowRate);
                     if (GroupSettings.QuoteFunction(PaneSettings.QuoteFunction(changeLabel), string.Empty))
                     {
@@ -144,24 +145,24 @@ namespace simple_wex_bot
 
                     DateTime now = EditorInvoker.QuoteFunction();
                     SelectionInfo.QuoteFunction(infoTextBox, String.Format(OutlineLoader.QuoteFunction(2738), (object)firstPropStore, ConfigEditor.QuoteFunction(ref now, OutlineLoader.QuoteFunction(2811)), prefix3));
-                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(864))), PaneContext.QuoteFunction(868)), (object)highRate);
-                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(872))), PaneContext.QuoteFunction(876)), (object)messageSet);
-                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(880))), PaneContext.QuoteFunction(884)), (object)lastRate);
-                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(888))), PaneContext.QuoteFunction(892)), (object)nextCancel);
-                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(896))), PaneContext.QuoteFunction(900)), (object)userDataMap);
-                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(tickerGrid), PaneContext.QuoteFunction(904))), PaneContext.QuoteFunction(908)), (object)currentVersion);
+                    tickerGrid.Rows[PaneContext.QuoteFunction(864)].Cells[PaneContext.QuoteFunction(868)].Value = (object)highRate;
+                    tickerGrid.Rows[PaneContext.QuoteFunction(872)].Cells[PaneContext.QuoteFunction(876)].Value = (object)messageSet;
+                    tickerGrid.Rows[PaneContext.QuoteFunction(880)].Cells[PaneContext.QuoteFunction(884)].Value = (object)lastRate;
+                    tickerGrid.Rows[PaneContext.QuoteFunction(888)].Cells[PaneContext.QuoteFunction(892)].Value = (object)nextCancel;
+                    tickerGrid.Rows[PaneContext.QuoteFunction(896)].Cells[PaneContext.QuoteFunction(900)].Value = (object)userDataMap;
+                    tickerGrid.Rows[PaneContext.QuoteFunction(904)].Cells[PaneContext.QuoteFunction(908)].Value = (object)currentVersion;
 
                     string insertFormat = OutlineLoader.QuoteFunction(2828);
                     object[] values = ViewManager.QuoteFunction(PaneContext.QuoteFunction(912));
-                    values[PaneContext.QuoteFunction(916)] = (object)(double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2123)));
-                    values[PaneContext.QuoteFunction(920)] = (object)(double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2137)));
-                    values[PaneContext.QuoteFunction(924)] = (object)(double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2114)));
-                    values[PaneContext.QuoteFunction(928)] = (object)(double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2130)));
-                    values[PaneContext.QuoteFunction(932)] = (object)(double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2098)));
-                    values[PaneContext.QuoteFunction(936)] = (object)(double)DeviceScope.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2107)));
-                    values[PaneContext.QuoteFunction(940)] = (object)TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(3216)));
-                    values[PaneContext.QuoteFunction(944)] = (object)TemplateResolver.QuoteFunction(DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(3231)));
-                    values[PaneContext.QuoteFunction(948)] = DialogLayout.QuoteFunction(ReferenceFactory.QuoteFunction(nextAttempt, OutlineLoader.QuoteFunction(2085)), OutlineLoader.QuoteFunction(2146));
+                    values[PaneContext.QuoteFunction(916)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2123)];
+                    values[PaneContext.QuoteFunction(920)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)];
+                    values[PaneContext.QuoteFunction(924)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2114)];
+                    values[PaneContext.QuoteFunction(928)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2130)];
+                    values[PaneContext.QuoteFunction(932)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2098)];
+                    values[PaneContext.QuoteFunction(936)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2107)];
+                    values[PaneContext.QuoteFunction(940)] = (object)(int)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(3216)];
+                    values[PaneContext.QuoteFunction(944)] = (object)(int)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(3231)];
+                    values[PaneContext.QuoteFunction(948)] = nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)];
                     values[PaneContext.QuoteFunction(952)] = pairName;
                     sessionCount = String.Format(insertFormat, values);
                     ConditionInvoker.QuoteFunction(command, sessionCount);
@@ -187,11 +188,11 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumProgress))
                         {
                             DbDataRecord streamState = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumProgress));
-                            DataGridViewCell firstCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(980))), PaneContext.QuoteFunction(984));
-                            nextNode = statValue = Convert.ToDouble(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3648)));
-                            ControlDictionary.QuoteFunction(firstCell, (object)statValue);
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(988))), PaneContext.QuoteFunction(992)), (object)(nextValues = Convert.ToDouble(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(996))), PaneContext.QuoteFunction(1000)), (object)(rootNode = Convert.ToDouble(PaneSet.QuoteFunction(streamState, OutlineLoader.QuoteFunction(3654)))));
+                            DataGridViewCell firstCell = historyGrid.Rows[PaneContext.QuoteFunction(980)].Cells[PaneContext.QuoteFunction(984)];
+                            nextNode = statValue = Convert.ToDouble(streamState[OutlineLoader.QuoteFunction(3648)]);
+                            firstCell.Value = (object)statValue;
+                            historyGrid.Rows[PaneContext.QuoteFunction(988)].Cells[PaneContext.QuoteFunction(992)].Value = (object)(nextValues = Convert.ToDouble(streamState[OutlineLoader.QuoteFunction(3651)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(996)].Cells[PaneContext.QuoteFunction(1000)].Value = (object)(rootNode = Convert.ToDouble(streamState[OutlineLoader.QuoteFunction(3654)]));
                         }
                     }
                     finally
@@ -220,9 +221,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumSolution))
                         {
                             DbDataRecord streamStart = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumSolution));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1028))), PaneContext.QuoteFunction(1032)), (object)(querySet = Convert.ToDouble(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1036))), PaneContext.QuoteFunction(1040)), (object)(queryMap = Convert.ToDouble(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1044))), PaneContext.QuoteFunction(1048)), (object)(captionDisposed = Convert.ToDouble(PaneSet.QuoteFunction(streamStart, OutlineLoader.QuoteFunction(3654)))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1028)].Cells[PaneContext.QuoteFunction(1032)].Value = (object)(querySet = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3648)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1036)].Cells[PaneContext.QuoteFunction(1040)].Value = (object)(queryMap = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3651)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1044)].Cells[PaneContext.QuoteFunction(1048)].Value = (object)(captionDisposed = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3654)]));
                         }
                     }
                     finally
@@ -251,9 +252,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumBody))
                         {
                             DbDataRecord streamCenter = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumBody));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1076))), PaneContext.QuoteFunction(1080)), (object)(containerInstance = Convert.ToDouble(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1084))), PaneContext.QuoteFunction(1088)), (object)(lastName = Convert.ToDouble(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1092))), PaneContext.QuoteFunction(1096)), (object)(propStoreDisposed = Convert.ToDouble(PaneSet.QuoteFunction(streamCenter, OutlineLoader.QuoteFunction(3654)))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1076)].Cells[PaneContext.QuoteFunction(1080)].Value = (object)(containerInstance = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3648)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1084)].Cells[PaneContext.QuoteFunction(1088)].Value = (object)(lastName = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3651)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1092)].Cells[PaneContext.QuoteFunction(1096)].Value = (object)(propStoreDisposed = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3654)]));
                         }
                     }
                     finally
@@ -282,9 +283,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumStore))
                         {
                             DbDataRecord streamEnd = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumStore));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1124))), PaneContext.QuoteFunction(1128)), (object)(messageEnabled = Convert.ToDouble(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1132))), PaneContext.QuoteFunction(1136)), (object)(userDataID = Convert.ToDouble(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1140))), PaneContext.QuoteFunction(1144)), (object)(filter = Convert.ToDouble(PaneSet.QuoteFunction(streamEnd, OutlineLoader.QuoteFunction(3654)))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1124)].Cells[PaneContext.QuoteFunction(1128)].Value = (object)(messageEnabled = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3648)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1132)].Cells[PaneContext.QuoteFunction(1136)].Value = (object)(userDataID = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3651)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1140)].Cells[PaneContext.QuoteFunction(1144)].Value = (object)(filter = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3654)]));
                         }
                     }
                     finally
@@ -313,9 +314,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumOld))
                         {
                             DbDataRecord streamNext = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumOld));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1172))), PaneContext.QuoteFunction(1176)), (object)(reasonEnabled = Convert.ToDouble(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1180))), PaneContext.QuoteFunction(1184)), (object)(outputInitialized = Convert.ToDouble(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1188))), PaneContext.QuoteFunction(1192)), (object)(urlPosition = Convert.ToDouble(PaneSet.QuoteFunction(streamNext, OutlineLoader.QuoteFunction(3654)))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1172)].Cells[PaneContext.QuoteFunction(1176)].Value = (object)(reasonEnabled = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3648)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1180)].Cells[PaneContext.QuoteFunction(1184)].Value = (object)(outputInitialized = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3651)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1188)].Cells[PaneContext.QuoteFunction(1192)].Value = (object)(urlPosition = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3654)]));
                         }
                     }
                     finally
@@ -344,9 +345,9 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumElement))
                         {
                             DbDataRecord streamIndex = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumElement));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1220))), PaneContext.QuoteFunction(1224)), (object)(managerList = Convert.ToDouble(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3648)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1228))), PaneContext.QuoteFunction(1232)), (object)(currentOptions = Convert.ToDouble(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3651)))));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1236))), PaneContext.QuoteFunction(1240)), (object)(keywordsList = Convert.ToDouble(PaneSet.QuoteFunction(streamIndex, OutlineLoader.QuoteFunction(3654)))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1220)].Cells[PaneContext.QuoteFunction(1224)].Value = (object)(managerList = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3648)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1228)].Cells[PaneContext.QuoteFunction(1232)].Value = (object)(currentOptions = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3651)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1236)].Cells[PaneContext.QuoteFunction(1240)].Value = (object)(keywordsList = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3654)]));
                         }
                     }
                     finally
@@ -374,9 +375,9 @@ namespace simple_wex_bot
                     {
                         while (IconDictionary.QuoteFunction(enumRates))
                         {
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1268))), PaneContext.QuoteFunction(1272)), (object)highRate);
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1276))), PaneContext.QuoteFunction(1280)), (object)lowRate);
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1284))), PaneContext.QuoteFunction(1288)), (object)userDataMap);
+                            historyGrid.Rows[PaneContext.QuoteFunction(1268)].Cells[PaneContext.QuoteFunction(1272)].Value = (object)highRate;
+                            historyGrid.Rows[PaneContext.QuoteFunction(1276)].Cells[PaneContext.QuoteFunction(1280)].Value = (object)lowRate;
+                            historyGrid.Rows[PaneContext.QuoteFunction(1284)].Cells[PaneContext.QuoteFunction(1288)].Value = (object)userDataMap;
                         }
                     }
                     finally
@@ -405,23 +406,23 @@ namespace simple_wex_bot
                         while (IconDictionary.QuoteFunction(enumRange))
                         {
                             DbDataRecord streamRange = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumRange));
-                            DataGridViewCell firstCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1316))), PaneContext.QuoteFunction(1320));
-                            namePosition = statValue = Convert.ToDouble(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3648)));
-                            ControlDictionary.QuoteFunction(firstCell, (object)statValue);
-                            DataGridViewCell secondCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1324))), PaneContext.QuoteFunction(1328));
-                            timerLength = statValue = Convert.ToDouble(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3651)));
-                            ControlDictionary.QuoteFunction(secondCell, (object)statValue);
-                            DataGridViewCell thirdCell = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1332))), PaneContext.QuoteFunction(1336));
-                            sessionSet = statValue = Convert.ToDouble(PaneSet.QuoteFunction(streamRange, OutlineLoader.QuoteFunction(3654)));
-                            ControlDictionary.QuoteFunction(thirdCell, (object)statValue);
+                            DataGridViewCell firstCell = historyGrid.Rows[PaneContext.QuoteFunction(1316)].Cells[PaneContext.QuoteFunction(1320)];
+                            namePosition = statValue = Convert.ToDouble(streamRange[OutlineLoader.QuoteFunction(3648)]);
+                            firstCell.Value = (object)statValue;
+                            DataGridViewCell secondCell = historyGrid.Rows[PaneContext.QuoteFunction(1324)].Cells[PaneContext.QuoteFunction(1328)];
+                            timerLength = statValue = Convert.ToDouble(streamRange[OutlineLoader.QuoteFunction(3651)]);
+                            secondCell.Value = (object)statValue;
+                            DataGridViewCell thirdCell = historyGrid.Rows[PaneContext.QuoteFunction(1332)].Cells[PaneContext.QuoteFunction(1336)];
+                            sessionSet = statValue = Convert.ToDouble(streamRange[OutlineLoader.QuoteFunction(3654)]);
+                            thirdCell.Value = (object)statValue;
                             if (namePosition < highRate)
                             {
-                                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1340))), PaneContext.QuoteFunction(1344)), (object)highRate);
+                                historyGrid.Rows[PaneContext.QuoteFunction(1340)].Cells[PaneContext.QuoteFunction(1344)].Value = (object)highRate;
                             }
 
                             if (sessionSet > userDataMap)
                             {
-                                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1348))), PaneContext.QuoteFunction(1352)), (object)userDataMap);
+                                historyGrid.Rows[PaneContext.QuoteFunction(1348)].Cells[PaneContext.QuoteFunction(1352)].Value = (object)userDataMap;
                             }
                         }
                     }
@@ -445,38 +446,38 @@ namespace simple_wex_bot
                     {
                         if (textLines == PaneContext.QuoteFunction(1384))
                         {
-                            tickPosition = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1388))), textLines)));
-                            gridMaxDate = Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1392))), textLines)));
+                            tickPosition = Convert.ToDouble(historyGrid.Rows[PaneContext.QuoteFunction(1388)].Cells[textLines].Value);
+                            gridMaxDate = Convert.ToDouble(historyGrid.Rows[PaneContext.QuoteFunction(1392)].Cells[textLines].Value);
                         }
                         else if (textLines >= OptionsCollection.QuoteFunction(historyGrid) - PaneContext.QuoteFunction(1396))
                         {
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1400))), PaneContext.QuoteFunction(1404)), FunctionService.QuoteFunction(ref baseMax));
-                            ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1408))), PaneContext.QuoteFunction(1412)), FunctionService.QuoteFunction(ref baseMin));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1400)].Cells[PaneContext.QuoteFunction(1404)].Value = FunctionService.QuoteFunction(ref baseMax);
+                            historyGrid.Rows[PaneContext.QuoteFunction(1408)].Cells[PaneContext.QuoteFunction(1412)].Value = FunctionService.QuoteFunction(ref baseMin);
                             if (baseMin == baseMax || baseMin - baseMax == PaneContext.QuoteFunction(1416) || baseMax - baseMin == PaneContext.QuoteFunction(1420))
                             {
-                                ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1424))), PaneContext.QuoteFunction(1428)), OutlineLoader.QuoteFunction(3770));
+                                historyGrid.Rows[PaneContext.QuoteFunction(1424)].Cells[PaneContext.QuoteFunction(1428)].Value = OutlineLoader.QuoteFunction(3770);
                             }
                             else
                             {
                                 if (baseMin < baseMax)
                                 {
-                                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1432))), PaneContext.QuoteFunction(1436)), OutlineLoader.QuoteFunction(3787));
+                                    historyGrid.Rows[PaneContext.QuoteFunction(1432)].Cells[PaneContext.QuoteFunction(1436)].Value = OutlineLoader.QuoteFunction(3787);
                                 }
 
                                 if (baseMin > baseMax)
                                 {
-                                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1440))), PaneContext.QuoteFunction(1444)), OutlineLoader.QuoteFunction(3802));
+                                    historyGrid.Rows[PaneContext.QuoteFunction(1440)].Cells[PaneContext.QuoteFunction(1444)].Value = OutlineLoader.QuoteFunction(3802);
                                 }
                             }
                         }
                         else
                         {
-                            if (tickPosition == Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1448))), textLines))))
+                            if (tickPosition == Convert.ToDouble(historyGrid.Rows[PaneContext.QuoteFunction(1448)].Cells[textLines].Value))
                             {
                                 baseMax += PaneContext.QuoteFunction(1452);
                             }
 
-                            if (gridMaxDate == Convert.ToDouble(MemoryResolver.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1456))), textLines))))
+                            if (gridMaxDate == Convert.ToDouble(historyGrid.Rows[PaneContext.QuoteFunction(1456)].Cells[textLines].Value))
                             {
                                 baseMin += PaneContext.QuoteFunction(1460);
                             }
@@ -500,96 +501,96 @@ namespace simple_wex_bot
                     {
                         if (gridMinDate <= baseMax)
                         {
-                            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1488))), gridMinDate)), DomainProvider.QuoteFunction());
+                            historyGrid.Rows[PaneContext.QuoteFunction(1488)].Cells[gridMinDate].Style.BackColor = Color.LightGreen;
                         }
                         else
                         {
-                            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1492))), gridMinDate)), simple_wex_bot.Menu.QuoteFunction());
+                            historyGrid.Rows[PaneContext.QuoteFunction(1492)].Cells[gridMinDate].Style.BackColor = Color.White;
                         }
 
                         if (gridMinDate <= baseMin)
                         {
-                            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1496))), gridMinDate)), ResourceContext.QuoteFunction());
+                            historyGrid.Rows[PaneContext.QuoteFunction(1496)].Cells[gridMinDate].Style.BackColor = Color.LightSalmon;
                         }
                         else
                         {
-                            WindowQueue.QuoteFunction(WindowManager.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(historyGrid), PaneContext.QuoteFunction(1500))), gridMinDate)), simple_wex_bot.Menu.QuoteFunction());
+                            historyGrid.Rows[PaneContext.QuoteFunction(1500)].Cells[gridMinDate].Style.BackColor = Color.White;
                         }
 
                         gridMinDate += PaneContext.QuoteFunction(1512);
                     }
 
                     DataGridViewCell innerState;
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1520))), PaneContext.QuoteFunction(1524));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1520)].Cells[PaneContext.QuoteFunction(1524)];
                     statValue = querySet * PaneContext.fv(1528);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1536))), PaneContext.QuoteFunction(1540));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1536)].Cells[PaneContext.QuoteFunction(1540)];
                     statValue = lastRate / PaneContext.fv(1544);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1552))), PaneContext.QuoteFunction(1556));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1552)].Cells[PaneContext.QuoteFunction(1556)];
                     statValue = querySet * PaneContext.fv(1560);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1568))), PaneContext.QuoteFunction(1572));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1568)].Cells[PaneContext.QuoteFunction(1572)];
                     statValue = lastRate / PaneContext.fv(1576);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1584))), PaneContext.QuoteFunction(1588));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1584)].Cells[PaneContext.QuoteFunction(1588)];
                     statValue = querySet * PaneContext.fv(1592);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1600))), PaneContext.QuoteFunction(1604));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1600)].Cells[PaneContext.QuoteFunction(1604)];
                     statValue = lastRate / PaneContext.fv(1608);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1616))), PaneContext.QuoteFunction(1620));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1616)].Cells[PaneContext.QuoteFunction(1620)];
                     statValue = querySet * PaneContext.fv(1624);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1632))), PaneContext.QuoteFunction(1636));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1632)].Cells[PaneContext.QuoteFunction(1636)];
                     statValue = lastRate / PaneContext.fv(1640);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1648))), PaneContext.QuoteFunction(1652));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1648)].Cells[PaneContext.QuoteFunction(1652)];
                     statValue = querySet * PaneContext.fv(1656);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1664))), PaneContext.QuoteFunction(1668));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1664)].Cells[PaneContext.QuoteFunction(1668)];
                     statValue = lastRate / PaneContext.fv(1672);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1680))), PaneContext.QuoteFunction(1684));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1680)].Cells[PaneContext.QuoteFunction(1684)];
                     statValue = querySet * PaneContext.fv(1688);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1696))), PaneContext.QuoteFunction(1700));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1696)].Cells[PaneContext.QuoteFunction(1700)];
                     statValue = lastRate / PaneContext.fv(1704);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1712))), PaneContext.QuoteFunction(1716));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1712)].Cells[PaneContext.QuoteFunction(1716)];
                     statValue = querySet * PaneContext.fv(1720);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1728))), PaneContext.QuoteFunction(1732));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1728)].Cells[PaneContext.QuoteFunction(1732)];
                     statValue = lastRate / PaneContext.fv(1736);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1744))), PaneContext.QuoteFunction(1748));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1744)].Cells[PaneContext.QuoteFunction(1748)];
                     statValue = querySet * PaneContext.fv(1752);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1760))), PaneContext.QuoteFunction(1764));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1760)].Cells[PaneContext.QuoteFunction(1764)];
                     statValue = lastRate / PaneContext.fv(1768);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1776))), PaneContext.QuoteFunction(1780));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1776)].Cells[PaneContext.QuoteFunction(1780)];
                     statValue = querySet * PaneContext.fv(1784);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1792))), PaneContext.QuoteFunction(1796));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1792)].Cells[PaneContext.QuoteFunction(1796)];
                     statValue = lastRate / PaneContext.fv(1800);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1808))), PaneContext.QuoteFunction(1812));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1808)].Cells[PaneContext.QuoteFunction(1812)];
                     statValue = querySet * PaneContext.fv(1816);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1824))), PaneContext.QuoteFunction(1828));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1824)].Cells[PaneContext.QuoteFunction(1828)];
                     statValue = lastRate / PaneContext.fv(1832);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1840))), PaneContext.QuoteFunction(1844));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1840)].Cells[PaneContext.QuoteFunction(1844)];
                     statValue = querySet * PaneContext.fv(1848);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    innerState = FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(levelsGrid), PaneContext.QuoteFunction(1856))), PaneContext.QuoteFunction(1860));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1856)].Cells[PaneContext.QuoteFunction(1860)];
                     statValue = lastRate / PaneContext.fv(1864);
-                    ControlDictionary.QuoteFunction(innerState, NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819)));
-                    ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1872))), PaneContext.QuoteFunction(1876)), (object)(lastRate * Double.Parse(Convert.ToString(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1880)))))));
+                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    totalsGrid.Rows[PaneContext.QuoteFunction(1872)].Cells[PaneContext.QuoteFunction(1876)].Value = (object)(lastRate * Double.Parse(Convert.ToString(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1880))))));
                     try
                     {
-                        ControlDictionary.QuoteFunction(FileHelper.QuoteFunction(MethodEditor.QuoteFunction(BookmarkConverter.QuoteFunction(DiskQueue.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1884))), PaneContext.QuoteFunction(1888)), (object)(lastRate * Double.Parse(PaneSettings.QuoteFunction(amountBox))));
+                        totalsGrid.Rows[PaneContext.QuoteFunction(1884)].Cells[PaneContext.QuoteFunction(1888)].Value = (object)(lastRate * Double.Parse(PaneSettings.QuoteFunction(amountBox)));
                     }
                     catch
                     {

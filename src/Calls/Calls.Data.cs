@@ -91,30 +91,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class DeploymentToken
-    {
-        public static string QuoteFunction(ref KeyValuePair<string, JToken> entry)
-        {
-            return entry.Key;
-        }
-    }
-
-    internal static class DeviceScope
-    {
-        public static double QuoteFunction(JToken token)
-        {
-            return (double)token;
-        }
-    }
-
-    internal static class DialogLayout
-    {
-        public static JToken QuoteFunction(JToken token, string key)
-        {
-            return token[key];
-        }
-    }
-
     internal static class DirectoryConverter
     {
         public static string QuoteFunction()
@@ -225,27 +201,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class MenuStack
-    {
-        public static JObject QuoteFunction(JToken token)
-        {
-            return (JObject)token;
-        }
-    }
-
     internal static class PackageType
     {
         public static Icon QuoteFunction(object value)
         {
             return (Icon)value;
-        }
-    }
-
-    internal static class PaneSet
-    {
-        public static object QuoteFunction(DbDataRecord record, string name)
-        {
-            return record[name];
         }
     }
 
@@ -262,14 +222,6 @@ namespace simple_wex_bot
         public static IEnumerator<KeyValuePair<string, JToken>> QuoteFunction(JObject value)
         {
             return value.GetEnumerator();
-        }
-    }
-
-    internal static class ReferenceFactory
-    {
-        public static JToken QuoteFunction(JObject value, string propertyName)
-        {
-            return value[propertyName];
         }
     }
 
@@ -302,14 +254,6 @@ namespace simple_wex_bot
         public static SqlCeCommand QuoteFunction(SqlCeConnection connection)
         {
             return connection.CreateCommand();
-        }
-    }
-
-    internal static class TemplateResolver
-    {
-        public static int QuoteFunction(JToken token)
-        {
-            return (int)token;
         }
     }
 

@@ -3,22 +3,6 @@ using System.Windows.Forms;
 
 namespace simple_wex_bot
 {
-    internal static class ActionManager
-    {
-        public static bool QuoteFunction(Color first, Color second)
-        {
-            return first == second;
-        }
-    }
-
-    internal static class ActivityDictionary
-    {
-        public static Color QuoteFunction()
-        {
-            return Color.Khaki;
-        }
-    }
-
     internal static class AddinLayout
     {
         public static int QuoteFunction(DataGridViewCellEventArgs e)
@@ -32,14 +16,6 @@ namespace simple_wex_bot
         public static void QuoteFunction(DataGridViewColumn column, string name)
         {
             column.Name = name;
-        }
-    }
-
-    internal static class BookmarkConverter
-    {
-        public static DataGridViewRow QuoteFunction(DataGridViewRowCollection rows, int index)
-        {
-            return rows[index];
         }
     }
 
@@ -59,43 +35,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class ConnectionEditor
-    {
-        public static int QuoteFunction(DataGridViewRowCollection rows, int count)
-        {
-            return rows.Add(count);
-        }
-    }
-
-    internal static class ControlDictionary
-    {
-        public static void QuoteFunction(DataGridViewCell cell, object value)
-        {
-            cell.Value = value;
-        }
-    }
-
-    internal static class ControlInfo
-    {
-        public static DataGridViewCellStyle QuoteFunction(DataGridView grid)
-        {
-            return grid.DefaultCellStyle;
-        }
-    }
-
     internal static class DeploymentResolver
     {
         public static DataGridViewCell QuoteFunction(DataGridViewSelectedCellCollection cells, int index)
         {
             return cells[index];
-        }
-    }
-
-    internal static class DiskQueue
-    {
-        public static DataGridViewRowCollection QuoteFunction(DataGridView grid)
-        {
-            return grid.Rows;
         }
     }
 
@@ -115,35 +59,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class DockingPaneService
-    {
-        public static int QuoteFunction(DataGridViewRowCollection rows)
-        {
-            return rows.Count;
-        }
-    }
-
-    internal static class DomainProvider
-    {
-        public static Color QuoteFunction()
-        {
-            return Color.LightGreen;
-        }
-    }
-
     internal static class Drive
     {
         public static void QuoteFunction(DataGridViewColumn column, bool value)
         {
             column.Frozen = value;
-        }
-    }
-
-    internal static class FileHelper
-    {
-        public static DataGridViewCell QuoteFunction(DataGridViewCellCollection cells, int index)
-        {
-            return cells[index];
         }
     }
 
@@ -187,43 +107,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class MemoryResolver
-    {
-        public static object QuoteFunction(DataGridViewCell cell)
-        {
-            return cell.Value;
-        }
-    }
-
-    internal static class Menu
-    {
-        public static Color QuoteFunction()
-        {
-            return Color.White;
-        }
-    }
-
     internal static class MenuItemService
     {
         public static void QuoteFunction(DataGridView grid, DataGridViewCellEventHandler handler)
         {
             grid.CellContentClick += handler;
-        }
-    }
-
-    internal static class MethodEditor
-    {
-        public static DataGridViewCellCollection QuoteFunction(DataGridViewRow row)
-        {
-            return row.Cells;
-        }
-    }
-
-    internal static class MethodSettings
-    {
-        public static Color QuoteFunction()
-        {
-            return Color.WhiteSmoke;
         }
     }
 
@@ -291,30 +179,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class ReferenceList
-    {
-        public static DataGridViewCellStyle QuoteFunction(DataGridView grid)
-        {
-            return grid.AlternatingRowsDefaultCellStyle;
-        }
-    }
-
-    internal static class RegistryConverter
-    {
-        public static Color QuoteFunction(DataGridViewCellStyle style)
-        {
-            return style.BackColor;
-        }
-    }
-
-    internal static class ResourceContext
-    {
-        public static Color QuoteFunction()
-        {
-            return Color.LightSalmon;
-        }
-    }
-
     internal static class SolutionSet
     {
         public static void QuoteFunction(DataGridView grid, DataGridViewCellEventHandler handler)
@@ -355,27 +219,11 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class TemplateService
-    {
-        public static Color QuoteFunction()
-        {
-            return Color.LightSkyBlue;
-        }
-    }
-
     internal static class ToolbarDictionary
     {
         public static DataGridView QuoteFunction()
         {
             return new DataGridView();
-        }
-    }
-
-    internal static class ToolbarSettings
-    {
-        public static void QuoteFunction(DataGridViewRowCollection rows)
-        {
-            rows.Clear();
         }
     }
 
@@ -400,22 +248,6 @@ namespace simple_wex_bot
         public static void QuoteFunction(DataGridView grid, ScrollBars bars)
         {
             grid.ScrollBars = bars;
-        }
-    }
-
-    internal static class WindowManager
-    {
-        public static DataGridViewCellStyle QuoteFunction(DataGridViewCell cell)
-        {
-            return cell.Style;
-        }
-    }
-
-    internal static class WindowQueue
-    {
-        public static void QuoteFunction(DataGridViewCellStyle style, Color color)
-        {
-            style.BackColor = color;
         }
     }
 }
