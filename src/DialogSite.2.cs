@@ -205,15 +205,15 @@ namespace simple_wex_bot
             catch
             {
             }
-            // Only a shortened form of long responses is passed to PackageScope on at. Short ones
+            // Only a shortened form of long responses is shown in at. Short ones
             // are passed unchanged.
             if (SelectionHelper.QuoteFunction(response) > PaneContext.QuoteFunction(2028))
             {
-                PackageScope.QuoteFunction(at, Condition.QuoteFunction(response, PaneContext.QuoteFunction(2032), PaneContext.QuoteFunction(2036)));
+                at.Text = Condition.QuoteFunction(response, PaneContext.QuoteFunction(2032), PaneContext.QuoteFunction(2036));
             }
             else
             {
-                PackageScope.QuoteFunction(at, response);
+                at.Text = response;
             }
             string nonceMarker = OutlineLoader.QuoteFunction(4669);
             // When the marker is present, the integer after it is handed to the int overload of

@@ -178,15 +178,15 @@ namespace simple_wex_bot
             }
 
             // Shows the second-kind count and the largest amount from this pass.
-            SelectionInfo.QuoteFunction(ds, FunctionService.QuoteFunction(ref l));
+            SelectionInfo.QuoteFunction(ds, l.ToString());
             SelectionInfo.QuoteFunction(du, FileCollection.QuoteFunction(ref maxAmount));
-            co.Rows[PaneContext.QuoteFunction(2676)].Cells[PaneContext.QuoteFunction(2680)].Value = NetworkToken.QuoteFunction(ref wrapperMap, OutlineLoader.QuoteFunction(6018));
-            co.Rows[PaneContext.QuoteFunction(2684)].Cells[PaneContext.QuoteFunction(2688)].Value = NetworkToken.QuoteFunction(ref nextColor, OutlineLoader.QuoteFunction(6018));
+            co.Rows[PaneContext.QuoteFunction(2676)].Cells[PaneContext.QuoteFunction(2680)].Value = wrapperMap.ToString(OutlineLoader.QuoteFunction(6018));
+            co.Rows[PaneContext.QuoteFunction(2684)].Cells[PaneContext.QuoteFunction(2688)].Value = nextColor.ToString(OutlineLoader.QuoteFunction(6018));
             System.Windows.Forms.DataGridViewCell totalCell = co.Rows[PaneContext.QuoteFunction(2692)].Cells[PaneContext.QuoteFunction(2696)];
             // The total is recomputed from this pass's nextColor, which covers the whole history,
             // so the same history on the next call gives the same total.
             double total = nextColor;
-            totalCell.Value = NetworkToken.QuoteFunction(ref total, OutlineLoader.QuoteFunction(6018));
+            totalCell.Value = total.ToString(OutlineLoader.QuoteFunction(6018));
             // Same check as on the failure path, so SplitClient runs on both paths whenever no
             // first-kind entry was seen.
             if (!ConnectionDictionary.QuoteFunction(ao) && j == 0)
@@ -226,7 +226,7 @@ namespace simple_wex_bot
                 // cell as it was.
                 if ((int)firstTimer[OutlineLoader.QuoteFunction(4221)] == 0)
                 {
-                    PackageScope.QuoteFunction(ar, Convert.ToString(firstTimer[OutlineLoader.QuoteFunction(5889)]));
+                    ar.Text = Convert.ToString(firstTimer[OutlineLoader.QuoteFunction(5889)]);
                     return;
                 }
 
@@ -236,25 +236,25 @@ namespace simple_wex_bot
                 // next ag row, one field per row.
                 System.Windows.Forms.DataGridViewCell firstCell = ag.Rows[PaneContext.QuoteFunction(2740)].Cells[PaneContext.QuoteFunction(2744)];
                 double firstValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1129)]);
-                firstCell.Value = NetworkToken.QuoteFunction(ref firstValue, OutlineLoader.QuoteFunction(6018));
+                firstCell.Value = firstValue.ToString(OutlineLoader.QuoteFunction(6018));
                 System.Windows.Forms.DataGridViewCell secondCell = ag.Rows[PaneContext.QuoteFunction(2748)].Cells[PaneContext.QuoteFunction(2752)];
                 double secondValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1228)]);
-                secondCell.Value = NetworkToken.QuoteFunction(ref secondValue, OutlineLoader.QuoteFunction(6018));
+                secondCell.Value = secondValue.ToString(OutlineLoader.QuoteFunction(6018));
                 System.Windows.Forms.DataGridViewCell thirdCell = ag.Rows[PaneContext.QuoteFunction(2756)].Cells[PaneContext.QuoteFunction(2760)];
                 double thirdValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1235)]);
-                thirdCell.Value = NetworkToken.QuoteFunction(ref thirdValue, OutlineLoader.QuoteFunction(6018));
+                thirdCell.Value = thirdValue.ToString(OutlineLoader.QuoteFunction(6018));
                 System.Windows.Forms.DataGridViewCell fourthCell = ag.Rows[PaneContext.QuoteFunction(2764)].Cells[PaneContext.QuoteFunction(2768)];
                 double fourthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1242)]);
-                fourthCell.Value = NetworkToken.QuoteFunction(ref fourthValue, OutlineLoader.QuoteFunction(6018));
+                fourthCell.Value = fourthValue.ToString(OutlineLoader.QuoteFunction(6018));
                 System.Windows.Forms.DataGridViewCell fifthCell = ag.Rows[PaneContext.QuoteFunction(2772)].Cells[PaneContext.QuoteFunction(2776)];
                 double fifthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1249)]);
-                fifthCell.Value = NetworkToken.QuoteFunction(ref fifthValue, OutlineLoader.QuoteFunction(6018));
+                fifthCell.Value = fifthValue.ToString(OutlineLoader.QuoteFunction(6018));
                 System.Windows.Forms.DataGridViewCell sixthCell = ag.Rows[PaneContext.QuoteFunction(2780)].Cells[PaneContext.QuoteFunction(2784)];
                 double sixthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1256)]);
-                sixthCell.Value = NetworkToken.QuoteFunction(ref sixthValue, OutlineLoader.QuoteFunction(6018));
+                sixthCell.Value = sixthValue.ToString(OutlineLoader.QuoteFunction(6018));
                 System.Windows.Forms.DataGridViewCell seventhCell = ag.Rows[PaneContext.QuoteFunction(2788)].Cells[PaneContext.QuoteFunction(2792)];
                 double seventhValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1263)]);
-                seventhCell.Value = NetworkToken.QuoteFunction(ref seventhValue, OutlineLoader.QuoteFunction(6018));
+                seventhCell.Value = seventhValue.ToString(OutlineLoader.QuoteFunction(6018));
                 // The p field is written to eight ai rows, each times its own constant factor. The
                 // row after these gets it unscaled.
                 ai.Rows[PaneContext.QuoteFunction(2796)].Cells[PaneContext.QuoteFunction(2800)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2804);

@@ -397,7 +397,7 @@ namespace simple_wex_bot
                     num3 = num6;
                 }
             }
-            SelectionInfo.QuoteFunction(cy, NetworkToken.QuoteFunction(ref num2, OutlineLoader.QuoteFunction(6018)));
+            SelectionInfo.QuoteFunction(cy, num2.ToString(OutlineLoader.QuoteFunction(6018)));
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace simple_wex_bot
         private void UnregisterGroup(object firstTimer, EventArgs nextAddress)
         {
             int value = Convert.ToInt32(StreamEditor.QuoteFunction(df));
-            SelectionInfo.QuoteFunction(de, String.Format(OutlineLoader.QuoteFunction(9096), FunctionService.QuoteFunction(ref value)));
+            SelectionInfo.QuoteFunction(de, String.Format(OutlineLoader.QuoteFunction(9096), value.ToString()));
         }
 
         private void HideContext(object firstTimer, EventArgs nextAddress)
@@ -468,7 +468,7 @@ namespace simple_wex_bot
             // The steps below run for every answer to this message box.
             DialogResult dialogResult = MessageBox.Show(OutlineLoader.QuoteFunction(9189));
             SelectionInfo.QuoteFunction(dn, Convert.ToString(ab.Rows[PaneContext.QuoteFunction(4004)].Cells[PaneContext.QuoteFunction(4008)].Value));
-            SelectionInfo.QuoteFunction(dl, Convert.ToString(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(4012)))));
+            SelectionInfo.QuoteFunction(dl, Convert.ToString(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(4012)).HeaderText));
             int num = OptionsCollection.QuoteFunction(ac);
             // Two cells are restyled in each row of ac.
             for (int num2 = PaneContext.QuoteFunction(4016); num2 < num; num2 += PaneContext.QuoteFunction(4028))
@@ -558,11 +558,11 @@ namespace simple_wex_bot
             // log is then written back unchanged except for the length cap.
             if (this.firstPropStore > PaneContext.fv(4140))
             {
-                text = String.Concat(NetworkToken.QuoteFunction(ref this.firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
+                text = String.Concat(this.firstPropStore.ToString(OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
             }
             if (this.firstPropStore < PaneContext.fv(4148))
             {
-                text = String.Concat(NetworkToken.QuoteFunction(ref this.firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
+                text = String.Concat(this.firstPropStore.ToString(OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
             }
             // The new line goes after the existing log contents.
             text = String.Concat(PaneSettings.QuoteFunction(dv), text);
@@ -579,7 +579,7 @@ namespace simple_wex_bot
         private void SelectRegistry(object firstTimer, EventArgs nextAddress)
         {
             int value = Convert.ToInt32(StreamEditor.QuoteFunction(df));
-            SelectionInfo.QuoteFunction(de, String.Format(OutlineLoader.QuoteFunction(9096), FunctionService.QuoteFunction(ref value)));
+            SelectionInfo.QuoteFunction(de, String.Format(OutlineLoader.QuoteFunction(9096), value.ToString()));
         }
 
         private void ReduceCommand(object firstTimer, EventArgs nextAddress)

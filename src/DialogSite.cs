@@ -358,7 +358,7 @@ namespace simple_wex_bot
                     density = minimum;
                 }
 
-                SelectionInfo.QuoteFunction(counterLabel, FunctionService.QuoteFunction(ref density));
+                SelectionInfo.QuoteFunction(counterLabel, density.ToString());
             }
             catch
             {
@@ -369,15 +369,15 @@ namespace simple_wex_bot
 
             try
             {            
-                SelectionInfo.QuoteFunction(counterLabel, FunctionService.QuoteFunction(ref density));
-                File.WriteAllText(counterFile, FunctionService.QuoteFunction(ref density));
+                SelectionInfo.QuoteFunction(counterLabel, density.ToString());
+                File.WriteAllText(counterFile, density.ToString());
             }
             catch
             {
                 StreamEventArgs.QuoteFunction(this);
             }
 
-            return FunctionService.QuoteFunction(ref density);
+            return density.ToString();
         }
 
         private void SplitClient()
@@ -487,7 +487,7 @@ namespace simple_wex_bot
                     request = ToolbarSerializer.QuoteFunction(request, OutlineLoader.QuoteFunction(1222), OutlineLoader.QuoteFunction(1225));
                     // The request text is shown in statusLabel1 before it is sent, so the label
                     // reflects the attempt even when the response is dropped below.
-                    PackageScope.QuoteFunction(statusLabel1, request);
+                    statusLabel1.Text = request;
 
                     string response = OpenTextFile(request);
                     // A response that fails this check is dropped without parsing, and nothing is
@@ -670,7 +670,7 @@ namespace simple_wex_bot
             JObject result = JObject.Parse(response);
             // statusLabel2 is updated only after a response passes the check, so a dropped
             // response leaves the previous request showing.
-            PackageScope.QuoteFunction(statusLabel2, request);
+            statusLabel2.Text = request;
             QuoteFunction(result);
         }
 

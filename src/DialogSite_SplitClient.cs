@@ -42,11 +42,11 @@ namespace simple_wex_bot
                         string prefix = string.Empty;
                         if (firstPropStore > PaneContext.fv(680))
                         {
-                            prefix = String.Concat(NetworkToken.QuoteFunction(ref firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
+                            prefix = String.Concat(firstPropStore.ToString(OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
                         }
                         if (firstPropStore < PaneContext.fv(688))
                         {
-                            prefix = String.Concat(NetworkToken.QuoteFunction(ref firstPropStore, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
+                            prefix = String.Concat(firstPropStore.ToString(OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
                         }
 
                         SelectionInfo.QuoteFunction(changeLabel, prefix);
@@ -451,8 +451,8 @@ namespace simple_wex_bot
                         }
                         else if (textLines >= OptionsCollection.QuoteFunction(historyGrid) - PaneContext.QuoteFunction(1396))
                         {
-                            historyGrid.Rows[PaneContext.QuoteFunction(1400)].Cells[PaneContext.QuoteFunction(1404)].Value = FunctionService.QuoteFunction(ref baseMax);
-                            historyGrid.Rows[PaneContext.QuoteFunction(1408)].Cells[PaneContext.QuoteFunction(1412)].Value = FunctionService.QuoteFunction(ref baseMin);
+                            historyGrid.Rows[PaneContext.QuoteFunction(1400)].Cells[PaneContext.QuoteFunction(1404)].Value = baseMax.ToString();
+                            historyGrid.Rows[PaneContext.QuoteFunction(1408)].Cells[PaneContext.QuoteFunction(1412)].Value = baseMin.ToString();
                             if (baseMin == baseMax || baseMin - baseMax == PaneContext.QuoteFunction(1416) || baseMax - baseMin == PaneContext.QuoteFunction(1420))
                             {
                                 historyGrid.Rows[PaneContext.QuoteFunction(1424)].Cells[PaneContext.QuoteFunction(1428)].Value = OutlineLoader.QuoteFunction(3770);
@@ -523,71 +523,71 @@ namespace simple_wex_bot
                     DataGridViewCell innerState;
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1520)].Cells[PaneContext.QuoteFunction(1524)];
                     statValue = querySet * PaneContext.fv(1528);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1536)].Cells[PaneContext.QuoteFunction(1540)];
                     statValue = lastRate / PaneContext.fv(1544);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1552)].Cells[PaneContext.QuoteFunction(1556)];
                     statValue = querySet * PaneContext.fv(1560);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1568)].Cells[PaneContext.QuoteFunction(1572)];
                     statValue = lastRate / PaneContext.fv(1576);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1584)].Cells[PaneContext.QuoteFunction(1588)];
                     statValue = querySet * PaneContext.fv(1592);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1600)].Cells[PaneContext.QuoteFunction(1604)];
                     statValue = lastRate / PaneContext.fv(1608);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1616)].Cells[PaneContext.QuoteFunction(1620)];
                     statValue = querySet * PaneContext.fv(1624);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1632)].Cells[PaneContext.QuoteFunction(1636)];
                     statValue = lastRate / PaneContext.fv(1640);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1648)].Cells[PaneContext.QuoteFunction(1652)];
                     statValue = querySet * PaneContext.fv(1656);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1664)].Cells[PaneContext.QuoteFunction(1668)];
                     statValue = lastRate / PaneContext.fv(1672);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1680)].Cells[PaneContext.QuoteFunction(1684)];
                     statValue = querySet * PaneContext.fv(1688);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1696)].Cells[PaneContext.QuoteFunction(1700)];
                     statValue = lastRate / PaneContext.fv(1704);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1712)].Cells[PaneContext.QuoteFunction(1716)];
                     statValue = querySet * PaneContext.fv(1720);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1728)].Cells[PaneContext.QuoteFunction(1732)];
                     statValue = lastRate / PaneContext.fv(1736);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1744)].Cells[PaneContext.QuoteFunction(1748)];
                     statValue = querySet * PaneContext.fv(1752);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1760)].Cells[PaneContext.QuoteFunction(1764)];
                     statValue = lastRate / PaneContext.fv(1768);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1776)].Cells[PaneContext.QuoteFunction(1780)];
                     statValue = querySet * PaneContext.fv(1784);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1792)].Cells[PaneContext.QuoteFunction(1796)];
                     statValue = lastRate / PaneContext.fv(1800);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1808)].Cells[PaneContext.QuoteFunction(1812)];
                     statValue = querySet * PaneContext.fv(1816);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1824)].Cells[PaneContext.QuoteFunction(1828)];
                     statValue = lastRate / PaneContext.fv(1832);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1840)].Cells[PaneContext.QuoteFunction(1844)];
                     statValue = querySet * PaneContext.fv(1848);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1856)].Cells[PaneContext.QuoteFunction(1860)];
                     statValue = lastRate / PaneContext.fv(1864);
-                    innerState.Value = NetworkToken.QuoteFunction(ref statValue, OutlineLoader.QuoteFunction(3819));
-                    totalsGrid.Rows[PaneContext.QuoteFunction(1872)].Cells[PaneContext.QuoteFunction(1876)].Value = (object)(lastRate * Double.Parse(Convert.ToString(IconSerializer.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1880))))));
+                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    totalsGrid.Rows[PaneContext.QuoteFunction(1872)].Cells[PaneContext.QuoteFunction(1876)].Value = (object)(lastRate * Double.Parse(Convert.ToString(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1880)).HeaderText)));
                     try
                     {
                         totalsGrid.Rows[PaneContext.QuoteFunction(1884)].Cells[PaneContext.QuoteFunction(1888)].Value = (object)(lastRate * Double.Parse(PaneSettings.QuoteFunction(amountBox)));

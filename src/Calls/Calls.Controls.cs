@@ -402,14 +402,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class PackageScope
-    {
-        public static void QuoteFunction(ToolStripItem item, string text)
-        {
-            item.Text = text;
-        }
-    }
-
     internal static class PageAttribute
     {
         public static void QuoteFunction(ComboBox box, ComboBoxStyle style)

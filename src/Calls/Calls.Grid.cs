@@ -91,14 +91,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class IconSerializer
-    {
-        public static string QuoteFunction(DataGridViewColumn column)
-        {
-            return column.HeaderText;
-        }
-    }
-
     internal static class LineHelper
     {
         public static void QuoteFunction(DataGridView grid, bool value)

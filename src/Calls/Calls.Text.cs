@@ -114,14 +114,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class FunctionService
-    {
-        public static string QuoteFunction(ref int value)
-        {
-            return value.ToString();
-        }
-    }
-
     internal static class GroupSettings
     {
         public static bool QuoteFunction(string first, string second)
@@ -143,14 +135,6 @@ namespace simple_wex_bot
         public static string QuoteFunction(string text, int startIndex)
         {
             return text.Substring(startIndex);
-        }
-    }
-
-    internal static class NetworkToken
-    {
-        public static string QuoteFunction(ref double value, string format)
-        {
-            return value.ToString(format);
         }
     }
 
