@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Text.RegularExpressions;
 using System.Drawing;
+using System.Text;
 
 namespace simple_wex_bot
 {
@@ -148,9 +149,9 @@ namespace simple_wex_bot
         /// </summary>
         string DisableDrive(string text)
         {
-            SHA512Managed sha = StoreManager.QuoteFunction();
-            byte[] hashBytes = StreamScope.QuoteFunction(ServerFactory.QuoteFunction(), text);
-            hashBytes = FileConverter.QuoteFunction(sha, hashBytes);
+            SHA512Managed sha = new SHA512Managed();
+            byte[] hashBytes = Encoding.UTF8.GetBytes(text);
+            hashBytes = sha.ComputeHash(hashBytes);
             string hash = String.Empty;
             for (int i = PaneContext.QuoteFunction(2004); i < (int)ComponentStream.QuoteFunction(hashBytes); i += PaneContext.QuoteFunction(2008))
             {
@@ -170,34 +171,34 @@ namespace simple_wex_bot
             postData = String.Concat(OutlineLoader.QuoteFunction(4295), method, OutlineLoader.QuoteFunction(4310), QuoteFunction(PaneContext.QuoteFunction(2012)));
             // The HMAC key is h in the same encoding as the body. Changing either encoding alone
             // would break every signature.
-            HMACSHA512 hmac = EmulatorTable.QuoteFunction(StreamScope.QuoteFunction(PaneCollection.QuoteFunction(), h));
-            byte[] postBytes = StreamScope.QuoteFunction(PaneCollection.QuoteFunction(), postData);
+            HMACSHA512 hmac = new HMACSHA512(Encoding.ASCII.GetBytes(h));
+            byte[] postBytes = Encoding.ASCII.GetBytes(postData);
             // The signature is computed over exactly these bytes, and the same array is written to
             // the body and used for its length. postData must not change after this point.
-            byte[] signBytes = FileConverter.QuoteFunction(hmac, postBytes);
+            byte[] signBytes = hmac.ComputeHash(postBytes);
             string sign = BitConverter.ToString(signBytes);
             sign = ToolbarSerializer.QuoteFunction(sign, OutlineLoader.QuoteFunction(4325), "");
             try
             {
-                HttpWebRequest request = WebRequest.CreateHttp(ConditionScope.QuoteFunction(OutlineLoader.QuoteFunction(4328)));
-                BuilderLoader.QuoteFunction(request, PaneContext.QuoteFunction(2016));
-                StreamLoader.QuoteFunction(request, OutlineLoader.QuoteFunction(4367));
-                EmulatorLoader.QuoteFunction(request, PaneContext.QuoteFunction(2020) != 0);
+                HttpWebRequest request = WebRequest.CreateHttp(new Uri(OutlineLoader.QuoteFunction(4328)));
+                request.Timeout = PaneContext.QuoteFunction(2016);
+                request.Method = OutlineLoader.QuoteFunction(4367);
+                request.KeepAlive = PaneContext.QuoteFunction(2020) != 0;
                 // g goes into one header and the processed signature into another. Both must be
                 // set before the body stream is opened, because HttpWebRequest does not accept
                 // headers or length after that.
-                BookmarkFactory.QuoteFunction(DatabaseSet.QuoteFunction(request), OutlineLoader.QuoteFunction(4376), g);
-                BookmarkFactory.QuoteFunction(DatabaseSet.QuoteFunction(request), OutlineLoader.QuoteFunction(4383), DeviceSite.QuoteFunction(sign));
-                PaneStack.QuoteFunction(request, OutlineLoader.QuoteFunction(4392));
-                ActivityEditor.QuoteFunction(request, OutlineLoader.QuoteFunction(4459));
-                ContextService.QuoteFunction(request, (int)ComponentStream.QuoteFunction(postBytes));
-                Stream requestStream = StreamFactory.QuoteFunction(request);
+                request.Headers.Add(OutlineLoader.QuoteFunction(4376), g);
+                request.Headers.Add(OutlineLoader.QuoteFunction(4383), sign.ToLower());
+                request.ContentType = OutlineLoader.QuoteFunction(4392);
+                request.UserAgent = OutlineLoader.QuoteFunction(4459);
+                request.ContentLength = (int)ComponentStream.QuoteFunction(postBytes);
+                Stream requestStream = request.GetRequestStream();
                 // The whole postBytes array is written, matching the length declared at line 147.
-                DiskDictionary.QuoteFunction(requestStream, postBytes, PaneContext.QuoteFunction(2024), (int)ComponentStream.QuoteFunction(postBytes));
-                MenuQueue.QuoteFunction(requestStream);
+                requestStream.Write(postBytes, PaneContext.QuoteFunction(2024), (int)ComponentStream.QuoteFunction(postBytes));
+                requestStream.Close();
                 HttpWebResponse webResponse = null;
-                webResponse = NodeCollection.QuoteFunction(SolutionToken.QuoteFunction(request));
-                StreamReader reader = ResourceTree.QuoteFunction(ProcessInfo.QuoteFunction(webResponse));
+                webResponse = (HttpWebResponse)request.GetResponse();
+                StreamReader reader = new StreamReader(webResponse.GetResponseStream());
                 response = PathTable.QuoteFunction(reader);
                 ViewLoader.QuoteFunction(reader);
                 BitmapDictionary.QuoteFunction(webResponse);

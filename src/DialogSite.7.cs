@@ -22,7 +22,7 @@ namespace simple_wex_bot
 			components = PartitionConverter.QuoteFunction();
 			// resources is read only once, near the end, to fetch a value that is applied to the
 			// form itself. Nothing in between depends on it.
-			System.ComponentModel.ComponentResourceManager resources = EditorSettings.QuoteFunction(DeploymentProvider.QuoteFunction(CommandSettings.QuoteFunction()));
+			System.ComponentModel.ComponentResourceManager resources = new ComponentResourceManager(typeof(DialogSite));
 			// The timers and toolTip1 are the only objects built with components as an argument.
 			// Every grid, column, button, label, text box, picker and panel is built with no
 			// argument and is held through the panel and form lists at the end.

@@ -15,6 +15,7 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Management;
 using System.Drawing;
+using System.Diagnostics;
 
 namespace simple_wex_bot
 {
@@ -219,7 +220,7 @@ namespace simple_wex_bot
         private string quoteCurrency = "";
         private string appDataPath = Environment.GetFolderPath((Environment.SpecialFolder)PaneContext.QuoteFunction(7864));
         private string dataFolder = "";
-        private string applicationPath = DirectoryConverter.QuoteFunction();
+        private string applicationPath = Application.ExecutablePath;
         private string statusText = "";
         private string accountName = OutlineLoader.QuoteFunction(20436);
         string[] pageDictionary = Environment.GetCommandLineArgs();
@@ -228,7 +229,7 @@ namespace simple_wex_bot
         public DialogSite()
         {
             HideDatabase();
-            VectorDesigner.QuoteFunction(EmulatorSettings.QuoteFunction(), TextFileScope.QuoteFunction(OutlineLoader.QuoteFunction(20449)));
+            Trace.Listeners.Add(new TextWriterTraceListener(OutlineLoader.QuoteFunction(20449)));
         }
         #endregion
 

@@ -6,6 +6,7 @@ using System.Net;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Drawing;
+using System.Text;
 
 namespace simple_wex_bot
 {
@@ -17,13 +18,13 @@ namespace simple_wex_bot
             ResourceToken.QuoteFunction(refreshTimer, PaneContext.QuoteFunction(664));
             ConditionInvoker.QuoteFunction(command, String.Concat(OutlineLoader.QuoteFunction(1917), (object)currentVersion, OutlineLoader.QuoteFunction(2004)));
             LineInvoker.QuoteFunction(command);
-            HttpWebRequest request = WebRequest.CreateHttp(ConditionScope.QuoteFunction(String.Concat(OutlineLoader.QuoteFunction(2027), pairName, OutlineLoader.QuoteFunction(2070))));
-            BuilderLoader.QuoteFunction(request, PaneContext.QuoteFunction(668));
-            RegistryContext.QuoteFunction(request, PaneContext.QuoteFunction(672));
+            HttpWebRequest request = WebRequest.CreateHttp(new Uri(String.Concat(OutlineLoader.QuoteFunction(2027), pairName, OutlineLoader.QuoteFunction(2070))));
+            request.Timeout = PaneContext.QuoteFunction(668);
+            request.ReadWriteTimeout = PaneContext.QuoteFunction(672);
             try
             {
-                HttpWebResponse web = NodeCollection.QuoteFunction(SolutionToken.QuoteFunction(request));
-                StreamReader stream = TemplateTable.QuoteFunction(ProcessInfo.QuoteFunction(web), ServerFactory.QuoteFunction(), PaneContext.QuoteFunction(676) != 0);
+                HttpWebResponse web = (HttpWebResponse)request.GetResponse();
+                StreamReader stream = new StreamReader(web.GetResponseStream(), Encoding.UTF8, PaneContext.QuoteFunction(676) != 0);
                 try
                 {
                     this.nextAddress = PathTable.QuoteFunction(stream);

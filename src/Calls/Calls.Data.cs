@@ -59,14 +59,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class CommandSettings
-    {
-        public static RuntimeTypeHandle QuoteFunction()
-        {
-            return typeof(DialogSite).TypeHandle;
-        }
-    }
-
     internal static class ConditionInvoker
     {
         public static void QuoteFunction(SqlCeCommand command, string text)
@@ -80,22 +72,6 @@ namespace simple_wex_bot
         public static void QuoteFunction(TextWriter writer)
         {
             writer.Close();
-        }
-    }
-
-    internal static class DeploymentProvider
-    {
-        public static Type QuoteFunction(RuntimeTypeHandle handle)
-        {
-            return Type.GetTypeFromHandle(handle);
-        }
-    }
-
-    internal static class DirectoryConverter
-    {
-        public static string QuoteFunction()
-        {
-            return System.Windows.Forms.Application.ExecutablePath;
         }
     }
 
@@ -134,22 +110,6 @@ namespace simple_wex_bot
                 return Process.Start("xdg-open", "\"" + fileName + "\"");
             }
             return Process.Start(fileName);
-        }
-    }
-
-    internal static class EditorSettings
-    {
-        public static ComponentResourceManager QuoteFunction(Type type)
-        {
-            return new ComponentResourceManager(type);
-        }
-    }
-
-    internal static class EmulatorSettings
-    {
-        public static TraceListenerCollection QuoteFunction()
-        {
-            return Trace.Listeners;
         }
     }
 
@@ -225,14 +185,6 @@ namespace simple_wex_bot
         }
     }
 
-    internal static class ResourceTree
-    {
-        public static StreamReader QuoteFunction(Stream stream)
-        {
-            return new StreamReader(stream);
-        }
-    }
-
     internal static class SolutionLayout
     {
         public static object QuoteFunction(SqlCeCommand command)
@@ -254,30 +206,6 @@ namespace simple_wex_bot
         public static SqlCeCommand QuoteFunction(SqlCeConnection connection)
         {
             return connection.CreateCommand();
-        }
-    }
-
-    internal static class TemplateTable
-    {
-        public static StreamReader QuoteFunction(Stream stream, System.Text.Encoding encoding, bool detectEncodingFromByteOrderMarks)
-        {
-            return new StreamReader(stream, encoding, detectEncodingFromByteOrderMarks);
-        }
-    }
-
-    internal static class TextFileScope
-    {
-        public static TextWriterTraceListener QuoteFunction(string fileName)
-        {
-            return new TextWriterTraceListener(fileName);
-        }
-    }
-
-    internal static class VectorDesigner
-    {
-        public static int QuoteFunction(TraceListenerCollection listeners, TraceListener listener)
-        {
-            return listeners.Add(listener);
         }
     }
 
