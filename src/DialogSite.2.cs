@@ -22,14 +22,14 @@ namespace simple_wex_bot
             // exception it throws is swallowed so that a click never shows an error.
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ac), PaneContext.QuoteFunction(1900)), PaneContext.QuoteFunction(1904) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ac), PaneContext.QuoteFunction(1900)), PaneContext.QuoteFunction(1904) != 0);
             }
             catch
             {
             }
-            int columnIndex = SymbolService.QuoteFunction(e);
-            int rowIndex = AddinLayout.QuoteFunction(e);
-            int columnCount = OptionsCollection.QuoteFunction(ac);
+            int columnIndex = GridCalls.GetColumnIndex(e);
+            int rowIndex = GridCalls.GetRowIndex(e);
+            int columnCount = GridCalls.GetColumnCount(ac);
             // Indices below these thresholds are rejected before any row or cell is indexed.
             // WinForms reports header clicks with negative indices.
             if (rowIndex < PaneContext.QuoteFunction(1908) || columnIndex < PaneContext.QuoteFunction(1912))
@@ -65,7 +65,7 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ac), PaneContext.QuoteFunction(1940)), PaneContext.QuoteFunction(1944) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ac), PaneContext.QuoteFunction(1940)), PaneContext.QuoteFunction(1944) != 0);
             }
             catch
             {
@@ -79,27 +79,27 @@ namespace simple_wex_bot
         {
             string errors = "";
             // After a successful login, the secret box holds this same string (see line 103). A
-            // second click therefore only calls XmlFileSet on ad and returns, with no new request.
-            if (GroupSettings.QuoteFunction(PaneSettings.QuoteFunction(ae), OutlineLoader.QuoteFunction(1318)))
+            // second click therefore only calls SetVisible on ad and returns, with no new request.
+            if (ValueCalls.Equal(ControlCalls.GetText(ae), OutlineLoader.QuoteFunction(1318)))
             {
-                XmlFileSet.QuoteFunction(ad, PaneContext.QuoteFunction(1948) != 0);
+                ControlCalls.SetVisible(ad, PaneContext.QuoteFunction(1948) != 0);
                 return;
             }
             // g and h keep the real key and secret. Only the boxes are masked later, and
             // OpenTextFile signs with these fields.
-            g = PaneSettings.QuoteFunction(ad);
-            h = PaneSettings.QuoteFunction(ae);
+            g = ControlCalls.GetText(ad);
+            h = ControlCalls.GetText(ae);
             // Both length checks append to one error text, so the user sees every problem in a
             // single message instead of one per click.
-            if (SelectionHelper.QuoteFunction(g) != PaneContext.QuoteFunction(1952))
+            if (ValueCalls.GetLength(g) != PaneContext.QuoteFunction(1952))
             {
                 errors = String.Concat(errors, OutlineLoader.QuoteFunction(3982));
             }
-            if (SelectionHelper.QuoteFunction(h) != PaneContext.QuoteFunction(1956))
+            if (ValueCalls.GetLength(h) != PaneContext.QuoteFunction(1956))
             {
                 errors = String.Concat(errors, OutlineLoader.QuoteFunction(4065));
             }
-            if (SelectionHelper.QuoteFunction(errors) > PaneContext.QuoteFunction(1960))
+            if (ValueCalls.GetLength(errors) > PaneContext.QuoteFunction(1960))
             {
                 MessageBox.Show(errors);
                 return;
@@ -108,7 +108,7 @@ namespace simple_wex_bot
             string response = OpenTextFile(method);
             // OpenTextFile returns an empty string on network failure or on an error it has
             // handled itself. The length check therefore covers all of those cases.
-            if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(1964))
+            if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(1964))
             {
                 MessageBox.Show(OutlineLoader.QuoteFunction(4166));
                 return;
@@ -127,21 +127,21 @@ namespace simple_wex_bot
                 {
                     if ((int)json[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(4249)][OutlineLoader.QuoteFunction(4271)] == PaneContext.QuoteFunction(1976))
                     {
-                        // The box shows only the part of the key that Condition takes from g. The
+                        // The box shows only the part of the key that Substring takes from g. The
                         // full key stays in g.
-                        string maskedKey = Condition.QuoteFunction(g, PaneContext.QuoteFunction(1980), PaneContext.QuoteFunction(1984));
-                        SelectionInfo.QuoteFunction(ad, maskedKey);
-                        SelectionInfo.QuoteFunction(ae, OutlineLoader.QuoteFunction(1318));
-                        RegistryToken.QuoteFunction(ad, PaneContext.QuoteFunction(1988) != 0);
-                        RegistryToken.QuoteFunction(ae, PaneContext.QuoteFunction(1992) != 0);
-                        RegistryToken.QuoteFunction(af, PaneContext.QuoteFunction(1996) != 0);
+                        string maskedKey = ValueCalls.Substring(g, PaneContext.QuoteFunction(1980), PaneContext.QuoteFunction(1984));
+                        ControlCalls.SetText(ad, maskedKey);
+                        ControlCalls.SetText(ae, OutlineLoader.QuoteFunction(1318));
+                        ControlCalls.SetEnabled(ad, PaneContext.QuoteFunction(1988) != 0);
+                        ControlCalls.SetEnabled(ae, PaneContext.QuoteFunction(1992) != 0);
+                        ControlCalls.SetEnabled(af, PaneContext.QuoteFunction(1996) != 0);
                         MessageBox.Show(OutlineLoader.QuoteFunction(4282));
                         fr();
                     }
                 }
             }
             // This runs on every path that reaches the end, whether or not the login was accepted.
-            DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2000) != 0);
+            ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2000) != 0);
         }
         /// <summary>
         /// Hashes text with SHA-512 and appends each digest byte, in order, formatted with one
@@ -153,10 +153,10 @@ namespace simple_wex_bot
             byte[] hashBytes = Encoding.UTF8.GetBytes(text);
             hashBytes = sha.ComputeHash(hashBytes);
             string hash = String.Empty;
-            for (int i = PaneContext.QuoteFunction(2004); i < (int)ComponentStream.QuoteFunction(hashBytes); i += PaneContext.QuoteFunction(2008))
+            for (int i = PaneContext.QuoteFunction(2004); i < (int)ValueCalls.GetLongLength(hashBytes); i += PaneContext.QuoteFunction(2008))
             {
                 byte value = hashBytes[i];
-                hash = String.Concat(hash, CommandType.QuoteFunction(ref value, OutlineLoader.QuoteFunction(1862)));
+                hash = String.Concat(hash, ValueCalls.Format(ref value, OutlineLoader.QuoteFunction(1862)));
             }
             return hash;
         }
@@ -177,7 +177,7 @@ namespace simple_wex_bot
             // the body and used for its length. postData must not change after this point.
             byte[] signBytes = hmac.ComputeHash(postBytes);
             string sign = BitConverter.ToString(signBytes);
-            sign = ToolbarSerializer.QuoteFunction(sign, OutlineLoader.QuoteFunction(4325), "");
+            sign = ValueCalls.Replace(sign, OutlineLoader.QuoteFunction(4325), "");
             try
             {
                 HttpWebRequest request = WebRequest.CreateHttp(new Uri(OutlineLoader.QuoteFunction(4328)));
@@ -191,26 +191,26 @@ namespace simple_wex_bot
                 request.Headers.Add(OutlineLoader.QuoteFunction(4383), sign.ToLower());
                 request.ContentType = OutlineLoader.QuoteFunction(4392);
                 request.UserAgent = OutlineLoader.QuoteFunction(4459);
-                request.ContentLength = (int)ComponentStream.QuoteFunction(postBytes);
+                request.ContentLength = (int)ValueCalls.GetLongLength(postBytes);
                 Stream requestStream = request.GetRequestStream();
                 // The whole postBytes array is written, matching the length declared at line 147.
-                requestStream.Write(postBytes, PaneContext.QuoteFunction(2024), (int)ComponentStream.QuoteFunction(postBytes));
+                requestStream.Write(postBytes, PaneContext.QuoteFunction(2024), (int)ValueCalls.GetLongLength(postBytes));
                 requestStream.Close();
                 HttpWebResponse webResponse = null;
                 webResponse = (HttpWebResponse)request.GetResponse();
                 StreamReader reader = new StreamReader(webResponse.GetResponseStream());
-                response = PathTable.QuoteFunction(reader);
-                ViewLoader.QuoteFunction(reader);
-                BitmapDictionary.QuoteFunction(webResponse);
+                response = DataCalls.ReadToEnd(reader);
+                DataCalls.Close(reader);
+                DataCalls.Dispose(webResponse);
             }
             catch
             {
             }
             // Only a shortened form of long responses is shown in at. Short ones
             // are passed unchanged.
-            if (SelectionHelper.QuoteFunction(response) > PaneContext.QuoteFunction(2028))
+            if (ValueCalls.GetLength(response) > PaneContext.QuoteFunction(2028))
             {
-                at.Text = Condition.QuoteFunction(response, PaneContext.QuoteFunction(2032), PaneContext.QuoteFunction(2036));
+                at.Text = ValueCalls.Substring(response, PaneContext.QuoteFunction(2032), PaneContext.QuoteFunction(2036));
             }
             else
             {
@@ -220,17 +220,17 @@ namespace simple_wex_bot
             // When the marker is present, the integer after it is handed to the int overload of
             // QuoteFunction. The response is then cleared, so callers treat the reply as a failure
             // and the next request uses the new value.
-            if (LineTree.QuoteFunction(response, nonceMarker) != PaneContext.QuoteFunction(2040))
+            if (ValueCalls.IndexOf(response, nonceMarker) != PaneContext.QuoteFunction(2040))
             {
-                int start = LineTree.QuoteFunction(response, nonceMarker) + SelectionHelper.QuoteFunction(nonceMarker);
-                string rest = MethodAttribute.QuoteFunction(response, start);
+                int start = ValueCalls.IndexOf(response, nonceMarker) + ValueCalls.GetLength(nonceMarker);
+                string rest = ValueCalls.Substring(response, start);
                 int nonce = Convert.ToInt32(Regex.Replace(rest, OutlineLoader.QuoteFunction(4702), ""));
                 QuoteFunction(nonce);
                 response = "";
             }
             // A response whose lookup of the same key DisableDrive checks returns this value is
             // also cleared. Callers therefore need only their length check.
-            if (LineTree.QuoteFunction(response, OutlineLoader.QuoteFunction(4221)) == PaneContext.QuoteFunction(2044))
+            if (ValueCalls.IndexOf(response, OutlineLoader.QuoteFunction(4221)) == PaneContext.QuoteFunction(2044))
             {
                 response = "";
             }
@@ -243,7 +243,7 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ai), PaneContext.QuoteFunction(2048)), PaneContext.QuoteFunction(2052) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ai), PaneContext.QuoteFunction(2048)), PaneContext.QuoteFunction(2052) != 0);
             }
             catch
             {
@@ -257,14 +257,14 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ai), PaneContext.QuoteFunction(2056)), PaneContext.QuoteFunction(2060) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ai), PaneContext.QuoteFunction(2056)), PaneContext.QuoteFunction(2060) != 0);
             }
             catch
             {
             }
-            int columnIndex = SymbolService.QuoteFunction(e);
-            int rowIndex = AddinLayout.QuoteFunction(e);
-            int columnCount = OptionsCollection.QuoteFunction(ai);
+            int columnIndex = GridCalls.GetColumnIndex(e);
+            int rowIndex = GridCalls.GetRowIndex(e);
+            int columnCount = GridCalls.GetColumnCount(ai);
             if (rowIndex < PaneContext.QuoteFunction(2064) || columnIndex < PaneContext.QuoteFunction(2068))
             {
                 return;
@@ -283,7 +283,7 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ag), PaneContext.QuoteFunction(2088)), PaneContext.QuoteFunction(2092) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ag), PaneContext.QuoteFunction(2088)), PaneContext.QuoteFunction(2092) != 0);
             }
             catch
             {
@@ -293,7 +293,7 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ag), PaneContext.QuoteFunction(2096)), PaneContext.QuoteFunction(2100) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ag), PaneContext.QuoteFunction(2096)), PaneContext.QuoteFunction(2100) != 0);
             }
             catch
             {
@@ -303,7 +303,7 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ab), PaneContext.QuoteFunction(2104)), PaneContext.QuoteFunction(2108) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ab), PaneContext.QuoteFunction(2104)), PaneContext.QuoteFunction(2108) != 0);
             }
             catch
             {
@@ -313,22 +313,22 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(ab), PaneContext.QuoteFunction(2112)), PaneContext.QuoteFunction(2116) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ab), PaneContext.QuoteFunction(2112)), PaneContext.QuoteFunction(2116) != 0);
             }
             catch
             {
             }
             // Column 0 is ignored. rowIndex is not checked here, so a failing cell read is
             // swallowed and dn keeps its previous text.
-            int columnIndex = SymbolService.QuoteFunction(e);
-            int rowIndex = AddinLayout.QuoteFunction(e);
+            int columnIndex = GridCalls.GetColumnIndex(e);
+            int rowIndex = GridCalls.GetRowIndex(e);
             if (columnIndex == 0)
             {
                 return;
             }
             try
             {
-                SelectionInfo.QuoteFunction(dn, Convert.ToString(ab.Rows[rowIndex].Cells[columnIndex].Value));
+                ControlCalls.SetText(dn, Convert.ToString(ab.Rows[rowIndex].Cells[columnIndex].Value));
             }
             catch
             {
@@ -338,7 +338,7 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(z), PaneContext.QuoteFunction(2120)), PaneContext.QuoteFunction(2124) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(z), PaneContext.QuoteFunction(2120)), PaneContext.QuoteFunction(2124) != 0);
             }
             catch
             {
@@ -348,7 +348,7 @@ namespace simple_wex_bot
         {
             try
             {
-                PartitionSite.QuoteFunction(DeploymentResolver.QuoteFunction(ProjectStream.QuoteFunction(z), PaneContext.QuoteFunction(2128)), PaneContext.QuoteFunction(2132) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(z), PaneContext.QuoteFunction(2128)), PaneContext.QuoteFunction(2132) != 0);
             }
             catch
             {
@@ -362,7 +362,7 @@ namespace simple_wex_bot
         {
             // The grid's row count minus a constant. When nothing is left, the method returns
             // without sending any requests.
-            int rowCount = PartitionInvoker.QuoteFunction(ak) - PaneContext.QuoteFunction(2136);
+            int rowCount = GridCalls.GetRowCount(ak) - PaneContext.QuoteFunction(2136);
             if (rowCount == 0)
             {
                 return;
@@ -374,7 +374,7 @@ namespace simple_wex_bot
                 string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(ak.Rows[i].Cells[PaneContext.QuoteFunction(2144)].Value)));
                 // The first failed reply stops the loop. Later rows are not sent, and the grid is
                 // not cleared or refreshed.
-                if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2148))
+                if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(2148))
                 {
                     return;
                 }
@@ -384,8 +384,8 @@ namespace simple_wex_bot
                 QuoteFunction(json);
             }
             ak.Rows.Clear();
-            LineInfo.QuoteFunction(ak);
-            LineInfo.QuoteFunction(ag);
+            ControlCalls.Refresh(ak);
+            ControlCalls.Refresh(ag);
             j = PaneContext.QuoteFunction(2156);
         }
         void EditClient(object sender, EventArgs e)
@@ -409,7 +409,7 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int rowCount = PartitionInvoker.QuoteFunction(aj) - PaneContext.QuoteFunction(2184);
+            int rowCount = GridCalls.GetRowCount(aj) - PaneContext.QuoteFunction(2184);
             if (rowCount == 0)
             {
                 MessageBox.Show(OutlineLoader.QuoteFunction(5063));
@@ -420,7 +420,7 @@ namespace simple_wex_bot
             for (int i = PaneContext.QuoteFunction(2188); i < rowCount; i += PaneContext.QuoteFunction(2200))
             {
                 string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(aj.Rows[i].Cells[PaneContext.QuoteFunction(2192)].Value)));
-                if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2196))
+                if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(2196))
                 {
                     return;
                 }
@@ -428,8 +428,8 @@ namespace simple_wex_bot
                 QuoteFunction(json);
             }
             aj.Rows.Clear();
-            LineInfo.QuoteFunction(aj);
-            LineInfo.QuoteFunction(ag);
+            ControlCalls.Refresh(aj);
+            ControlCalls.Refresh(ag);
             k = PaneContext.QuoteFunction(2204);
         }
         /// <summary>
@@ -438,20 +438,20 @@ namespace simple_wex_bot
         /// </summary>
         void HideDatabase(object sender, EventArgs e)
         {
-            // Every exit passes through DiskResolver on ah again, so the state set here is always
+            // Every exit passes through SetEnabled on ah again, so the state set here is always
             // replaced before returning.
-            DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2208) != 0);
+            ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2208) != 0);
             string method = OutlineLoader.QuoteFunction(1114);
             string response = OpenTextFile(method);
-            if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(2212))
+            if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(2212))
             {
-                DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2216) != 0);
+                ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2216) != 0);
                 return;
             }
             JObject json = JObject.Parse(response);
             if (json[OutlineLoader.QuoteFunction(4221)].Value<int>() == 0)
             {
-                DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2220) != 0);
+                ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2220) != 0);
                 return;
             }
             // A zero in this nested field resets k and j, the same fields EditClient() and
@@ -463,13 +463,13 @@ namespace simple_wex_bot
             }
             QuoteFunction(json);
             // Any failing cell read or file write skips all logging silently. DisableDrive() and
-            // the final DiskResolver call still run because they come after the catch.
+            // the final SetEnabled call still run because they come after the catch.
             try
             {
                 // The summary uses the same co cells as the log lines plus p. It decides below
                 // whether anything is written.
                 string summaryFormat = OutlineLoader.QuoteFunction(5149);
-                object[] summaryValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2232));
+                object[] summaryValues = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2232));
                 summaryValues[PaneContext.QuoteFunction(2236)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2240)].Cells[PaneContext.QuoteFunction(2244)].Value);
                 summaryValues[PaneContext.QuoteFunction(2248)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2252)].Cells[PaneContext.QuoteFunction(2256)].Value);
                 summaryValues[PaneContext.QuoteFunction(2260)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2264)].Cells[PaneContext.QuoteFunction(2268)].Value);
@@ -478,9 +478,9 @@ namespace simple_wex_bot
                 string summary = String.Format(summaryFormat, summaryValues);
 
                 string firstLineFormat = OutlineLoader.QuoteFunction(5307);
-                object[] firstLineValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2288));
-                DateTime firstDate = EditorInvoker.QuoteFunction();
-                firstLineValues[PaneContext.QuoteFunction(2292)] = ConfigEditor.QuoteFunction(ref firstDate, OutlineLoader.QuoteFunction(5489));
+                object[] firstLineValues = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2288));
+                DateTime firstDate = ValueCalls.Now();
+                firstLineValues[PaneContext.QuoteFunction(2292)] = ValueCalls.Format(ref firstDate, OutlineLoader.QuoteFunction(5489));
                 firstLineValues[PaneContext.QuoteFunction(2296)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2300)].Cells[PaneContext.QuoteFunction(2304)].Value);
                 firstLineValues[PaneContext.QuoteFunction(2308)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2312)].Cells[PaneContext.QuoteFunction(2316)].Value);
                 firstLineValues[PaneContext.QuoteFunction(2320)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2324)].Cells[PaneContext.QuoteFunction(2328)].Value);
@@ -490,9 +490,9 @@ namespace simple_wex_bot
                 string firstLine = String.Format(firstLineFormat, firstLineValues);
 
                 string secondLineFormat = OutlineLoader.QuoteFunction(5528);
-                object[] secondLineValues = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2352));
-                DateTime secondDate = EditorInvoker.QuoteFunction();
-                secondLineValues[PaneContext.QuoteFunction(2356)] = ConfigEditor.QuoteFunction(ref secondDate, OutlineLoader.QuoteFunction(5730));
+                object[] secondLineValues = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2352));
+                DateTime secondDate = ValueCalls.Now();
+                secondLineValues[PaneContext.QuoteFunction(2356)] = ValueCalls.Format(ref secondDate, OutlineLoader.QuoteFunction(5730));
                 secondLineValues[PaneContext.QuoteFunction(2360)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2364)].Cells[PaneContext.QuoteFunction(2368)].Value);
                 secondLineValues[PaneContext.QuoteFunction(2372)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2376)].Cells[PaneContext.QuoteFunction(2380)].Value);
                 secondLineValues[PaneContext.QuoteFunction(2384)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2388)].Cells[PaneContext.QuoteFunction(2392)].Value);
@@ -503,36 +503,36 @@ namespace simple_wex_bot
 
                 // The write depends on comparing the summary with t. t is set to the summary only
                 // after both files are written, so a failure part-way leaves t unchanged.
-                if (AddinContext.QuoteFunction(summary, t))
+                if (ValueCalls.NotEqual(summary, t))
                 {
                     // Both paths are built from r, a date formatted with the same pattern, and u.
                     // They differ only in the final part.
-                    string[] firstPathParts = DialogScope.QuoteFunction(PaneContext.QuoteFunction(2416));
+                    string[] firstPathParts = ValueCalls.NewStringArray(PaneContext.QuoteFunction(2416));
                     firstPathParts[PaneContext.QuoteFunction(2420)] = r;
                     firstPathParts[PaneContext.QuoteFunction(2424)] = OutlineLoader.QuoteFunction(811);
-                    DateTime firstFileDate = EditorInvoker.QuoteFunction();
-                    firstPathParts[PaneContext.QuoteFunction(2428)] = ConfigEditor.QuoteFunction(ref firstFileDate, OutlineLoader.QuoteFunction(5769));
+                    DateTime firstFileDate = ValueCalls.Now();
+                    firstPathParts[PaneContext.QuoteFunction(2428)] = ValueCalls.Format(ref firstFileDate, OutlineLoader.QuoteFunction(5769));
                     firstPathParts[PaneContext.QuoteFunction(2432)] = OutlineLoader.QuoteFunction(5780);
                     firstPathParts[PaneContext.QuoteFunction(2436)] = u;
                     firstPathParts[PaneContext.QuoteFunction(2440)] = OutlineLoader.QuoteFunction(5783);
                     // Each writer is closed right after its single line, so the file is not held
                     // open between refreshes.
-                    StreamWriter firstWriter = MenuAttribute.QuoteFunction(String.Concat(firstPathParts), PaneContext.QuoteFunction(2444) != 0);
-                    SolutionService.QuoteFunction(firstWriter, firstLine);
-                    ContextScope.QuoteFunction(firstWriter);
+                    StreamWriter firstWriter = DataCalls.NewStreamWriter(String.Concat(firstPathParts), PaneContext.QuoteFunction(2444) != 0);
+                    DataCalls.WriteLine(firstWriter, firstLine);
+                    DataCalls.Close(firstWriter);
 
-                    string[] secondPathParts = DialogScope.QuoteFunction(PaneContext.QuoteFunction(2448));
+                    string[] secondPathParts = ValueCalls.NewStringArray(PaneContext.QuoteFunction(2448));
                     secondPathParts[PaneContext.QuoteFunction(2452)] = r;
                     secondPathParts[PaneContext.QuoteFunction(2456)] = OutlineLoader.QuoteFunction(811);
-                    DateTime secondFileDate = EditorInvoker.QuoteFunction();
-                    secondPathParts[PaneContext.QuoteFunction(2460)] = ConfigEditor.QuoteFunction(ref secondFileDate, OutlineLoader.QuoteFunction(5769));
+                    DateTime secondFileDate = ValueCalls.Now();
+                    secondPathParts[PaneContext.QuoteFunction(2460)] = ValueCalls.Format(ref secondFileDate, OutlineLoader.QuoteFunction(5769));
                     secondPathParts[PaneContext.QuoteFunction(2464)] = OutlineLoader.QuoteFunction(5780);
                     secondPathParts[PaneContext.QuoteFunction(2468)] = u;
                     secondPathParts[PaneContext.QuoteFunction(2472)] = OutlineLoader.QuoteFunction(5810);
-                    StreamWriter secondWriter = MenuAttribute.QuoteFunction(String.Concat(secondPathParts), PaneContext.QuoteFunction(2476) != 0);
+                    StreamWriter secondWriter = DataCalls.NewStreamWriter(String.Concat(secondPathParts), PaneContext.QuoteFunction(2476) != 0);
                     // Before writing, one fixed substring is replaced in the second line only.
-                    SolutionService.QuoteFunction(secondWriter, ToolbarSerializer.QuoteFunction(secondLine, OutlineLoader.QuoteFunction(5849), String.Empty));
-                    ContextScope.QuoteFunction(secondWriter);
+                    DataCalls.WriteLine(secondWriter, ValueCalls.Replace(secondLine, OutlineLoader.QuoteFunction(5849), String.Empty));
+                    DataCalls.Close(secondWriter);
                     t = summary;
                 }
             }
@@ -540,7 +540,7 @@ namespace simple_wex_bot
             {
             }
             DisableDrive();
-            DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(2480) != 0);
+            ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2480) != 0);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace simple_wex_bot
         /// </summary>
         private void HideStream(object firstTimer, System.EventArgs nextAddress)
         {
-            DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2484) != 0);
+            ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2484) != 0);
             string source = OutlineLoader.QuoteFunction(1114);
             source = String.Concat(OutlineLoader.QuoteFunction(5852), n);
             Newtonsoft.Json.Linq.JObject json;
@@ -23,9 +23,9 @@ namespace simple_wex_bot
             string content = OpenTextFile(source);
             // Content below the threshold returns before any field is reset, so the accumulators,
             // counters and grids keep what the last full pass left.
-            if (SelectionHelper.QuoteFunction(content) < PaneContext.QuoteFunction(2488))
+            if (ValueCalls.GetLength(content) < PaneContext.QuoteFunction(2488))
             {
-                DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2492) != 0);
+                ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2492) != 0);
                 return;
             }
 
@@ -39,28 +39,28 @@ namespace simple_wex_bot
             // Both grids go through the same two calls before any row is appended at the Add calls
             // below. This order holds on the failure path too, which returns after these calls.
             aj.Rows.Clear();
-            LineInfo.QuoteFunction(aj);
+            ControlCalls.Refresh(aj);
             ak.Rows.Clear();
-            LineInfo.QuoteFunction(ak);
+            ControlCalls.Refresh(ak);
             // A zero in this field of the response takes the failure path. The grids have already
             // been processed, but the count, maximum and summary cells are not rewritten.
             if (Newtonsoft.Json.Linq.Extensions.Value<int>(json[OutlineLoader.QuoteFunction(4221)]) == 0)
             {
                 // j and k are set only when the response's message field matches this text;
                 // otherwise they keep their values from earlier calls.
-                if (GroupSettings.QuoteFunction(Newtonsoft.Json.Linq.Extensions.Value<string>(json[OutlineLoader.QuoteFunction(5889)]), OutlineLoader.QuoteFunction(5900)))
+                if (ValueCalls.Equal(Newtonsoft.Json.Linq.Extensions.Value<string>(json[OutlineLoader.QuoteFunction(5889)]), OutlineLoader.QuoteFunction(5900)))
                 {
                     j = PaneContext.QuoteFunction(2520);
                     k = PaneContext.QuoteFunction(2524);
                 }
 
                 // Same condition as after the loop: SplitClient runs only while j is 0.
-                if (!ConnectionDictionary.QuoteFunction(ao) && j == 0)
+                if (!ControlCalls.GetEnabled(ao) && j == 0)
                 {
                     this.SplitClient();
                 }
 
-                DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2528) != 0);
+                ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2528) != 0);
                 return;
             }
 
@@ -81,9 +81,9 @@ namespace simple_wex_bot
             double firstTotal, secondTotal;
             // nowStamp and each entry's timestamp meet in the recency check below, so both must
             // count in the same unit from the same origin. The int cast truncates any fraction.
-            System.TimeSpan elapsed = DeploymentStream.QuoteFunction(ComponentFactory.QuoteFunction(), new System.DateTime(PaneContext.QuoteFunction(2556), PaneContext.QuoteFunction(2560), PaneContext.QuoteFunction(2564)));
-            nowStamp = (int)DomainTable.QuoteFunction(ref elapsed);
-            System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, Newtonsoft.Json.Linq.JToken>> enumerator = ProjectDictionary.QuoteFunction(entries);
+            System.TimeSpan elapsed = ValueCalls.Subtract(ValueCalls.UtcNow(), new System.DateTime(PaneContext.QuoteFunction(2556), PaneContext.QuoteFunction(2560), PaneContext.QuoteFunction(2564)));
+            nowStamp = (int)ValueCalls.GetTotalSeconds(ref elapsed);
+            System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, Newtonsoft.Json.Linq.JToken>> enumerator = DataCalls.GetEnumerator(entries);
             System.DateTime epoch, entryTime;
             object[] firstRow, secondRow;
             try
@@ -91,19 +91,19 @@ namespace simple_wex_bot
 
                 // With no entries the loop does not run: both counts stay at their start values,
                 // maxAmount keeps its seed, and the summary cells below are still written.
-                while (IconDictionary.QuoteFunction(enumerator))
+                while (DataCalls.MoveNext(enumerator))
                 {
-                    entry = ActivityStream.QuoteFunction(enumerator);
+                    entry = DataCalls.GetCurrent(enumerator);
                     timestamp = (int)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5919)];
                     string format = OutlineLoader.QuoteFunction(5954);
                     // The epoch is rebuilt per entry from the same constants, so every entryTime
                     // shares one origin.
                     epoch = new System.DateTime(PaneContext.QuoteFunction(2568), PaneContext.QuoteFunction(2572), PaneContext.QuoteFunction(2576), PaneContext.QuoteFunction(2580), PaneContext.QuoteFunction(2584), PaneContext.QuoteFunction(2588), PaneContext.QuoteFunction(2592));
-                    entryTime = SolutionHelper.QuoteFunction(ref epoch, timestamp);
-                    timeText = String.Format(format, ContextSerializer.QuoteFunction(ref entryTime));
+                    entryTime = ValueCalls.AddSeconds(ref epoch, timestamp);
+                    timeText = String.Format(format, ValueCalls.ToLocalTime(ref entryTime));
                     // Entries whose type matches neither text add to no total and no grid. They
                     // still run the timestamp and format work above.
-                    if (GroupSettings.QuoteFunction(Convert.ToString(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5987)]), OutlineLoader.QuoteFunction(2130)))
+                    if (ValueCalls.Equal(Convert.ToString(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5987)]), OutlineLoader.QuoteFunction(2130)))
                     {
                         // Volume adds the amount field times nextValues. With amount 2 and
                         // nextValues 3, volume grows by 6.
@@ -117,13 +117,13 @@ namespace simple_wex_bot
                         System.Windows.Forms.DataGridViewRowCollection firstRows = ak.Rows;
                         // Cell order: the other field, amount, row total, formatted time, entry
                         // key. The grid's columns must match this order.
-                        firstRow = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2604));
+                        firstRow = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2604));
                         firstRow[PaneContext.QuoteFunction(2608)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
                         firstRow[PaneContext.QuoteFunction(2612)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)];
                         firstRow[PaneContext.QuoteFunction(2616)] = firstTotal;
                         firstRow[PaneContext.QuoteFunction(2620)] = timeText;
                         firstRow[PaneContext.QuoteFunction(2624)] = entry.Key;
-                        int firstIndex = OutlineStack.QuoteFunction(firstRows, firstRow);
+                        int firstIndex = GridCalls.AddRow(firstRows, firstRow);
                         firstCount += PaneContext.QuoteFunction(2628);
                         // j follows firstCount, so after the loop j is 0 only when no first-kind
                         // entry was seen.
@@ -134,7 +134,7 @@ namespace simple_wex_bot
                     m = firstCount;
                     // This is a separate test, not an else, so each entry is checked against both
                     // types.
-                    if (GroupSettings.QuoteFunction(Convert.ToString(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5987)]), OutlineLoader.QuoteFunction(2137)))
+                    if (ValueCalls.Equal(Convert.ToString(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5987)]), OutlineLoader.QuoteFunction(2137)))
                     {
                         wrapperMap += (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * nextValues;
                         secondTotal = PaneContext.fv(2632);
@@ -142,13 +142,13 @@ namespace simple_wex_bot
                         nextColor += secondTotal;
                         // Second-kind rows go to grid aj.
                         System.Windows.Forms.DataGridViewRowCollection secondRows = aj.Rows;
-                        secondRow = ViewManager.QuoteFunction(PaneContext.QuoteFunction(2640));
+                        secondRow = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2640));
                         secondRow[PaneContext.QuoteFunction(2644)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
                         secondRow[PaneContext.QuoteFunction(2648)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)];
                         secondRow[PaneContext.QuoteFunction(2652)] = secondTotal;
                         secondRow[PaneContext.QuoteFunction(2656)] = timeText;
                         secondRow[PaneContext.QuoteFunction(2660)] = entry.Key;
-                        int secondIndex = OutlineStack.QuoteFunction(secondRows, secondRow);
+                        int secondIndex = GridCalls.AddRow(secondRows, secondRow);
                         // Strict comparison: a tie does not replace the current maximum. Only
                         // second-kind entries reach this check.
                         if (maxAmount < Convert.ToDouble(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)]))
@@ -173,13 +173,13 @@ namespace simple_wex_bot
                 // The enumerator is released even if reading an entry throws.
                 if (enumerator != null)
                 {
-                    BitmapDictionary.QuoteFunction(enumerator);
+                    DataCalls.Dispose(enumerator);
                 }
             }
 
             // Shows the second-kind count and the largest amount from this pass.
-            SelectionInfo.QuoteFunction(ds, l.ToString());
-            SelectionInfo.QuoteFunction(du, FileCollection.QuoteFunction(ref maxAmount));
+            ControlCalls.SetText(ds, l.ToString());
+            ControlCalls.SetText(du, ValueCalls.Format(ref maxAmount));
             co.Rows[PaneContext.QuoteFunction(2676)].Cells[PaneContext.QuoteFunction(2680)].Value = wrapperMap.ToString(OutlineLoader.QuoteFunction(6018));
             co.Rows[PaneContext.QuoteFunction(2684)].Cells[PaneContext.QuoteFunction(2688)].Value = nextColor.ToString(OutlineLoader.QuoteFunction(6018));
             System.Windows.Forms.DataGridViewCell totalCell = co.Rows[PaneContext.QuoteFunction(2692)].Cells[PaneContext.QuoteFunction(2696)];
@@ -189,12 +189,12 @@ namespace simple_wex_bot
             totalCell.Value = total.ToString(OutlineLoader.QuoteFunction(6018));
             // Same check as on the failure path, so SplitClient runs on both paths whenever no
             // first-kind entry was seen.
-            if (!ConnectionDictionary.QuoteFunction(ao) && j == 0)
+            if (!ControlCalls.GetEnabled(ao) && j == 0)
             {
                 this.SplitClient();
             }
 
-            DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2708) != 0);
+            ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2708) != 0);
         }
 
         private void CopyFunction(object firstTimer, System.EventArgs nextAddress)
@@ -206,11 +206,11 @@ namespace simple_wex_bot
         /// </summary>
         private void RemoveCondition(object firstTimer, System.EventArgs nextAddress)
         {
-            RegistryToken.QuoteFunction(bj, PaneContext.QuoteFunction(2712) != 0);
-            RegistryToken.QuoteFunction(ap, PaneContext.QuoteFunction(2716) != 0);
-            RegistryToken.QuoteFunction(ao, PaneContext.QuoteFunction(2720) != 0);
-            RegistryToken.QuoteFunction(cj, PaneContext.QuoteFunction(2724) != 0);
-            DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2728) != 0);
+            ControlCalls.SetEnabled(bj, PaneContext.QuoteFunction(2712) != 0);
+            ControlCalls.SetEnabled(ap, PaneContext.QuoteFunction(2716) != 0);
+            ControlCalls.SetEnabled(ao, PaneContext.QuoteFunction(2720) != 0);
+            ControlCalls.SetEnabled(cj, PaneContext.QuoteFunction(2724) != 0);
+            ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2728) != 0);
         }
 
         /// <summary>
@@ -277,12 +277,12 @@ namespace simple_wex_bot
         /// </summary>
         private void PrintView(object firstTimer, System.EventArgs nextAddress)
         {
-            RegistryToken.QuoteFunction(bj, PaneContext.QuoteFunction(2932) != 0);
-            RegistryToken.QuoteFunction(ao, PaneContext.QuoteFunction(2936) != 0);
-            RegistryToken.QuoteFunction(ap, PaneContext.QuoteFunction(2940) != 0);
-            DiskResolver.QuoteFunction(an, PaneContext.QuoteFunction(2944) != 0);
-            RegistryToken.QuoteFunction(cj, PaneContext.QuoteFunction(2948) != 0);
-            RegistryToken.QuoteFunction(cl, PaneContext.QuoteFunction(2952) != 0);
+            ControlCalls.SetEnabled(bj, PaneContext.QuoteFunction(2932) != 0);
+            ControlCalls.SetEnabled(ao, PaneContext.QuoteFunction(2936) != 0);
+            ControlCalls.SetEnabled(ap, PaneContext.QuoteFunction(2940) != 0);
+            ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2944) != 0);
+            ControlCalls.SetEnabled(cj, PaneContext.QuoteFunction(2948) != 0);
+            ControlCalls.SetEnabled(cl, PaneContext.QuoteFunction(2952) != 0);
         }
     }
 }

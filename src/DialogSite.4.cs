@@ -59,66 +59,66 @@ namespace simple_wex_bot
             
             // The title is built from u, so it must come after the precision block. Moving it
             // earlier would show the previous value of u.
-            SelectionInfo.QuoteFunction(this, String.Concat(OutlineLoader.QuoteFunction(6067), ToolbarSerializer.QuoteFunction(u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
+            ControlCalls.SetText(this, String.Concat(OutlineLoader.QuoteFunction(6067), ValueCalls.Replace(u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
             SearchSolution();
             // The three controls get their style from a cast of a looked-up integer. The cast is
             // not checked, so the value must be one the enum defines.
-            PageAttribute.QuoteFunction(di, (ComboBoxStyle) PaneContext.QuoteFunction(2980));
-            PageAttribute.QuoteFunction(bj, (ComboBoxStyle) PaneContext.QuoteFunction(2984));
-            PageAttribute.QuoteFunction(eo, (ComboBoxStyle) PaneContext.QuoteFunction(2988));
+            ControlCalls.SetDropDownStyle(di, (ComboBoxStyle) PaneContext.QuoteFunction(2980));
+            ControlCalls.SetDropDownStyle(bj, (ComboBoxStyle) PaneContext.QuoteFunction(2984));
+            ControlCalls.SetDropDownStyle(eo, (ComboBoxStyle) PaneContext.QuoteFunction(2988));
 
             // The list is filled in the order shown, one item per call. Several entries are added
             // more than once (6245 seven times, and many others twice), and each call adds its own
             // item.
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6170));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6185));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6200));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6215));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6230));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6245));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6260));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6275));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6290));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6245));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6305));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6320));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6335));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6245));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6350));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6365));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6380));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6395));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6245));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(1136));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6410));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6425));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6245));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6440));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6455));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6470));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6485));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6500));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6515));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6530));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6170));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6185));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6200));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6215));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6230));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6260));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6275));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6290));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6305));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6320));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6335));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6350));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6365));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6380));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6395));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(1136));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6410));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6425));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6440));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6455));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6470));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6485));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6500));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6515));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6530));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
             // From here on the list repeats entries already added above in a different order.
             // Removing or reordering a line changes every later item position.
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6200));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6335));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6380));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6410));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6455));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6425));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6245));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6185));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6320));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6365));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6440));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(1136));
-            ConditionStream.QuoteFunction(PartitionLayout.QuoteFunction(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6200));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6335));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6380));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6410));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6455));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6425));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6185));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6320));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6365));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6440));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(1136));
+            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
             // This runs after the list is filled and uses an entry that was added at line 54, so
             // it has to stay after the fill.
-            QueueList.QuoteFunction(bj, OutlineLoader.QuoteFunction(6275));
+            ControlCalls.SetSelectedItem(bj, OutlineLoader.QuoteFunction(6275));
             // The four calls on co each pick an element by index and then apply a value to it. The
             // four calls after them use the same index pattern but with a third looked-up number.
             co.Rows[PaneContext.QuoteFunction(2992)].Cells[PaneContext.QuoteFunction(2996)].Style.BackColor = Color.LightGreen;
@@ -160,28 +160,28 @@ namespace simple_wex_bot
             // pair means the third and fourth never run.
             try
             {
-                ConditionInvoker.QuoteFunction(b, OutlineLoader.QuoteFunction(7588));
-                LineInvoker.QuoteFunction(b);
-                ConditionInvoker.QuoteFunction(b, OutlineLoader.QuoteFunction(8110));
-                LineInvoker.QuoteFunction(b);
-                ConditionInvoker.QuoteFunction(b, OutlineLoader.QuoteFunction(8274));
-                LineInvoker.QuoteFunction(b);
-                ConditionInvoker.QuoteFunction(b, OutlineLoader.QuoteFunction(8404));
-                LineInvoker.QuoteFunction(b);
+                DataCalls.SetCommandText(b, OutlineLoader.QuoteFunction(7588));
+                DataCalls.ExecuteNonQuery(b);
+                DataCalls.SetCommandText(b, OutlineLoader.QuoteFunction(8110));
+                DataCalls.ExecuteNonQuery(b);
+                DataCalls.SetCommandText(b, OutlineLoader.QuoteFunction(8274));
+                DataCalls.ExecuteNonQuery(b);
+                DataCalls.SetCommandText(b, OutlineLoader.QuoteFunction(8404));
+                DataCalls.ExecuteNonQuery(b);
             } catch
             {} 
             
             OpenTextFile();
             // The looked-up number is treated as a flag: any non-zero value gives true.
-            DiskResolver.QuoteFunction(y, PaneContext.QuoteFunction(3188) != 0);
+            ControlCalls.SetEnabled(y, PaneContext.QuoteFunction(3188) != 0);
 
             // ah is changed only when both the check on g and the check on h pass. Otherwise it
             // keeps its prior state.
-            if (AddinContext.QuoteFunction(g, ""))
+            if (ValueCalls.NotEqual(g, ""))
             {
-                if (AddinContext.QuoteFunction(h, ""))
+                if (ValueCalls.NotEqual(h, ""))
                 {
-                    DiskResolver.QuoteFunction(ah, PaneContext.QuoteFunction(3192) != 0);
+                    ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(3192) != 0);
                 } 
                 
             } 
@@ -242,8 +242,8 @@ namespace simple_wex_bot
                 // This reads r, set at the top, and u, set by the precision block, so it has to
                 // stay after both. If the call for bn throws, bo is never set, and the exception
                 // is dropped.
-                SelectionInfo.QuoteFunction(bn, File.ReadAllText(String.Concat(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1867))));
-                SelectionInfo.QuoteFunction(bo, File.ReadAllText(String.Concat(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1892))));
+                ControlCalls.SetText(bn, File.ReadAllText(String.Concat(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1867))));
+                ControlCalls.SetText(bo, File.ReadAllText(String.Concat(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1892))));
             } catch
             {} 
             

@@ -13,72 +13,72 @@ namespace simple_wex_bot
         /// </summary>
         private void UncheckQueue(object firstTimer, EventArgs nextAddress)
         {
-            DriveInfo.QuoteFunction(ap);
-            SelectionInfo.QuoteFunction(dv, "");
-            this.n = Convert.ToString(SymbolSite.QuoteFunction(bj));
+            ControlCalls.PerformClick(ap);
+            ControlCalls.SetText(dv, "");
+            this.n = Convert.ToString(ControlCalls.GetSelectedItem(bj));
             // When the pair equals the value tested here, bj and n are both switched to the
             // replacement so the box and the stored pair agree. The split below then works on the
             // replacement.
-            if (GroupSettings.QuoteFunction(this.n, OutlineLoader.QuoteFunction(6245)))
+            if (ValueCalls.Equal(this.n, OutlineLoader.QuoteFunction(6245)))
             {
-                QueueList.QuoteFunction(bj, OutlineLoader.QuoteFunction(6275));
+                ControlCalls.SetSelectedItem(bj, OutlineLoader.QuoteFunction(6275));
                 this.n = OutlineLoader.QuoteFunction(6275);
             }
-            SelectionInfo.QuoteFunction(eo, this.n);
+            ControlCalls.SetText(eo, this.n);
             string pair = this.n;
-            string[] separators = DialogScope.QuoteFunction(PaneContext.QuoteFunction(3480));
+            string[] separators = ValueCalls.NewStringArray(PaneContext.QuoteFunction(3480));
             separators[PaneContext.QuoteFunction(3484)] = OutlineLoader.QuoteFunction(5780);
-            string[] array = VectorToken.QuoteFunction(pair, separators, (StringSplitOptions)PaneContext.QuoteFunction(3488));
+            string[] array = ValueCalls.Split(pair, separators, (StringSplitOptions)PaneContext.QuoteFunction(3488));
             this.o = array[PaneContext.QuoteFunction(3492)];
             this.p = array[PaneContext.QuoteFunction(3496)];
             // Header texts for co, aj and ak are rebuilt from p on every change, so they follow
             // the chosen pair.
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(co), PaneContext.QuoteFunction(3500)), String.Concat(this.p, OutlineLoader.QuoteFunction(8766)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(aj), PaneContext.QuoteFunction(3504)), this.p);
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ak), PaneContext.QuoteFunction(3508)), this.p);
-            SelectionInfo.QuoteFunction(dm, XmlFileToken.QuoteFunction(this.o));
-            SelectionInfo.QuoteFunction(dq, XmlFileToken.QuoteFunction(this.p));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3512)), String.Concat(this.p, OutlineLoader.QuoteFunction(8777)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3516)), String.Concat(this.p, OutlineLoader.QuoteFunction(8786)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3520)), String.Concat(this.p, OutlineLoader.QuoteFunction(8795)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3524)), String.Concat(this.p, OutlineLoader.QuoteFunction(8804)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3528)), String.Concat(this.p, OutlineLoader.QuoteFunction(8813)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3532)), String.Concat(this.p, OutlineLoader.QuoteFunction(8824)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3536)), String.Concat(this.p, OutlineLoader.QuoteFunction(8835)));
-            ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3540)), String.Concat(this.p, OutlineLoader.QuoteFunction(8846)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(co), PaneContext.QuoteFunction(3500)), String.Concat(this.p, OutlineLoader.QuoteFunction(8766)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(aj), PaneContext.QuoteFunction(3504)), this.p);
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ak), PaneContext.QuoteFunction(3508)), this.p);
+            ControlCalls.SetText(dm, ValueCalls.ToUpper(this.o));
+            ControlCalls.SetText(dq, ValueCalls.ToUpper(this.p));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3512)), String.Concat(this.p, OutlineLoader.QuoteFunction(8777)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3516)), String.Concat(this.p, OutlineLoader.QuoteFunction(8786)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3520)), String.Concat(this.p, OutlineLoader.QuoteFunction(8795)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3524)), String.Concat(this.p, OutlineLoader.QuoteFunction(8804)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3528)), String.Concat(this.p, OutlineLoader.QuoteFunction(8813)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3532)), String.Concat(this.p, OutlineLoader.QuoteFunction(8824)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3536)), String.Concat(this.p, OutlineLoader.QuoteFunction(8835)));
+            GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3540)), String.Concat(this.p, OutlineLoader.QuoteFunction(8846)));
             // These checks on o are independent of each other. Each one that holds sets a header
             // of ai to a fixed text.
-            if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(1129)))
+            if (ValueCalls.Equal(this.o, OutlineLoader.QuoteFunction(1129)))
             {
-                ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3544)), OutlineLoader.QuoteFunction(8857));
+                GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3544)), OutlineLoader.QuoteFunction(8857));
             }
-            if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(1228)))
+            if (ValueCalls.Equal(this.o, OutlineLoader.QuoteFunction(1228)))
             {
-                ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3548)), OutlineLoader.QuoteFunction(8878));
+                GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3548)), OutlineLoader.QuoteFunction(8878));
             }
-            if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(1235)))
+            if (ValueCalls.Equal(this.o, OutlineLoader.QuoteFunction(1235)))
             {
-                ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3552)), OutlineLoader.QuoteFunction(8878));
+                GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3552)), OutlineLoader.QuoteFunction(8878));
             }
-            if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(1242)))
+            if (ValueCalls.Equal(this.o, OutlineLoader.QuoteFunction(1242)))
             {
-                ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3556)), OutlineLoader.QuoteFunction(8899));
+                GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3556)), OutlineLoader.QuoteFunction(8899));
             }
-            if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(1249)))
+            if (ValueCalls.Equal(this.o, OutlineLoader.QuoteFunction(1249)))
             {
-                ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3560)), OutlineLoader.QuoteFunction(8899));
+                GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3560)), OutlineLoader.QuoteFunction(8899));
             }
-            if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(1256)))
+            if (ValueCalls.Equal(this.o, OutlineLoader.QuoteFunction(1256)))
             {
-                ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3564)), OutlineLoader.QuoteFunction(8899));
+                GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3564)), OutlineLoader.QuoteFunction(8899));
             }
-            if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(1263)))
+            if (ValueCalls.Equal(this.o, OutlineLoader.QuoteFunction(1263)))
             {
-                ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3568)), OutlineLoader.QuoteFunction(8899));
+                GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3568)), OutlineLoader.QuoteFunction(8899));
             }
-            if (GroupSettings.QuoteFunction(this.o, OutlineLoader.QuoteFunction(8920)))
+            if (ValueCalls.Equal(this.o, OutlineLoader.QuoteFunction(8920)))
             {
-                ConditionSite.QuoteFunction(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(3572)), OutlineLoader.QuoteFunction(8878));
+                GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(3572)), OutlineLoader.QuoteFunction(8878));
             }
         }
 
@@ -88,7 +88,7 @@ namespace simple_wex_bot
         /// </summary>
         private void AllocateOutline(object firstTimer, EventArgs nextAddress)
         {
-            if (ConnectionDictionary.QuoteFunction(ao))
+            if (ControlCalls.GetEnabled(ao))
             {
                 return;
             }
@@ -102,7 +102,7 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = OptionsCollection.QuoteFunction(ac);
+            int num = GridCalls.GetColumnCount(ac);
             // Every row of ac gets one style before a single row gets the other, so only that row
             // stands out afterwards.
             for (int num2 = PaneContext.QuoteFunction(3584); num2 < num; num2 += PaneContext.QuoteFunction(3592))
@@ -112,7 +112,7 @@ namespace simple_wex_bot
             ac.Rows[PaneContext.QuoteFunction(3596)].Cells[PaneContext.QuoteFunction(3600)].Style.BackColor = Color.LightGreen;
             // The computed price is shown for confirmation. SplitClient runs only when the answer
             // equals the value compared here.
-            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3604)) == PaneContext.QuoteFunction(3608))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3604)) == PaneContext.QuoteFunction(3608))
             {
                 this.SplitClient();
                 return;
@@ -126,7 +126,7 @@ namespace simple_wex_bot
         /// </summary>
         private void CloseRegistry(object firstTimer, EventArgs nextAddress)
         {
-            if (ConnectionDictionary.QuoteFunction(ao))
+            if (ControlCalls.GetEnabled(ao))
             {
                 return;
             }
@@ -138,13 +138,13 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = OptionsCollection.QuoteFunction(ac);
+            int num = GridCalls.GetColumnCount(ac);
             for (int num2 = PaneContext.QuoteFunction(3628); num2 < num; num2 += PaneContext.QuoteFunction(3636))
             {
                 ac.Rows[PaneContext.QuoteFunction(3632)].Cells[num2].Style.BackColor = Color.White;
             }
             ac.Rows[PaneContext.QuoteFunction(3640)].Cells[PaneContext.QuoteFunction(3644)].Style.BackColor = Color.LightGreen;
-            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3648)) == PaneContext.QuoteFunction(3652))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3648)) == PaneContext.QuoteFunction(3652))
             {
                 this.SplitClient();
                 return;
@@ -157,7 +157,7 @@ namespace simple_wex_bot
         /// </summary>
         private void Increase(object firstTimer, EventArgs nextAddress)
         {
-            if (ConnectionDictionary.QuoteFunction(ao))
+            if (ControlCalls.GetEnabled(ao))
             {
                 return;
             }
@@ -169,13 +169,13 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = OptionsCollection.QuoteFunction(ac);
+            int num = GridCalls.GetColumnCount(ac);
             for (int num2 = PaneContext.QuoteFunction(3672); num2 < num; num2 += PaneContext.QuoteFunction(3680))
             {
                 ac.Rows[PaneContext.QuoteFunction(3676)].Cells[num2].Style.BackColor = Color.White;
             }
             ac.Rows[PaneContext.QuoteFunction(3684)].Cells[PaneContext.QuoteFunction(3688)].Style.BackColor = Color.LightGreen;
-            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3692)) == PaneContext.QuoteFunction(3696))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3692)) == PaneContext.QuoteFunction(3696))
             {
                 this.SplitClient();
                 return;
@@ -188,7 +188,7 @@ namespace simple_wex_bot
         /// </summary>
         private void SearchMethod(object firstTimer, EventArgs nextAddress)
         {
-            if (ConnectionDictionary.QuoteFunction(ao))
+            if (ControlCalls.GetEnabled(ao))
             {
                 return;
             }
@@ -200,13 +200,13 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = OptionsCollection.QuoteFunction(ac);
+            int num = GridCalls.GetColumnCount(ac);
             for (int num2 = PaneContext.QuoteFunction(3716); num2 < num; num2 += PaneContext.QuoteFunction(3724))
             {
                 ac.Rows[PaneContext.QuoteFunction(3720)].Cells[num2].Style.BackColor = Color.White;
             }
             ac.Rows[PaneContext.QuoteFunction(3728)].Cells[PaneContext.QuoteFunction(3732)].Style.BackColor = Color.LightGreen;
-            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3736)) == PaneContext.QuoteFunction(3740))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3736)) == PaneContext.QuoteFunction(3740))
             {
                 this.SplitClient();
                 return;
@@ -219,7 +219,7 @@ namespace simple_wex_bot
         /// </summary>
         private void ToggleXmlFile(object firstTimer, EventArgs nextAddress)
         {
-            if (ConnectionDictionary.QuoteFunction(ao))
+            if (ControlCalls.GetEnabled(ao))
             {
                 return;
             }
@@ -231,13 +231,13 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = OptionsCollection.QuoteFunction(ac);
+            int num = GridCalls.GetColumnCount(ac);
             for (int num2 = PaneContext.QuoteFunction(3760); num2 < num; num2 += PaneContext.QuoteFunction(3768))
             {
                 ac.Rows[PaneContext.QuoteFunction(3764)].Cells[num2].Style.BackColor = Color.White;
             }
             ac.Rows[PaneContext.QuoteFunction(3772)].Cells[PaneContext.QuoteFunction(3776)].Style.BackColor = Color.LightGreen;
-            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3780)) == PaneContext.QuoteFunction(3784))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3780)) == PaneContext.QuoteFunction(3784))
             {
                 this.SplitClient();
                 return;
@@ -250,7 +250,7 @@ namespace simple_wex_bot
         /// </summary>
         private void InsertReference(object firstTimer, EventArgs nextAddress)
         {
-            if (ConnectionDictionary.QuoteFunction(ao))
+            if (ControlCalls.GetEnabled(ao))
             {
                 return;
             }
@@ -262,13 +262,13 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = OptionsCollection.QuoteFunction(ac);
+            int num = GridCalls.GetColumnCount(ac);
             for (int num2 = PaneContext.QuoteFunction(3804); num2 < num; num2 += PaneContext.QuoteFunction(3812))
             {
                 ac.Rows[PaneContext.QuoteFunction(3808)].Cells[num2].Style.BackColor = Color.White;
             }
             ac.Rows[PaneContext.QuoteFunction(3816)].Cells[PaneContext.QuoteFunction(3820)].Style.BackColor = Color.LightGreen;
-            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), FileCollection.QuoteFunction(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3824)) == PaneContext.QuoteFunction(3828))
+            if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.parentUrl)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3824)) == PaneContext.QuoteFunction(3828))
             {
                 this.SplitClient();
                 return;
@@ -286,16 +286,16 @@ namespace simple_wex_bot
         /// </summary>
         private void DisableQueue(object firstTimer, EventArgs nextAddress)
         {
-            RegistryToken.QuoteFunction(cj, PaneContext.QuoteFunction(3840) != 0);
-            RegistryToken.QuoteFunction(cl, PaneContext.QuoteFunction(3844) != 0);
-            DiskResolver.QuoteFunction(bi, PaneContext.QuoteFunction(3848) != 0);
+            ControlCalls.SetEnabled(cj, PaneContext.QuoteFunction(3840) != 0);
+            ControlCalls.SetEnabled(cl, PaneContext.QuoteFunction(3844) != 0);
+            ControlCalls.SetEnabled(bi, PaneContext.QuoteFunction(3848) != 0);
         }
 
         private void BatchBuildNode(object firstTimer, EventArgs nextAddress)
         {
-            RegistryToken.QuoteFunction(cj, PaneContext.QuoteFunction(3852) != 0);
-            RegistryToken.QuoteFunction(cl, PaneContext.QuoteFunction(3856) != 0);
-            DiskResolver.QuoteFunction(bi, PaneContext.QuoteFunction(3860) != 0);
+            ControlCalls.SetEnabled(cj, PaneContext.QuoteFunction(3852) != 0);
+            ControlCalls.SetEnabled(cl, PaneContext.QuoteFunction(3856) != 0);
+            ControlCalls.SetEnabled(bi, PaneContext.QuoteFunction(3860) != 0);
         }
 
         /// <summary>
@@ -306,15 +306,15 @@ namespace simple_wex_bot
         {
             if (this.m > PaneContext.QuoteFunction(3864))
             {
-                DriveInfo.QuoteFunction(al);
+                ControlCalls.PerformClick(al);
             }
             // The handler stops when l is above the number read from di's text, before any price
             // is computed.
-            if (this.l > Convert.ToInt32(PaneSettings.QuoteFunction(di)))
+            if (this.l > Convert.ToInt32(ControlCalls.GetText(di)))
             {
                 return;
             }
-            if (ConnectionDictionary.QuoteFunction(ao))
+            if (ControlCalls.GetEnabled(ao))
             {
                 return;
             }
@@ -326,7 +326,7 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = OptionsCollection.QuoteFunction(ac);
+            int num = GridCalls.GetColumnCount(ac);
             int num2 = PaneContext.QuoteFunction(3876);
             // num2 ends as the index of the last row of ac that passes the check, not the first.
             for (int num3 = PaneContext.QuoteFunction(3880); num3 < num; num3 += PaneContext.QuoteFunction(3888))
@@ -348,7 +348,7 @@ namespace simple_wex_bot
 
         private void RegisterNode(object firstTimer, EventArgs nextAddress)
         {
-            Process process = DomainService.QuoteFunction(this.r);
+            Process process = DataCalls.StartProcess(this.r);
         }
 
         private void FormatMemory(object firstTimer, EventArgs nextAddress)
@@ -397,7 +397,7 @@ namespace simple_wex_bot
                     num3 = num6;
                 }
             }
-            SelectionInfo.QuoteFunction(cy, num2.ToString(OutlineLoader.QuoteFunction(6018)));
+            ControlCalls.SetText(cy, num2.ToString(OutlineLoader.QuoteFunction(6018)));
         }
 
         /// <summary>
@@ -406,23 +406,23 @@ namespace simple_wex_bot
         /// </summary>
         private void ReduceActivity(object firstTimer, EventArgs nextAddress)
         {
-            int value = StreamEditor.QuoteFunction(db);
-            int value2 = Convert.ToInt32(StreamEditor.QuoteFunction(db));
+            int value = ControlCalls.GetValue(db);
+            int value2 = Convert.ToInt32(ControlCalls.GetValue(db));
             // One specific value of db shows a fixed text in dc and switches dd through
-            // DiskResolver. The value passed through ResourceToken is left as it was.
+            // SetEnabled. The value passed through SetInterval is left as it was.
             if (value2 == PaneContext.QuoteFunction(3984))
             {
-                SelectionInfo.QuoteFunction(dc, OutlineLoader.QuoteFunction(9030));
-                DiskResolver.QuoteFunction(dd, PaneContext.QuoteFunction(3988) != 0);
+                ControlCalls.SetText(dc, OutlineLoader.QuoteFunction(9030));
+                ControlCalls.SetEnabled(dd, PaneContext.QuoteFunction(3988) != 0);
                 return;
             }
-            SelectionInfo.QuoteFunction(dc, String.Format(OutlineLoader.QuoteFunction(9057), (object) value2));
+            ControlCalls.SetText(dc, String.Format(OutlineLoader.QuoteFunction(9057), (object) value2));
             // The product is computed in int, so a large enough db value wraps around before it
             // reaches dd.
-            ResourceToken.QuoteFunction(dd, value2 * PaneContext.QuoteFunction(3992) * PaneContext.QuoteFunction(3996));
-            if (!PageInvoker.QuoteFunction(dd))
+            ControlCalls.SetInterval(dd, value2 * PaneContext.QuoteFunction(3992) * PaneContext.QuoteFunction(3996));
+            if (!ControlCalls.GetEnabled(dd))
             {
-                DiskResolver.QuoteFunction(dd, PaneContext.QuoteFunction(4000) != 0);
+                ControlCalls.SetEnabled(dd, PaneContext.QuoteFunction(4000) != 0);
             }
         }
 
@@ -441,8 +441,8 @@ namespace simple_wex_bot
         /// </summary>
         private void UnregisterGroup(object firstTimer, EventArgs nextAddress)
         {
-            int value = Convert.ToInt32(StreamEditor.QuoteFunction(df));
-            SelectionInfo.QuoteFunction(de, String.Format(OutlineLoader.QuoteFunction(9096), value.ToString()));
+            int value = Convert.ToInt32(ControlCalls.GetValue(df));
+            ControlCalls.SetText(de, String.Format(OutlineLoader.QuoteFunction(9096), value.ToString()));
         }
 
         private void HideContext(object firstTimer, EventArgs nextAddress)
@@ -451,7 +451,7 @@ namespace simple_wex_bot
             {
                 // If cy's text does not parse, the exception skips DisableDrive and is swallowed
                 // without any message.
-                double num = Double.Parse(PaneSettings.QuoteFunction(cy));
+                double num = Double.Parse(ControlCalls.GetText(cy));
                 this.DisableDrive();
             }
             catch
@@ -467,9 +467,9 @@ namespace simple_wex_bot
         {
             // The steps below run for every answer to this message box.
             DialogResult dialogResult = MessageBox.Show(OutlineLoader.QuoteFunction(9189));
-            SelectionInfo.QuoteFunction(dn, Convert.ToString(ab.Rows[PaneContext.QuoteFunction(4004)].Cells[PaneContext.QuoteFunction(4008)].Value));
-            SelectionInfo.QuoteFunction(dl, Convert.ToString(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(ai), PaneContext.QuoteFunction(4012)).HeaderText));
-            int num = OptionsCollection.QuoteFunction(ac);
+            ControlCalls.SetText(dn, Convert.ToString(ab.Rows[PaneContext.QuoteFunction(4004)].Cells[PaneContext.QuoteFunction(4008)].Value));
+            ControlCalls.SetText(dl, Convert.ToString(GridCalls.GetColumn(GridCalls.GetColumns(ai), PaneContext.QuoteFunction(4012)).HeaderText));
+            int num = GridCalls.GetColumnCount(ac);
             // Two cells are restyled in each row of ac.
             for (int num2 = PaneContext.QuoteFunction(4016); num2 < num; num2 += PaneContext.QuoteFunction(4028))
             {
@@ -479,14 +479,14 @@ namespace simple_wex_bot
             ac.Rows[PaneContext.QuoteFunction(4032)].Cells[PaneContext.QuoteFunction(4036)].Style.BackColor = Color.LightGreen;
             ac.Rows[PaneContext.QuoteFunction(4040)].Cells[PaneContext.QuoteFunction(4044)].Style.BackColor = Color.LightSalmon;
             // num is reused here for the row count of ai.
-            num = OptionsCollection.QuoteFunction(ai);
+            num = GridCalls.GetColumnCount(ai);
             for (int num3 = PaneContext.QuoteFunction(4048); num3 < num; num3 += PaneContext.QuoteFunction(4056))
             {
                 ai.Rows[PaneContext.QuoteFunction(4052)].Cells[num3].Style.BackColor = Color.White;
             }
             ai.Rows[PaneContext.QuoteFunction(4060)].Cells[PaneContext.QuoteFunction(4064)].Style.BackColor = Color.LightSkyBlue;
-            ActivatorType.QuoteFunction(db, PaneContext.QuoteFunction(4068));
-            ActivatorType.QuoteFunction(df, PaneContext.QuoteFunction(4072));
+            ControlCalls.SetValue(db, PaneContext.QuoteFunction(4068));
+            ControlCalls.SetValue(df, PaneContext.QuoteFunction(4072));
         }
 
         /// <summary>
@@ -495,28 +495,28 @@ namespace simple_wex_bot
         private void QuoteFunction(object firstTimer, KeyPressEventArgs nextAddress)
         {
             // The substitution happens first, so every check below sees the replaced character.
-            if (MenuFactory.QuoteFunction(nextAddress) == PaneContext.QuoteFunction(4076))
+            if (ControlCalls.GetKeyChar(nextAddress) == PaneContext.QuoteFunction(4076))
             {
-                EmulatorResolver.QuoteFunction(nextAddress, (char) PaneContext.QuoteFunction(4080));
+                ControlCalls.SetKeyChar(nextAddress, (char) PaneContext.QuoteFunction(4080));
             }
-            if (!Char.IsDigit(MenuFactory.QuoteFunction(nextAddress)))
+            if (!Char.IsDigit(ControlCalls.GetKeyChar(nextAddress)))
             {
                 // Among keys failing the Char.IsDigit test, only three characters get past this
-                // line. Any other key gets the flag through ImageFactory and returns.
-                if (MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4084) && MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4088) && MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4092))
+                // line. Any other key gets the flag through SetHandled and returns.
+                if (ControlCalls.GetKeyChar(nextAddress) != PaneContext.QuoteFunction(4084) && ControlCalls.GetKeyChar(nextAddress) != PaneContext.QuoteFunction(4088) && ControlCalls.GetKeyChar(nextAddress) != PaneContext.QuoteFunction(4092))
                 {
-                    ImageFactory.QuoteFunction(nextAddress, PaneContext.QuoteFunction(4104) != 0);
+                    ControlCalls.SetHandled(nextAddress, PaneContext.QuoteFunction(4104) != 0);
                     return;
                 }
                 // One of the three passes with no further check.
-                if (MenuFactory.QuoteFunction(nextAddress) == PaneContext.QuoteFunction(4096))
+                if (ControlCalls.GetKeyChar(nextAddress) == PaneContext.QuoteFunction(4096))
                 {
                     return;
                 }
                 // The other two are flagged only when either test on ad's text holds.
-                if (FileInfo.QuoteFunction(PaneSettings.QuoteFunction(ad), OutlineLoader.QuoteFunction(1222)) || FileInfo.QuoteFunction(PaneSettings.QuoteFunction(ad), OutlineLoader.QuoteFunction(1225)))
+                if (ValueCalls.Contains(ControlCalls.GetText(ad), OutlineLoader.QuoteFunction(1222)) || ValueCalls.Contains(ControlCalls.GetText(ad), OutlineLoader.QuoteFunction(1225)))
                 {
-                    ImageFactory.QuoteFunction(nextAddress, PaneContext.QuoteFunction(4100) != 0);
+                    ControlCalls.SetHandled(nextAddress, PaneContext.QuoteFunction(4100) != 0);
                 }
             }
         }
@@ -526,24 +526,24 @@ namespace simple_wex_bot
         /// </summary>
         private void SearchSolution(object firstTimer, KeyPressEventArgs nextAddress)
         {
-            if (MenuFactory.QuoteFunction(nextAddress) == PaneContext.QuoteFunction(4108))
+            if (ControlCalls.GetKeyChar(nextAddress) == PaneContext.QuoteFunction(4108))
             {
-                EmulatorResolver.QuoteFunction(nextAddress, (char) PaneContext.QuoteFunction(4112));
+                ControlCalls.SetKeyChar(nextAddress, (char) PaneContext.QuoteFunction(4112));
             }
-            if (!Char.IsDigit(MenuFactory.QuoteFunction(nextAddress)))
+            if (!Char.IsDigit(ControlCalls.GetKeyChar(nextAddress)))
             {
-                if (MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4116) && MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4120) && MenuFactory.QuoteFunction(nextAddress) != PaneContext.QuoteFunction(4124))
+                if (ControlCalls.GetKeyChar(nextAddress) != PaneContext.QuoteFunction(4116) && ControlCalls.GetKeyChar(nextAddress) != PaneContext.QuoteFunction(4120) && ControlCalls.GetKeyChar(nextAddress) != PaneContext.QuoteFunction(4124))
                 {
-                    ImageFactory.QuoteFunction(nextAddress, PaneContext.QuoteFunction(4136) != 0);
+                    ControlCalls.SetHandled(nextAddress, PaneContext.QuoteFunction(4136) != 0);
                     return;
                 }
-                if (MenuFactory.QuoteFunction(nextAddress) == PaneContext.QuoteFunction(4128))
+                if (ControlCalls.GetKeyChar(nextAddress) == PaneContext.QuoteFunction(4128))
                 {
                     return;
                 }
-                if (FileInfo.QuoteFunction(PaneSettings.QuoteFunction(ad), OutlineLoader.QuoteFunction(1222)) || FileInfo.QuoteFunction(PaneSettings.QuoteFunction(ad), OutlineLoader.QuoteFunction(1225)))
+                if (ValueCalls.Contains(ControlCalls.GetText(ad), OutlineLoader.QuoteFunction(1222)) || ValueCalls.Contains(ControlCalls.GetText(ad), OutlineLoader.QuoteFunction(1225)))
                 {
-                    ImageFactory.QuoteFunction(nextAddress, PaneContext.QuoteFunction(4132) != 0);
+                    ControlCalls.SetHandled(nextAddress, PaneContext.QuoteFunction(4132) != 0);
                 }
             }
         }
@@ -565,42 +565,42 @@ namespace simple_wex_bot
                 text = String.Concat(this.firstPropStore.ToString(OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
             }
             // The new line goes after the existing log contents.
-            text = String.Concat(PaneSettings.QuoteFunction(dv), text);
+            text = String.Concat(ControlCalls.GetText(dv), text);
             // The cap is applied after appending, which keeps the log in dv bounded from one call
             // to the next.
-            if (SelectionHelper.QuoteFunction(text) > PaneContext.QuoteFunction(4156))
+            if (ValueCalls.GetLength(text) > PaneContext.QuoteFunction(4156))
             {
-                text = DeploymentOptions.QuoteFunction(text, PaneContext.QuoteFunction(4160), PaneContext.QuoteFunction(4164));
+                text = ValueCalls.Remove(text, PaneContext.QuoteFunction(4160), PaneContext.QuoteFunction(4164));
             }
-            SelectionInfo.QuoteFunction(dv, text);
-            SelectionInfo.QuoteFunction(this, String.Concat(OutlineLoader.QuoteFunction(6067), ToolbarSerializer.QuoteFunction(this.u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
+            ControlCalls.SetText(dv, text);
+            ControlCalls.SetText(this, String.Concat(OutlineLoader.QuoteFunction(6067), ValueCalls.Replace(this.u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
         }
 
         private void SelectRegistry(object firstTimer, EventArgs nextAddress)
         {
-            int value = Convert.ToInt32(StreamEditor.QuoteFunction(df));
-            SelectionInfo.QuoteFunction(de, String.Format(OutlineLoader.QuoteFunction(9096), value.ToString()));
+            int value = Convert.ToInt32(ControlCalls.GetValue(df));
+            ControlCalls.SetText(de, String.Format(OutlineLoader.QuoteFunction(9096), value.ToString()));
         }
 
         private void ReduceCommand(object firstTimer, EventArgs nextAddress)
         {
-            int value = StreamEditor.QuoteFunction(db);
-            int value2 = Convert.ToInt32(StreamEditor.QuoteFunction(db));
+            int value = ControlCalls.GetValue(db);
+            int value2 = Convert.ToInt32(ControlCalls.GetValue(db));
             // Same rule as in ReduceActivity: this one value shows fixed text and switches dd
             // without passing a new value to it.
             if (value2 == PaneContext.QuoteFunction(4168))
             {
-                SelectionInfo.QuoteFunction(dc, OutlineLoader.QuoteFunction(9030));
-                DiskResolver.QuoteFunction(dd, PaneContext.QuoteFunction(4172) != 0);
+                ControlCalls.SetText(dc, OutlineLoader.QuoteFunction(9030));
+                ControlCalls.SetEnabled(dd, PaneContext.QuoteFunction(4172) != 0);
                 return;
             }
-            SelectionInfo.QuoteFunction(dc, String.Format(OutlineLoader.QuoteFunction(9057), (object) value2));
+            ControlCalls.SetText(dc, String.Format(OutlineLoader.QuoteFunction(9057), (object) value2));
             // The product is computed in int, so a large enough db value wraps around before it
             // reaches dd.
-            ResourceToken.QuoteFunction(dd, value2 * PaneContext.QuoteFunction(4176) * PaneContext.QuoteFunction(4180));
-            if (!PageInvoker.QuoteFunction(dd))
+            ControlCalls.SetInterval(dd, value2 * PaneContext.QuoteFunction(4176) * PaneContext.QuoteFunction(4180));
+            if (!ControlCalls.GetEnabled(dd))
             {
-                DiskResolver.QuoteFunction(dd, PaneContext.QuoteFunction(4184) != 0);
+                ControlCalls.SetEnabled(dd, PaneContext.QuoteFunction(4184) != 0);
             }
         }
     }

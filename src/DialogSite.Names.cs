@@ -727,11 +727,11 @@ namespace simple_wex_bot
         /// </summary>
         private void Clean()
         {
-            SelectionInfo.QuoteFunction(keyTextBox, "");
-            SelectionInfo.QuoteFunction(secretTextBox, "");
-            RegistryToken.QuoteFunction(keyTextBox, true);
-            RegistryToken.QuoteFunction(secretTextBox, true);
-            RegistryToken.QuoteFunction(button1, true);
+            ControlCalls.SetText(keyTextBox, "");
+            ControlCalls.SetText(secretTextBox, "");
+            ControlCalls.SetEnabled(keyTextBox, true);
+            ControlCalls.SetEnabled(secretTextBox, true);
+            ControlCalls.SetEnabled(button1, true);
             SaveKeys();
         }
     }

@@ -242,16 +242,16 @@ namespace simple_wex_bot
             try
             {
                 DirectoryInfo dirInfo = Directory.CreateDirectory(String.Concat(appDataPath, OutlineLoader.QuoteFunction(1)));
-                DiskSet.QuoteFunction(dirInfo, (FileAttributes)PaneContext.QuoteFunction(0));
+                DataCalls.SetAttributes(dirInfo, (FileAttributes)PaneContext.QuoteFunction(0));
 
                 dirInfo = Directory.CreateDirectory(String.Concat(appDataPath, OutlineLoader.QuoteFunction(24)));
-                DiskSet.QuoteFunction(dirInfo, (FileAttributes)PaneContext.QuoteFunction(4));
+                DataCalls.SetAttributes(dirInfo, (FileAttributes)PaneContext.QuoteFunction(4));
             }
             catch
             {
                 DialogResult iconKey = MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(55), appDataPath, OutlineLoader.QuoteFunction(24)));
 
-                StreamEventArgs.QuoteFunction(this);
+                ControlCalls.Close(this);
             }
 
 
@@ -277,9 +277,9 @@ namespace simple_wex_bot
             try
             {
                 firstTimer = String.Format(OutlineLoader.QuoteFunction(140), String.Concat(dataFolder, OutlineLoader.QuoteFunction(282)));
-                dbConnection = MenuInvoker.QuoteFunction(firstTimer);
-                AssemblyScope.QuoteFunction(dbConnection);
-                dbCommand = StoreConverter.QuoteFunction(dbConnection);
+                dbConnection = DataCalls.NewSqlCeConnection(firstTimer);
+                DataCalls.Open(dbConnection);
+                dbCommand = DataCalls.CreateCommand(dbConnection);
             }
             catch (Exception ex)
             {
@@ -291,11 +291,11 @@ namespace simple_wex_bot
                 // before the retry.
                 if (File.Exists(String.Concat(dataFolder, OutlineLoader.QuoteFunction(282))))
                 {
-                    DiskResolver.QuoteFunction(timer1, PaneContext.QuoteFunction(8) != 0);
-                    DiskResolver.QuoteFunction(timer2, PaneContext.QuoteFunction(12) != 0);
-                    DiskResolver.QuoteFunction(timer3, PaneContext.QuoteFunction(16) != 0);
+                    ControlCalls.SetEnabled(timer1, PaneContext.QuoteFunction(8) != 0);
+                    ControlCalls.SetEnabled(timer2, PaneContext.QuoteFunction(12) != 0);
+                    ControlCalls.SetEnabled(timer3, PaneContext.QuoteFunction(16) != 0);
                     DialogResult errorResult = MessageBox.Show(OutlineLoader.QuoteFunction(299), Convert.ToString(ex));
-                    StreamEventArgs.QuoteFunction(this);
+                    ControlCalls.Close(this);
                 }
                 else
                 {
@@ -309,17 +309,17 @@ namespace simple_wex_bot
                 try
                 {
                     firstTimer = String.Format(OutlineLoader.QuoteFunction(483), String.Concat(dataFolder, OutlineLoader.QuoteFunction(282)));
-                    dbConnection = MenuInvoker.QuoteFunction(firstTimer);
-                    AssemblyScope.QuoteFunction(dbConnection);
-                    dbCommand = StoreConverter.QuoteFunction(dbConnection);
+                    dbConnection = DataCalls.NewSqlCeConnection(firstTimer);
+                    DataCalls.Open(dbConnection);
+                    dbCommand = DataCalls.CreateCommand(dbConnection);
                 }
                 catch (Exception ex)
                 {
-                    DiskResolver.QuoteFunction(timer1, PaneContext.QuoteFunction(20) != 0);
-                    DiskResolver.QuoteFunction(timer2, PaneContext.QuoteFunction(24) != 0);
-                    DiskResolver.QuoteFunction(timer3, PaneContext.QuoteFunction(28) != 0);
+                    ControlCalls.SetEnabled(timer1, PaneContext.QuoteFunction(20) != 0);
+                    ControlCalls.SetEnabled(timer2, PaneContext.QuoteFunction(24) != 0);
+                    ControlCalls.SetEnabled(timer3, PaneContext.QuoteFunction(28) != 0);
                     DialogResult errorResult = MessageBox.Show(OutlineLoader.QuoteFunction(627), Convert.ToString(ex));
-                    StreamEventArgs.QuoteFunction(this);
+                    ControlCalls.Close(this);
                 }
             }
         }
@@ -343,9 +343,9 @@ namespace simple_wex_bot
 
                 // When the label text passes this comparison, the label's own value is the base.
                 // Otherwise the value from the file is used.
-                if (AddinContext.QuoteFunction(PaneSettings.QuoteFunction(counterLabel), OutlineLoader.QuoteFunction(833)))
+                if (ValueCalls.NotEqual(ControlCalls.GetText(counterLabel), OutlineLoader.QuoteFunction(833)))
                 {
-                    density = Convert.ToInt32(PaneSettings.QuoteFunction(counterLabel));
+                    density = Convert.ToInt32(ControlCalls.GetText(counterLabel));
                     density += PaneContext.QuoteFunction(40);
                 }
                 else
@@ -359,23 +359,23 @@ namespace simple_wex_bot
                     density = minimum;
                 }
 
-                SelectionInfo.QuoteFunction(counterLabel, density.ToString());
+                ControlCalls.SetText(counterLabel, density.ToString());
             }
             catch
             {
-                TimeSpan elapsed = DeploymentStream.QuoteFunction(EditorInvoker.QuoteFunction(), new DateTime(PaneContext.QuoteFunction(48), PaneContext.QuoteFunction(52), PaneContext.QuoteFunction(56), PaneContext.QuoteFunction(60), PaneContext.QuoteFunction(64), PaneContext.QuoteFunction(68), PaneContext.QuoteFunction(72)));
+                TimeSpan elapsed = ValueCalls.Subtract(ValueCalls.Now(), new DateTime(PaneContext.QuoteFunction(48), PaneContext.QuoteFunction(52), PaneContext.QuoteFunction(56), PaneContext.QuoteFunction(60), PaneContext.QuoteFunction(64), PaneContext.QuoteFunction(68), PaneContext.QuoteFunction(72)));
                 // The cast to int drops any fraction of the elapsed amount.
-                density = (int)DomainTable.QuoteFunction(ref elapsed);
+                density = (int)ValueCalls.GetTotalSeconds(ref elapsed);
             }
 
             try
             {            
-                SelectionInfo.QuoteFunction(counterLabel, density.ToString());
+                ControlCalls.SetText(counterLabel, density.ToString());
                 File.WriteAllText(counterFile, density.ToString());
             }
             catch
             {
-                StreamEventArgs.QuoteFunction(this);
+                ControlCalls.Close(this);
             }
 
             return density.ToString();
@@ -384,19 +384,19 @@ namespace simple_wex_bot
         private void SplitClient()
         {
             // Below intervalLimit only the form text is set, and none of the order logic runs.
-            if (Convert.ToInt32(StreamEditor.QuoteFunction(trackBar2)) < intervalLimit)
+            if (Convert.ToInt32(ControlCalls.GetValue(trackBar2)) < intervalLimit)
             {
-                SelectionInfo.QuoteFunction(this, String.Format(OutlineLoader.QuoteFunction(836), StreamEditor.QuoteFunction(trackBar2)));
+                ControlCalls.SetText(this, String.Format(OutlineLoader.QuoteFunction(836), ControlCalls.GetValue(trackBar2)));
             }
             else
             {
-                SelectionInfo.QuoteFunction(this, "");
+                ControlCalls.SetText(this, "");
 
                 double lastPrice = Convert.ToDouble(dataGridView8.Rows[PaneContext.QuoteFunction(76)].Cells[PaneContext.QuoteFunction(80)].Value);
 
                 double funds = PaneContext.ReadDouble(84);
                 double rate = PaneContext.ReadDouble(92);
-                int rowCount = OptionsCollection.QuoteFunction(dataGridView5);
+                int rowCount = GridCalls.GetColumnCount(dataGridView5);
 
                 // The scan stops at the first row whose cell matches, and funds come from that
                 // row. If no row matches, funds keep their initial value.
@@ -411,13 +411,13 @@ namespace simple_wex_bot
                         // exceeds funds only the form text changes, and the method goes on.
                         if (parentInstance > funds)
                         {
-                            SelectionInfo.QuoteFunction(this, OutlineLoader.QuoteFunction(925));
+                            ControlCalls.SetText(this, OutlineLoader.QuoteFunction(925));
                         }
                         break;
                     }
                 }
 
-                rowCount = OptionsCollection.QuoteFunction(dataGridView3);
+                rowCount = GridCalls.GetColumnCount(dataGridView3);
                 for (int row = PaneContext.QuoteFunction(124); row < rowCount; row += PaneContext.QuoteFunction(152))
                 {
                     if (dataGridView3.Rows[PaneContext.QuoteFunction(128)].Cells[row].Style.BackColor== Color.LightSalmon)
@@ -440,11 +440,11 @@ namespace simple_wex_bot
                 // still go out. Only a parsed limit below the rate stops it here.
                 try
                 {
-                    double doubleWidth = Double.Parse(PaneSettings.QuoteFunction(textBox9));
+                    double doubleWidth = Double.Parse(ControlCalls.GetText(textBox9));
 
                     if (doubleWidth < rate)
                     {
-                        SelectionInfo.QuoteFunction(this, OutlineLoader.QuoteFunction(1065));
+                        ControlCalls.SetText(this, OutlineLoader.QuoteFunction(1065));
                         return;
                     }
                 }
@@ -461,8 +461,8 @@ namespace simple_wex_bot
                     // the sent rate use different precisions of the same price.
                     double amount = funds / rate;
                     amount = Math.Round(amount, PaneContext.QuoteFunction(172));
-                    if (GroupSettings.QuoteFunction(quoteCurrency, OutlineLoader.QuoteFunction(1129))
-                        || GroupSettings.QuoteFunction(pair, OutlineLoader.QuoteFunction(1136)))
+                    if (ValueCalls.Equal(quoteCurrency, OutlineLoader.QuoteFunction(1129))
+                        || ValueCalls.Equal(pair, OutlineLoader.QuoteFunction(1136)))
                     {
                         // The cast to int truncates toward zero rather than rounding, so the rate
                         // is only ever cut down to the resolution the two factors define. The
@@ -476,7 +476,7 @@ namespace simple_wex_bot
                         rate = (int)(rate * PaneContext.ReadDouble(188)) / (double)PaneContext.ReadNumber(196);
                     }
 
-                    object[] requestParts = ViewManager.QuoteFunction(PaneContext.QuoteFunction(200));
+                    object[] requestParts = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(200));
                     requestParts[PaneContext.QuoteFunction(204)] = OutlineLoader.QuoteFunction(1151);
                     requestParts[PaneContext.QuoteFunction(208)] = pair;
                     requestParts[PaneContext.QuoteFunction(212)] = OutlineLoader.QuoteFunction(1174);
@@ -485,7 +485,7 @@ namespace simple_wex_bot
                     requestParts[PaneContext.QuoteFunction(224)] = amount;
 
                     string request = String.Concat(requestParts);
-                    request = ToolbarSerializer.QuoteFunction(request, OutlineLoader.QuoteFunction(1222), OutlineLoader.QuoteFunction(1225));
+                    request = ValueCalls.Replace(request, OutlineLoader.QuoteFunction(1222), OutlineLoader.QuoteFunction(1225));
                     // The request text is shown in statusLabel1 before it is sent, so the label
                     // reflects the attempt even when the response is dropped below.
                     statusLabel1.Text = request;
@@ -493,7 +493,7 @@ namespace simple_wex_bot
                     string response = OpenTextFile(request);
                     // A response that fails this check is dropped without parsing, and nothing is
                     // reported.
-                    if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(228))
+                    if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(228))
                     {
                         return;
                     }
@@ -512,31 +512,31 @@ namespace simple_wex_bot
         private double GetContabilita()
         {
             double balance = PaneContext.ReadDouble(232);
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1129)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1129)))
             {
                 balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(240)].Cells[PaneContext.QuoteFunction(244)].Value);
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1228)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1228)))
             {
                 balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(248)].Cells[PaneContext.QuoteFunction(252)].Value);
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1235)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1235)))
             {
                 balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(256)].Cells[PaneContext.QuoteFunction(260)].Value);
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1242)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1242)))
             {
                 balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(264)].Cells[PaneContext.QuoteFunction(268)].Value);
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1249)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1249)))
             {
                 balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(272)].Cells[PaneContext.QuoteFunction(276)].Value);
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1256)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1256)))
             {
                 balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(280)].Cells[PaneContext.QuoteFunction(284)].Value);
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1263)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1263)))
             {
                 balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(288)].Cells[PaneContext.QuoteFunction(292)].Value);
             }
@@ -552,53 +552,53 @@ namespace simple_wex_bot
         {
             double amount = GetContabilita();
             // A true result here stops the method before any check or request.
-            if (ConnectionDictionary.QuoteFunction(button4))
+            if (ControlCalls.GetEnabled(button4))
             {
                 return;
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1129)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1129)))
             {
                 if (amount < PaneContext.ReadDouble(296))
                 {
                     return;
                 }
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1228)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1228)))
             {
                 if (amount < PaneContext.ReadDouble(304))
                 {
                     return;
                 }
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1235)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1235)))
             {
                 if (amount < PaneContext.ReadDouble(312))
                 {
                     return;
                 }
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1242)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1242)))
             {
                 if (amount < PaneContext.ReadDouble(320))
                 {
                     return;
                 }
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1249)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1249)))
             {
                 if (amount < PaneContext.ReadDouble(328))
                 {
                     return;
                 }
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1256)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1256)))
             {
                 if (amount < PaneContext.ReadDouble(336))
                 {
                     return;
                 }
             }
-            if (GroupSettings.QuoteFunction(baseCurrency, OutlineLoader.QuoteFunction(1263)))
+            if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1263)))
             {
                 if (amount < PaneContext.ReadDouble(344))
                 {
@@ -606,7 +606,7 @@ namespace simple_wex_bot
                 }
             }
 
-            int rowCount = OptionsCollection.QuoteFunction(dataGridView3);
+            int rowCount = GridCalls.GetColumnCount(dataGridView3);
             double rate = PaneContext.ReadDouble(352);
             for (int row = PaneContext.QuoteFunction(360); row < rowCount; row += PaneContext.QuoteFunction(372))
             {
@@ -625,7 +625,7 @@ namespace simple_wex_bot
                 double manualRate;
                 try
                 {
-                    manualRate = Double.Parse(PaneSettings.QuoteFunction(textBox6));
+                    manualRate = Double.Parse(ControlCalls.GetText(textBox6));
                     rate = manualRate;
                 }
                 catch
@@ -639,8 +639,8 @@ namespace simple_wex_bot
                 }
             }
 
-            if (GroupSettings.QuoteFunction(quoteCurrency, OutlineLoader.QuoteFunction(1129))
-                || GroupSettings.QuoteFunction(pair, OutlineLoader.QuoteFunction(1136)))
+            if (ValueCalls.Equal(quoteCurrency, OutlineLoader.QuoteFunction(1129))
+                || ValueCalls.Equal(pair, OutlineLoader.QuoteFunction(1136)))
             {
                 rate = Math.Round(rate, PaneContext.QuoteFunction(400));
             }
@@ -653,7 +653,7 @@ namespace simple_wex_bot
             // amount's resolution before it is sent.
             amount = Math.Floor(amount * PaneContext.ReadDouble(408)) / PaneContext.ReadDouble(416);
 
-            object[] requestParts = ViewManager.QuoteFunction(PaneContext.QuoteFunction(424));
+            object[] requestParts = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(424));
             requestParts[PaneContext.QuoteFunction(428)] = OutlineLoader.QuoteFunction(1151);
             requestParts[PaneContext.QuoteFunction(432)] = pair;
             requestParts[PaneContext.QuoteFunction(436)] = OutlineLoader.QuoteFunction(1270);
@@ -663,7 +663,7 @@ namespace simple_wex_bot
 
             string request = String.Concat(requestParts);
             string response = OpenTextFile(request);
-            if (SelectionHelper.QuoteFunction(response) < PaneContext.QuoteFunction(452))
+            if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(452))
             {
                 return;
             }
@@ -728,17 +728,17 @@ namespace simple_wex_bot
                 // When the comparison between the stored checksum and the one recomputed from the
                 // decoded key and secret holds, both credentials are cleared and the method
                 // returns before the text boxes are touched.
-                if (AddinContext.QuoteFunction(checksum, SplitClient(String.Concat(apiKey, apiSecret))))
+                if (ValueCalls.NotEqual(checksum, SplitClient(String.Concat(apiKey, apiSecret))))
                 {
                     apiKey = "";
                     apiSecret = "";
                     return;
                 }
 
-                SelectionInfo.QuoteFunction(keyTextBox, Condition.QuoteFunction(apiKey, PaneContext.QuoteFunction(572), PaneContext.QuoteFunction(576)));
-                SelectionInfo.QuoteFunction(secretTextBox, OutlineLoader.QuoteFunction(1318));
-                RegistryToken.QuoteFunction(keyTextBox, PaneContext.QuoteFunction(580) != 0);
-                RegistryToken.QuoteFunction(secretTextBox, PaneContext.QuoteFunction(584) != 0);
+                ControlCalls.SetText(keyTextBox, ValueCalls.Substring(apiKey, PaneContext.QuoteFunction(572), PaneContext.QuoteFunction(576)));
+                ControlCalls.SetText(secretTextBox, OutlineLoader.QuoteFunction(1318));
+                ControlCalls.SetEnabled(keyTextBox, PaneContext.QuoteFunction(580) != 0);
+                ControlCalls.SetEnabled(secretTextBox, PaneContext.QuoteFunction(584) != 0);
             }
             catch
             {
@@ -755,7 +755,7 @@ namespace simple_wex_bot
             string keyFile = String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
             try
             {
-                string[] lines = DialogScope.QuoteFunction(PaneContext.QuoteFunction(588));
+                string[] lines = ValueCalls.NewStringArray(PaneContext.QuoteFunction(588));
                 // Key and secret pass through this class's QuoteFunction before writing, and
                 // OpenTextFile passes them through SearchSolution(string) on load. The two must
                 // stay each other's inverse so the checksum check on load sees the same plain

@@ -14,10 +14,10 @@ namespace simple_wex_bot
     {
         private void SplitClient(object firstTimer, EventArgs nextAddress)
         {
-            DiskResolver.QuoteFunction(refreshTimer, PaneContext.QuoteFunction(660) != 0);
-            ResourceToken.QuoteFunction(refreshTimer, PaneContext.QuoteFunction(664));
-            ConditionInvoker.QuoteFunction(command, String.Concat(OutlineLoader.QuoteFunction(1917), (object)currentVersion, OutlineLoader.QuoteFunction(2004)));
-            LineInvoker.QuoteFunction(command);
+            ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(660) != 0);
+            ControlCalls.SetInterval(refreshTimer, PaneContext.QuoteFunction(664));
+            DataCalls.SetCommandText(command, String.Concat(OutlineLoader.QuoteFunction(1917), (object)currentVersion, OutlineLoader.QuoteFunction(2004)));
+            DataCalls.ExecuteNonQuery(command);
             HttpWebRequest request = WebRequest.CreateHttp(new Uri(String.Concat(OutlineLoader.QuoteFunction(2027), pairName, OutlineLoader.QuoteFunction(2070))));
             request.Timeout = PaneContext.QuoteFunction(668);
             request.ReadWriteTimeout = PaneContext.QuoteFunction(672);
@@ -27,8 +27,8 @@ namespace simple_wex_bot
                 StreamReader stream = new StreamReader(web.GetResponseStream(), Encoding.UTF8, PaneContext.QuoteFunction(676) != 0);
                 try
                 {
-                    this.nextAddress = PathTable.QuoteFunction(stream);
-                    ViewLoader.QuoteFunction(stream);
+                    this.nextAddress = DataCalls.ReadToEnd(stream);
+                    DataCalls.Close(stream);
                     JObject nextAttempt = JObject.Parse(this.nextAddress);
                     highRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2098)]);
                     lowRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2107)]);
@@ -38,7 +38,7 @@ namespace simple_wex_bot
                     nextCancel = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)]);
                     currentVersion = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)]);
                     firstPropStore = SearchSolution(lastRate, lowRate);
-                    if (GroupSettings.QuoteFunction(PaneSettings.QuoteFunction(changeLabel), string.Empty))
+                    if (ValueCalls.Equal(ControlCalls.GetText(changeLabel), string.Empty))
                     {
                         string prefix = string.Empty;
                         if (firstPropStore > PaneContext.fv(680))
@@ -50,14 +50,14 @@ namespace simple_wex_bot
                             prefix = String.Concat(firstPropStore.ToString(OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
                         }
 
-                        SelectionInfo.QuoteFunction(changeLabel, prefix);
+                        ControlCalls.SetText(changeLabel, prefix);
                     }
 
                     try
                     {
-                        if (AddinContext.QuoteFunction(PaneSettings.QuoteFunction(targetBox), string.Empty) && AddinContext.QuoteFunction(PaneSettings.QuoteFunction(targetBox), OutlineLoader.QuoteFunction(2178)))
+                        if (ValueCalls.NotEqual(ControlCalls.GetText(targetBox), string.Empty) && ValueCalls.NotEqual(ControlCalls.GetText(targetBox), OutlineLoader.QuoteFunction(2178)))
                         {
-                            double workspace = Double.Parse(PaneSettings.QuoteFunction(targetBox));
+                            double workspace = Double.Parse(ControlCalls.GetText(targetBox));
                             workspace = (workspace / lastRate - PaneContext.fv(696)) * PaneContext.fv(704);
                             workspace = Math.Floor(workspace * PaneContext.fv(712)) / PaneContext.fv(720);
                             string prefix2 = string.Empty;
@@ -91,17 +91,17 @@ namespace simple_wex_bot
                                 prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2219));
                             }
 
-                            SelectionInfo.QuoteFunction(profitLabel, prefix2);
+                            ControlCalls.SetText(profitLabel, prefix2);
                         }
                         else
                         {
-                            SelectionInfo.QuoteFunction(profitLabel, string.Empty);
+                            ControlCalls.SetText(profitLabel, string.Empty);
                         }
                     }
                     catch
                     {
-                        SelectionInfo.QuoteFunction(profitLabel, string.Empty);
-                        SelectionInfo.QuoteFunction(targetBox, string.Empty);
+                        ControlCalls.SetText(profitLabel, string.Empty);
+                        ControlCalls.SetText(targetBox, string.Empty);
                     }
 
                     string prefix3 = string.Empty;
@@ -144,8 +144,8 @@ namespace simple_wex_bot
                         prefix3 = OutlineLoader.QuoteFunction(2647);
                     }
 
-                    DateTime now = EditorInvoker.QuoteFunction();
-                    SelectionInfo.QuoteFunction(infoTextBox, String.Format(OutlineLoader.QuoteFunction(2738), (object)firstPropStore, ConfigEditor.QuoteFunction(ref now, OutlineLoader.QuoteFunction(2811)), prefix3));
+                    DateTime now = ValueCalls.Now();
+                    ControlCalls.SetText(infoTextBox, String.Format(OutlineLoader.QuoteFunction(2738), (object)firstPropStore, ValueCalls.Format(ref now, OutlineLoader.QuoteFunction(2811)), prefix3));
                     tickerGrid.Rows[PaneContext.QuoteFunction(864)].Cells[PaneContext.QuoteFunction(868)].Value = (object)highRate;
                     tickerGrid.Rows[PaneContext.QuoteFunction(872)].Cells[PaneContext.QuoteFunction(876)].Value = (object)messageSet;
                     tickerGrid.Rows[PaneContext.QuoteFunction(880)].Cells[PaneContext.QuoteFunction(884)].Value = (object)lastRate;
@@ -154,7 +154,7 @@ namespace simple_wex_bot
                     tickerGrid.Rows[PaneContext.QuoteFunction(904)].Cells[PaneContext.QuoteFunction(908)].Value = (object)currentVersion;
 
                     string insertFormat = OutlineLoader.QuoteFunction(2828);
-                    object[] values = ViewManager.QuoteFunction(PaneContext.QuoteFunction(912));
+                    object[] values = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(912));
                     values[PaneContext.QuoteFunction(916)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2123)];
                     values[PaneContext.QuoteFunction(920)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)];
                     values[PaneContext.QuoteFunction(924)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2114)];
@@ -166,29 +166,29 @@ namespace simple_wex_bot
                     values[PaneContext.QuoteFunction(948)] = nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)];
                     values[PaneContext.QuoteFunction(952)] = pairName;
                     sessionCount = String.Format(insertFormat, values);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    LineInvoker.QuoteFunction(command);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    DataCalls.ExecuteNonQuery(command);
                     sessionCount = OutlineLoader.QuoteFunction(3238);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    currentVersion = PcitureSite.QuoteFunction(SolutionLayout.QuoteFunction(command));
+                    DataCalls.SetCommandText(command, sessionCount);
+                    currentVersion = ValueCalls.ToDouble(DataCalls.ExecuteScalar(command));
 
                     double statValue;
 
-                    object[] query = ViewManager.QuoteFunction(PaneContext.QuoteFunction(956));
+                    object[] query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(956));
                     query[PaneContext.QuoteFunction(960)] = OutlineLoader.QuoteFunction(3378);
                     query[PaneContext.QuoteFunction(964)] = pairName;
                     query[PaneContext.QuoteFunction(968)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(972)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(976)] = OutlineLoader.QuoteFunction(3637);
                     sessionCount = String.Concat(query);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    dataReader = DirectoryEventArgs.QuoteFunction(command);
-                    IEnumerator enumProgress = DirectoryDesigner.QuoteFunction(dataReader);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    dataReader = DataCalls.ExecuteReader(command);
+                    IEnumerator enumProgress = DataCalls.GetEnumerator(dataReader);
                     try
                     {
-                        while (IconDictionary.QuoteFunction(enumProgress))
+                        while (DataCalls.MoveNext(enumProgress))
                         {
-                            DbDataRecord streamState = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumProgress));
+                            DbDataRecord streamState = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumProgress));
                             DataGridViewCell firstCell = historyGrid.Rows[PaneContext.QuoteFunction(980)].Cells[PaneContext.QuoteFunction(984)];
                             nextNode = statValue = Convert.ToDouble(streamState[OutlineLoader.QuoteFunction(3648)]);
                             firstCell.Value = (object)statValue;
@@ -198,30 +198,30 @@ namespace simple_wex_bot
                     }
                     finally
                     {
-                        IDisposable disposable = FileAttribute.QuoteFunction(enumProgress);
+                        IDisposable disposable = DataCalls.AsDisposable(enumProgress);
                         if (disposable != null)
                         {
-                            BitmapDictionary.QuoteFunction(disposable);
+                            DataCalls.Dispose(disposable);
                         }
                     }
 
-                    AssemblyOptions.QuoteFunction(dataReader);
+                    DataCalls.Close(dataReader);
 
-                    query = ViewManager.QuoteFunction(PaneContext.QuoteFunction(1004));
+                    query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1004));
                     query[PaneContext.QuoteFunction(1008)] = OutlineLoader.QuoteFunction(3378);
                     query[PaneContext.QuoteFunction(1012)] = pairName;
                     query[PaneContext.QuoteFunction(1016)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1020)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1024)] = OutlineLoader.QuoteFunction(3657);
                     sessionCount = String.Concat(query);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    dataReader = DirectoryEventArgs.QuoteFunction(command);
-                    IEnumerator enumSolution = DirectoryDesigner.QuoteFunction(dataReader);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    dataReader = DataCalls.ExecuteReader(command);
+                    IEnumerator enumSolution = DataCalls.GetEnumerator(dataReader);
                     try
                     {
-                        while (IconDictionary.QuoteFunction(enumSolution))
+                        while (DataCalls.MoveNext(enumSolution))
                         {
-                            DbDataRecord streamStart = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumSolution));
+                            DbDataRecord streamStart = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumSolution));
                             historyGrid.Rows[PaneContext.QuoteFunction(1028)].Cells[PaneContext.QuoteFunction(1032)].Value = (object)(querySet = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3648)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1036)].Cells[PaneContext.QuoteFunction(1040)].Value = (object)(queryMap = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3651)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1044)].Cells[PaneContext.QuoteFunction(1048)].Value = (object)(captionDisposed = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3654)]));
@@ -229,30 +229,30 @@ namespace simple_wex_bot
                     }
                     finally
                     {
-                        IDisposable disposable = FileAttribute.QuoteFunction(enumSolution);
+                        IDisposable disposable = DataCalls.AsDisposable(enumSolution);
                         if (disposable != null)
                         {
-                            BitmapDictionary.QuoteFunction(disposable);
+                            DataCalls.Dispose(disposable);
                         }
                     }
 
-                    AssemblyOptions.QuoteFunction(dataReader);
+                    DataCalls.Close(dataReader);
 
-                    query = ViewManager.QuoteFunction(PaneContext.QuoteFunction(1052));
+                    query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1052));
                     query[PaneContext.QuoteFunction(1056)] = OutlineLoader.QuoteFunction(3378);
                     query[PaneContext.QuoteFunction(1060)] = pairName;
                     query[PaneContext.QuoteFunction(1064)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1068)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1072)] = OutlineLoader.QuoteFunction(3668);
                     sessionCount = String.Concat(query);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    dataReader = DirectoryEventArgs.QuoteFunction(command);
-                    IEnumerator enumBody = DirectoryDesigner.QuoteFunction(dataReader);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    dataReader = DataCalls.ExecuteReader(command);
+                    IEnumerator enumBody = DataCalls.GetEnumerator(dataReader);
                     try
                     {
-                        while (IconDictionary.QuoteFunction(enumBody))
+                        while (DataCalls.MoveNext(enumBody))
                         {
-                            DbDataRecord streamCenter = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumBody));
+                            DbDataRecord streamCenter = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumBody));
                             historyGrid.Rows[PaneContext.QuoteFunction(1076)].Cells[PaneContext.QuoteFunction(1080)].Value = (object)(containerInstance = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3648)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1084)].Cells[PaneContext.QuoteFunction(1088)].Value = (object)(lastName = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3651)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1092)].Cells[PaneContext.QuoteFunction(1096)].Value = (object)(propStoreDisposed = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3654)]));
@@ -260,30 +260,30 @@ namespace simple_wex_bot
                     }
                     finally
                     {
-                        IDisposable disposable = FileAttribute.QuoteFunction(enumBody);
+                        IDisposable disposable = DataCalls.AsDisposable(enumBody);
                         if (disposable != null)
                         {
-                            BitmapDictionary.QuoteFunction(disposable);
+                            DataCalls.Dispose(disposable);
                         }
                     }
 
-                    AssemblyOptions.QuoteFunction(dataReader);
+                    DataCalls.Close(dataReader);
 
-                    query = ViewManager.QuoteFunction(PaneContext.QuoteFunction(1100));
+                    query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1100));
                     query[PaneContext.QuoteFunction(1104)] = OutlineLoader.QuoteFunction(3378);
                     query[PaneContext.QuoteFunction(1108)] = pairName;
                     query[PaneContext.QuoteFunction(1112)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1116)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1120)] = OutlineLoader.QuoteFunction(3683);
                     sessionCount = String.Concat(query);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    dataReader = DirectoryEventArgs.QuoteFunction(command);
-                    IEnumerator enumStore = DirectoryDesigner.QuoteFunction(dataReader);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    dataReader = DataCalls.ExecuteReader(command);
+                    IEnumerator enumStore = DataCalls.GetEnumerator(dataReader);
                     try
                     {
-                        while (IconDictionary.QuoteFunction(enumStore))
+                        while (DataCalls.MoveNext(enumStore))
                         {
-                            DbDataRecord streamEnd = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumStore));
+                            DbDataRecord streamEnd = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumStore));
                             historyGrid.Rows[PaneContext.QuoteFunction(1124)].Cells[PaneContext.QuoteFunction(1128)].Value = (object)(messageEnabled = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3648)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1132)].Cells[PaneContext.QuoteFunction(1136)].Value = (object)(userDataID = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3651)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1140)].Cells[PaneContext.QuoteFunction(1144)].Value = (object)(filter = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3654)]));
@@ -291,30 +291,30 @@ namespace simple_wex_bot
                     }
                     finally
                     {
-                        IDisposable disposable = FileAttribute.QuoteFunction(enumStore);
+                        IDisposable disposable = DataCalls.AsDisposable(enumStore);
                         if (disposable != null)
                         {
-                            BitmapDictionary.QuoteFunction(disposable);
+                            DataCalls.Dispose(disposable);
                         }
                     }
 
-                    AssemblyOptions.QuoteFunction(dataReader);
+                    DataCalls.Close(dataReader);
 
-                    query = ViewManager.QuoteFunction(PaneContext.QuoteFunction(1148));
+                    query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1148));
                     query[PaneContext.QuoteFunction(1152)] = OutlineLoader.QuoteFunction(3378);
                     query[PaneContext.QuoteFunction(1156)] = pairName;
                     query[PaneContext.QuoteFunction(1160)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1164)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1168)] = OutlineLoader.QuoteFunction(3700);
                     sessionCount = String.Concat(query);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    dataReader = DirectoryEventArgs.QuoteFunction(command);
-                    IEnumerator enumOld = DirectoryDesigner.QuoteFunction(dataReader);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    dataReader = DataCalls.ExecuteReader(command);
+                    IEnumerator enumOld = DataCalls.GetEnumerator(dataReader);
                     try
                     {
-                        while (IconDictionary.QuoteFunction(enumOld))
+                        while (DataCalls.MoveNext(enumOld))
                         {
-                            DbDataRecord streamNext = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumOld));
+                            DbDataRecord streamNext = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumOld));
                             historyGrid.Rows[PaneContext.QuoteFunction(1172)].Cells[PaneContext.QuoteFunction(1176)].Value = (object)(reasonEnabled = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3648)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1180)].Cells[PaneContext.QuoteFunction(1184)].Value = (object)(outputInitialized = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3651)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1188)].Cells[PaneContext.QuoteFunction(1192)].Value = (object)(urlPosition = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3654)]));
@@ -322,30 +322,30 @@ namespace simple_wex_bot
                     }
                     finally
                     {
-                        IDisposable disposable = FileAttribute.QuoteFunction(enumOld);
+                        IDisposable disposable = DataCalls.AsDisposable(enumOld);
                         if (disposable != null)
                         {
-                            BitmapDictionary.QuoteFunction(disposable);
+                            DataCalls.Dispose(disposable);
                         }
                     }
 
-                    AssemblyOptions.QuoteFunction(dataReader);
+                    DataCalls.Close(dataReader);
 
-                    query = ViewManager.QuoteFunction(PaneContext.QuoteFunction(1196));
+                    query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1196));
                     query[PaneContext.QuoteFunction(1200)] = OutlineLoader.QuoteFunction(3378);
                     query[PaneContext.QuoteFunction(1204)] = pairName;
                     query[PaneContext.QuoteFunction(1208)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1212)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1216)] = OutlineLoader.QuoteFunction(3717);
                     sessionCount = String.Concat(query);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    dataReader = DirectoryEventArgs.QuoteFunction(command);
-                    IEnumerator enumElement = DirectoryDesigner.QuoteFunction(dataReader);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    dataReader = DataCalls.ExecuteReader(command);
+                    IEnumerator enumElement = DataCalls.GetEnumerator(dataReader);
                     try
                     {
-                        while (IconDictionary.QuoteFunction(enumElement))
+                        while (DataCalls.MoveNext(enumElement))
                         {
-                            DbDataRecord streamIndex = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumElement));
+                            DbDataRecord streamIndex = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumElement));
                             historyGrid.Rows[PaneContext.QuoteFunction(1220)].Cells[PaneContext.QuoteFunction(1224)].Value = (object)(managerList = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3648)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1228)].Cells[PaneContext.QuoteFunction(1232)].Value = (object)(currentOptions = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3651)]));
                             historyGrid.Rows[PaneContext.QuoteFunction(1236)].Cells[PaneContext.QuoteFunction(1240)].Value = (object)(keywordsList = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3654)]));
@@ -353,28 +353,28 @@ namespace simple_wex_bot
                     }
                     finally
                     {
-                        IDisposable disposable = FileAttribute.QuoteFunction(enumElement);
+                        IDisposable disposable = DataCalls.AsDisposable(enumElement);
                         if (disposable != null)
                         {
-                            BitmapDictionary.QuoteFunction(disposable);
+                            DataCalls.Dispose(disposable);
                         }
                     }
 
-                    AssemblyOptions.QuoteFunction(dataReader);
+                    DataCalls.Close(dataReader);
 
-                    query = ViewManager.QuoteFunction(PaneContext.QuoteFunction(1244));
+                    query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1244));
                     query[PaneContext.QuoteFunction(1248)] = OutlineLoader.QuoteFunction(3378);
                     query[PaneContext.QuoteFunction(1252)] = pairName;
                     query[PaneContext.QuoteFunction(1256)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1260)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1264)] = OutlineLoader.QuoteFunction(3734);
                     sessionCount = String.Concat(query);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    dataReader = DirectoryEventArgs.QuoteFunction(command);
-                    IEnumerator enumRates = DirectoryDesigner.QuoteFunction(dataReader);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    dataReader = DataCalls.ExecuteReader(command);
+                    IEnumerator enumRates = DataCalls.GetEnumerator(dataReader);
                     try
                     {
-                        while (IconDictionary.QuoteFunction(enumRates))
+                        while (DataCalls.MoveNext(enumRates))
                         {
                             historyGrid.Rows[PaneContext.QuoteFunction(1268)].Cells[PaneContext.QuoteFunction(1272)].Value = (object)highRate;
                             historyGrid.Rows[PaneContext.QuoteFunction(1276)].Cells[PaneContext.QuoteFunction(1280)].Value = (object)lowRate;
@@ -383,30 +383,30 @@ namespace simple_wex_bot
                     }
                     finally
                     {
-                        IDisposable disposable = FileAttribute.QuoteFunction(enumRates);
+                        IDisposable disposable = DataCalls.AsDisposable(enumRates);
                         if (disposable != null)
                         {
-                            BitmapDictionary.QuoteFunction(disposable);
+                            DataCalls.Dispose(disposable);
                         }
                     }
 
-                    AssemblyOptions.QuoteFunction(dataReader);
+                    DataCalls.Close(dataReader);
 
-                    query = ViewManager.QuoteFunction(PaneContext.QuoteFunction(1292));
+                    query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1292));
                     query[PaneContext.QuoteFunction(1296)] = OutlineLoader.QuoteFunction(3378);
                     query[PaneContext.QuoteFunction(1300)] = pairName;
                     query[PaneContext.QuoteFunction(1304)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1308)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1312)] = OutlineLoader.QuoteFunction(3751);
                     sessionCount = String.Concat(query);
-                    ConditionInvoker.QuoteFunction(command, sessionCount);
-                    dataReader = DirectoryEventArgs.QuoteFunction(command);
-                    IEnumerator enumRange = DirectoryDesigner.QuoteFunction(dataReader);
+                    DataCalls.SetCommandText(command, sessionCount);
+                    dataReader = DataCalls.ExecuteReader(command);
+                    IEnumerator enumRange = DataCalls.GetEnumerator(dataReader);
                     try
                     {
-                        while (IconDictionary.QuoteFunction(enumRange))
+                        while (DataCalls.MoveNext(enumRange))
                         {
-                            DbDataRecord streamRange = ActionProvider.QuoteFunction(FunctionEventArgs.QuoteFunction(enumRange));
+                            DbDataRecord streamRange = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumRange));
                             DataGridViewCell firstCell = historyGrid.Rows[PaneContext.QuoteFunction(1316)].Cells[PaneContext.QuoteFunction(1320)];
                             namePosition = statValue = Convert.ToDouble(streamRange[OutlineLoader.QuoteFunction(3648)]);
                             firstCell.Value = (object)statValue;
@@ -429,28 +429,28 @@ namespace simple_wex_bot
                     }
                     finally
                     {
-                        IDisposable disposable = FileAttribute.QuoteFunction(enumRange);
+                        IDisposable disposable = DataCalls.AsDisposable(enumRange);
                         if (disposable != null)
                         {
-                            BitmapDictionary.QuoteFunction(disposable);
+                            DataCalls.Dispose(disposable);
                         }
                     }
 
-                    AssemblyOptions.QuoteFunction(dataReader);
+                    DataCalls.Close(dataReader);
 
                     double tickPosition = PaneContext.fv(1356);
                     double gridMaxDate = PaneContext.fv(1364);
                     int baseMin = PaneContext.QuoteFunction(1372);
                     int baseMax = PaneContext.QuoteFunction(1376);
                     int textLines = PaneContext.QuoteFunction(1380);
-                    while (textLines < OptionsCollection.QuoteFunction(historyGrid))
+                    while (textLines < GridCalls.GetColumnCount(historyGrid))
                     {
                         if (textLines == PaneContext.QuoteFunction(1384))
                         {
                             tickPosition = Convert.ToDouble(historyGrid.Rows[PaneContext.QuoteFunction(1388)].Cells[textLines].Value);
                             gridMaxDate = Convert.ToDouble(historyGrid.Rows[PaneContext.QuoteFunction(1392)].Cells[textLines].Value);
                         }
-                        else if (textLines >= OptionsCollection.QuoteFunction(historyGrid) - PaneContext.QuoteFunction(1396))
+                        else if (textLines >= GridCalls.GetColumnCount(historyGrid) - PaneContext.QuoteFunction(1396))
                         {
                             historyGrid.Rows[PaneContext.QuoteFunction(1400)].Cells[PaneContext.QuoteFunction(1404)].Value = baseMax.ToString();
                             historyGrid.Rows[PaneContext.QuoteFunction(1408)].Cells[PaneContext.QuoteFunction(1412)].Value = baseMin.ToString();
@@ -498,7 +498,7 @@ namespace simple_wex_bot
                     }
 
                     int gridMinDate = PaneContext.QuoteFunction(1484);
-                    while (gridMinDate < OptionsCollection.QuoteFunction(historyGrid) - PaneContext.QuoteFunction(1516))
+                    while (gridMinDate < GridCalls.GetColumnCount(historyGrid) - PaneContext.QuoteFunction(1516))
                     {
                         if (gridMinDate <= baseMax)
                         {
@@ -588,10 +588,10 @@ namespace simple_wex_bot
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1856)].Cells[PaneContext.QuoteFunction(1860)];
                     statValue = lastRate / PaneContext.fv(1864);
                     innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
-                    totalsGrid.Rows[PaneContext.QuoteFunction(1872)].Cells[PaneContext.QuoteFunction(1876)].Value = (object)(lastRate * Double.Parse(Convert.ToString(SymbolManager.QuoteFunction(DockingPaneInfo.QuoteFunction(totalsGrid), PaneContext.QuoteFunction(1880)).HeaderText)));
+                    totalsGrid.Rows[PaneContext.QuoteFunction(1872)].Cells[PaneContext.QuoteFunction(1876)].Value = (object)(lastRate * Double.Parse(Convert.ToString(GridCalls.GetColumn(GridCalls.GetColumns(totalsGrid), PaneContext.QuoteFunction(1880)).HeaderText)));
                     try
                     {
-                        totalsGrid.Rows[PaneContext.QuoteFunction(1884)].Cells[PaneContext.QuoteFunction(1888)].Value = (object)(lastRate * Double.Parse(PaneSettings.QuoteFunction(amountBox)));
+                        totalsGrid.Rows[PaneContext.QuoteFunction(1884)].Cells[PaneContext.QuoteFunction(1888)].Value = (object)(lastRate * Double.Parse(ControlCalls.GetText(amountBox)));
                     }
                     catch
                     {
@@ -601,7 +601,7 @@ namespace simple_wex_bot
                 {
                     if (stream != null)
                     {
-                        BitmapDictionary.QuoteFunction(stream);
+                        DataCalls.Dispose(stream);
                     }
                 }
             }
@@ -609,12 +609,12 @@ namespace simple_wex_bot
             {
             }
 
-            if (!PageInvoker.QuoteFunction(tradeTimer))
+            if (!ControlCalls.GetEnabled(tradeTimer))
             {
-                DiskResolver.QuoteFunction(tradeTimer, PaneContext.QuoteFunction(1892) != 0);
+                ControlCalls.SetEnabled(tradeTimer, PaneContext.QuoteFunction(1892) != 0);
             }
 
-            DiskResolver.QuoteFunction(refreshTimer, PaneContext.QuoteFunction(1896) != 0);
+            ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(1896) != 0);
         }
     }
 }
