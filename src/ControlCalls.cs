@@ -381,6 +381,11 @@ namespace simple_wex_bot
             control.Text = text;
         }
 
+        public static void SetText(ToolStripItem item, string text)
+        {
+            item.Text = text;
+        }
+
         public static void SetToolTip(ToolTip tip, Control control, string text)
         {
             tip.SetToolTip(control, text);

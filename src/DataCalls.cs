@@ -86,6 +86,11 @@ namespace simple_wex_bot
             return resources.GetObject(name);
         }
 
+        public static object GetValue(DbDataRecord record, string name)
+        {
+            return record[name];
+        }
+
         public static bool MoveNext(IEnumerator enumerator)
         {
             return enumerator.MoveNext();

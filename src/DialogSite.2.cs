@@ -16,20 +16,20 @@ namespace simple_wex_bot
         /// Cell-click handler for grid ac. It recolours the clicked row and then the clicked cell.
         /// Indices come from the event, and the column count comes from the grid itself.
         /// </summary>
-        void QuoteFunction(object sender, DataGridViewCellEventArgs e)
+        void levelsGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // This call runs before any index check, so it also runs for header clicks. Any
             // exception it throws is swallowed so that a click never shows an error.
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ac), PaneContext.QuoteFunction(1900)), PaneContext.QuoteFunction(1904) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(levelsGrid), PaneContext.QuoteFunction(1900)), PaneContext.QuoteFunction(1904) != 0);
             }
             catch
             {
             }
             int columnIndex = GridCalls.GetColumnIndex(e);
             int rowIndex = GridCalls.GetRowIndex(e);
-            int columnCount = GridCalls.GetColumnCount(ac);
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
             // Indices below these thresholds are rejected before any row or cell is indexed.
             // WinForms reports header clicks with negative indices.
             if (rowIndex < PaneContext.QuoteFunction(1908) || columnIndex < PaneContext.QuoteFunction(1912))
@@ -47,25 +47,25 @@ namespace simple_wex_bot
             // them.
             for (int i = PaneContext.QuoteFunction(1924); i < columnCount; i += PaneContext.QuoteFunction(1928))
             {
-                ac.Rows[rowIndex].Cells[i].Style.BackColor = Color.White;
+                levelsGrid.Rows[rowIndex].Cells[i].Style.BackColor = Color.White;
             }
             // The order matters: the row reset above runs before this, so the clicked cell keeps
             // the value written here.
             if (rowIndex == 0 && columnIndex > PaneContext.QuoteFunction(1932))
             {
-                ac.Rows[rowIndex].Cells[columnIndex].Style.BackColor = Color.LightGreen;
+                levelsGrid.Rows[rowIndex].Cells[columnIndex].Style.BackColor = Color.LightGreen;
             }
             // This uses a third value, and only for one fixed row and any column except 0.
             if (rowIndex == PaneContext.QuoteFunction(1936) && columnIndex != 0)
             {
-                ac.Rows[rowIndex].Cells[columnIndex].Style.BackColor = Color.LightSalmon;
+                levelsGrid.Rows[rowIndex].Cells[columnIndex].Style.BackColor = Color.LightSalmon;
             }
         }
-        void SearchSolution(object sender, DataGridViewCellEventArgs e)
+        void levelsGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ac), PaneContext.QuoteFunction(1940)), PaneContext.QuoteFunction(1944) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(levelsGrid), PaneContext.QuoteFunction(1940)), PaneContext.QuoteFunction(1944) != 0);
             }
             catch
             {
@@ -75,27 +75,27 @@ namespace simple_wex_bot
         /// Login button handler. It validates the key and secret boxes, makes one signed request
         /// and, on success, masks the key and locks the inputs.
         /// </summary>
-        void DisableDrive(object sender, EventArgs e)
+        void loginButton_Click(object sender, EventArgs e)
         {
             string errors = "";
             // After a successful login, the secret box holds this same string (see line 103). A
             // second click therefore only calls SetVisible on ad and returns, with no new request.
-            if (ValueCalls.Equal(ControlCalls.GetText(ae), OutlineLoader.QuoteFunction(1318)))
+            if (ValueCalls.Equal(ControlCalls.GetText(secretTextBox), OutlineLoader.QuoteFunction(1318)))
             {
-                ControlCalls.SetVisible(ad, PaneContext.QuoteFunction(1948) != 0);
+                ControlCalls.SetVisible(keyTextBox, PaneContext.QuoteFunction(1948) != 0);
                 return;
             }
             // g and h keep the real key and secret. Only the boxes are masked later, and
             // OpenTextFile signs with these fields.
-            g = ControlCalls.GetText(ad);
-            h = ControlCalls.GetText(ae);
+            apiKey = ControlCalls.GetText(keyTextBox);
+            apiSecret = ControlCalls.GetText(secretTextBox);
             // Both length checks append to one error text, so the user sees every problem in a
             // single message instead of one per click.
-            if (ValueCalls.GetLength(g) != PaneContext.QuoteFunction(1952))
+            if (ValueCalls.GetLength(apiKey) != PaneContext.QuoteFunction(1952))
             {
                 errors = String.Concat(errors, OutlineLoader.QuoteFunction(3982));
             }
-            if (ValueCalls.GetLength(h) != PaneContext.QuoteFunction(1956))
+            if (ValueCalls.GetLength(apiSecret) != PaneContext.QuoteFunction(1956))
             {
                 errors = String.Concat(errors, OutlineLoader.QuoteFunction(4065));
             }
@@ -105,7 +105,7 @@ namespace simple_wex_bot
                 return;
             }
             string method = OutlineLoader.QuoteFunction(1114);
-            string response = OpenTextFile(method);
+            string response = SendSignedRequest(method);
             // OpenTextFile returns an empty string on network failure or on an error it has
             // handled itself. The length check therefore covers all of those cases.
             if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(1964))
@@ -129,25 +129,25 @@ namespace simple_wex_bot
                     {
                         // The box shows only the part of the key that Substring takes from g. The
                         // full key stays in g.
-                        string maskedKey = ValueCalls.Substring(g, PaneContext.QuoteFunction(1980), PaneContext.QuoteFunction(1984));
-                        ControlCalls.SetText(ad, maskedKey);
-                        ControlCalls.SetText(ae, OutlineLoader.QuoteFunction(1318));
-                        ControlCalls.SetEnabled(ad, PaneContext.QuoteFunction(1988) != 0);
-                        ControlCalls.SetEnabled(ae, PaneContext.QuoteFunction(1992) != 0);
-                        ControlCalls.SetEnabled(af, PaneContext.QuoteFunction(1996) != 0);
+                        string maskedKey = ValueCalls.Substring(apiKey, PaneContext.QuoteFunction(1980), PaneContext.QuoteFunction(1984));
+                        ControlCalls.SetText(keyTextBox, maskedKey);
+                        ControlCalls.SetText(secretTextBox, OutlineLoader.QuoteFunction(1318));
+                        ControlCalls.SetEnabled(keyTextBox, PaneContext.QuoteFunction(1988) != 0);
+                        ControlCalls.SetEnabled(secretTextBox, PaneContext.QuoteFunction(1992) != 0);
+                        ControlCalls.SetEnabled(loginButton, PaneContext.QuoteFunction(1996) != 0);
                         MessageBox.Show(OutlineLoader.QuoteFunction(4282));
-                        fr();
+                        SaveKeys();
                     }
                 }
             }
             // This runs on every path that reaches the end, whether or not the login was accepted.
-            ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2000) != 0);
+            ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(2000) != 0);
         }
         /// <summary>
         /// Hashes text with SHA-512 and appends each digest byte, in order, formatted with one
         /// fixed pattern.
         /// </summary>
-        string DisableDrive(string text)
+        string Checksum(string text)
         {
             SHA512Managed sha = new SHA512Managed();
             byte[] hashBytes = Encoding.UTF8.GetBytes(text);
@@ -164,14 +164,14 @@ namespace simple_wex_bot
         /// Sends one signed account request built from method. It returns the response text, or an
         /// empty string when the request fails or the response is one of the cases cleared below.
         /// </summary>
-        string OpenTextFile(string method)
+        string SendSignedRequest(string method)
         {
             string postData = String.Empty;
             string response = "";
-            postData = String.Concat(OutlineLoader.QuoteFunction(4295), method, OutlineLoader.QuoteFunction(4310), QuoteFunction(PaneContext.QuoteFunction(2012)));
+            postData = String.Concat(OutlineLoader.QuoteFunction(4295), method, OutlineLoader.QuoteFunction(4310), UpdateCounter(PaneContext.QuoteFunction(2012)));
             // The HMAC key is h in the same encoding as the body. Changing either encoding alone
             // would break every signature.
-            HMACSHA512 hmac = new HMACSHA512(Encoding.ASCII.GetBytes(h));
+            HMACSHA512 hmac = new HMACSHA512(Encoding.ASCII.GetBytes(apiSecret));
             byte[] postBytes = Encoding.ASCII.GetBytes(postData);
             // The signature is computed over exactly these bytes, and the same array is written to
             // the body and used for its length. postData must not change after this point.
@@ -187,7 +187,7 @@ namespace simple_wex_bot
                 // g goes into one header and the processed signature into another. Both must be
                 // set before the body stream is opened, because HttpWebRequest does not accept
                 // headers or length after that.
-                request.Headers.Add(OutlineLoader.QuoteFunction(4376), g);
+                request.Headers.Add(OutlineLoader.QuoteFunction(4376), apiKey);
                 request.Headers.Add(OutlineLoader.QuoteFunction(4383), sign.ToLower());
                 request.ContentType = OutlineLoader.QuoteFunction(4392);
                 request.UserAgent = OutlineLoader.QuoteFunction(4459);
@@ -210,11 +210,11 @@ namespace simple_wex_bot
             // are passed unchanged.
             if (ValueCalls.GetLength(response) > PaneContext.QuoteFunction(2028))
             {
-                at.Text = ValueCalls.Substring(response, PaneContext.QuoteFunction(2032), PaneContext.QuoteFunction(2036));
+                ControlCalls.SetText(statusLabel2, ValueCalls.Substring(response, PaneContext.QuoteFunction(2032), PaneContext.QuoteFunction(2036)));
             }
             else
             {
-                at.Text = response;
+                ControlCalls.SetText(statusLabel2, response);
             }
             string nonceMarker = OutlineLoader.QuoteFunction(4669);
             // When the marker is present, the integer after it is handed to the int overload of
@@ -225,7 +225,7 @@ namespace simple_wex_bot
                 int start = ValueCalls.IndexOf(response, nonceMarker) + ValueCalls.GetLength(nonceMarker);
                 string rest = ValueCalls.Substring(response, start);
                 int nonce = Convert.ToInt32(Regex.Replace(rest, OutlineLoader.QuoteFunction(4702), ""));
-                QuoteFunction(nonce);
+                UpdateCounter(nonce);
                 response = "";
             }
             // A response whose lookup of the same key DisableDrive checks returns this value is
@@ -239,11 +239,11 @@ namespace simple_wex_bot
         void OpenTextFile(object sender, EventArgs e)
         {
         }
-        void SplitClient(object sender, DataGridViewCellEventArgs e)
+        void totalsGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ai), PaneContext.QuoteFunction(2048)), PaneContext.QuoteFunction(2052) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(totalsGrid), PaneContext.QuoteFunction(2048)), PaneContext.QuoteFunction(2052) != 0);
             }
             catch
             {
@@ -253,67 +253,67 @@ namespace simple_wex_bot
         /// Cell-click handler for grid ai. It resets the clicked row, then marks the clicked column
         /// in one fixed row rather than the clicked row.
         /// </summary>
-        void DisableDrive(object sender, DataGridViewCellEventArgs e)
+        void totalsGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ai), PaneContext.QuoteFunction(2056)), PaneContext.QuoteFunction(2060) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(totalsGrid), PaneContext.QuoteFunction(2056)), PaneContext.QuoteFunction(2060) != 0);
             }
             catch
             {
             }
             int columnIndex = GridCalls.GetColumnIndex(e);
             int rowIndex = GridCalls.GetRowIndex(e);
-            int columnCount = GridCalls.GetColumnCount(ai);
+            int columnCount = GridCalls.GetColumnCount(totalsGrid);
             if (rowIndex < PaneContext.QuoteFunction(2064) || columnIndex < PaneContext.QuoteFunction(2068))
             {
                 return;
             }
             for (int i = PaneContext.QuoteFunction(2072); i < columnCount; i += PaneContext.QuoteFunction(2076))
             {
-                ai.Rows[rowIndex].Cells[i].Style.BackColor = Color.White;
+                totalsGrid.Rows[rowIndex].Cells[i].Style.BackColor = Color.White;
             }
             if (columnIndex > PaneContext.QuoteFunction(2080))
             {
                 MessageBox.Show(OutlineLoader.QuoteFunction(4715));
             }
-            ai.Rows[PaneContext.QuoteFunction(2084)].Cells[columnIndex].Style.BackColor = Color.LightSkyBlue;
+            totalsGrid.Rows[PaneContext.QuoteFunction(2084)].Cells[columnIndex].Style.BackColor = Color.LightSkyBlue;
         }
-        void OpenTextFile(object sender, DataGridViewCellEventArgs e)
+        void balanceGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ag), PaneContext.QuoteFunction(2088)), PaneContext.QuoteFunction(2092) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(balanceGrid), PaneContext.QuoteFunction(2088)), PaneContext.QuoteFunction(2092) != 0);
             }
             catch
             {
             }
         }
-        void EditClient(object sender, DataGridViewCellEventArgs e)
+        void balanceGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ag), PaneContext.QuoteFunction(2096)), PaneContext.QuoteFunction(2100) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(balanceGrid), PaneContext.QuoteFunction(2096)), PaneContext.QuoteFunction(2100) != 0);
             }
             catch
             {
             }
         }
-        void EditNetwork(object sender, DataGridViewCellEventArgs e)
+        void historyGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ab), PaneContext.QuoteFunction(2104)), PaneContext.QuoteFunction(2108) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(historyGrid), PaneContext.QuoteFunction(2104)), PaneContext.QuoteFunction(2108) != 0);
             }
             catch
             {
             }
         }
-        void HideDatabase(object sender, DataGridViewCellEventArgs e)
+        void historyGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(ab), PaneContext.QuoteFunction(2112)), PaneContext.QuoteFunction(2116) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(historyGrid), PaneContext.QuoteFunction(2112)), PaneContext.QuoteFunction(2116) != 0);
             }
             catch
             {
@@ -328,27 +328,27 @@ namespace simple_wex_bot
             }
             try
             {
-                ControlCalls.SetText(dn, Convert.ToString(ab.Rows[rowIndex].Cells[columnIndex].Value));
+                ControlCalls.SetText(textBox9, Convert.ToString(historyGrid.Rows[rowIndex].Cells[columnIndex].Value));
             }
             catch
             {
             }
         }
-        void HideStream(object sender, DataGridViewCellEventArgs e)
+        void tickerGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(z), PaneContext.QuoteFunction(2120)), PaneContext.QuoteFunction(2124) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(tickerGrid), PaneContext.QuoteFunction(2120)), PaneContext.QuoteFunction(2124) != 0);
             }
             catch
             {
             }
         }
-        void CopyFunction(object sender, DataGridViewCellEventArgs e)
+        void tickerGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(z), PaneContext.QuoteFunction(2128)), PaneContext.QuoteFunction(2132) != 0);
+                GridCalls.SetSelected(GridCalls.GetSelectedCell(GridCalls.GetSelectedCells(tickerGrid), PaneContext.QuoteFunction(2128)), PaneContext.QuoteFunction(2132) != 0);
             }
             catch
             {
@@ -358,11 +358,11 @@ namespace simple_wex_bot
         /// Sends one request per listed row of ak, using the value in a fixed column. It then
         /// empties ak and refreshes ak and ag.
         /// </summary>
-        void EditClient()
+        void CancelBuyOrders()
         {
             // The grid's row count minus a constant. When nothing is left, the method returns
             // without sending any requests.
-            int rowCount = GridCalls.GetRowCount(ak) - PaneContext.QuoteFunction(2136);
+            int rowCount = GridCalls.GetRowCount(buyOrdersGrid) - PaneContext.QuoteFunction(2136);
             if (rowCount == 0)
             {
                 return;
@@ -371,7 +371,7 @@ namespace simple_wex_bot
             string method = OutlineLoader.QuoteFunction(4875);
             for (int i = PaneContext.QuoteFunction(2140); i < rowCount; i += PaneContext.QuoteFunction(2152))
             {
-                string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(ak.Rows[i].Cells[PaneContext.QuoteFunction(2144)].Value)));
+                string response = SendSignedRequest(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(buyOrdersGrid.Rows[i].Cells[PaneContext.QuoteFunction(2144)].Value)));
                 // The first failed reply stops the loop. Later rows are not sent, and the grid is
                 // not cleared or refreshed.
                 if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(2148))
@@ -381,27 +381,27 @@ namespace simple_wex_bot
                 json = JObject.Parse(response);
                 // Each reply is passed on as soon as it arrives, so earlier rows stay processed
                 // even if a later one fails.
-                QuoteFunction(json);
+                ShowFunds(json);
             }
-            ak.Rows.Clear();
-            ControlCalls.Refresh(ak);
-            ControlCalls.Refresh(ag);
-            j = PaneContext.QuoteFunction(2156);
+            buyOrdersGrid.Rows.Clear();
+            ControlCalls.Refresh(buyOrdersGrid);
+            ControlCalls.Refresh(balanceGrid);
+            buyOrderCount = PaneContext.QuoteFunction(2156);
         }
-        void EditClient(object sender, EventArgs e)
+        void CancelBuyOrders(object sender, EventArgs e)
         {
-            EditClient();
+            CancelBuyOrders();
         }
         /// <summary>
         /// Resets one fixed row of ac, asks for confirmation, then sends a request for each row of
         /// aj in the same way as EditClient().
         /// </summary>
-        void EditNetwork(object sender, EventArgs e)
+        void cancelSellOrdersButton_Click(object sender, EventArgs e)
         {
-            EditNetwork();
+            AverageSellOrders();
             for (int column = PaneContext.QuoteFunction(2160); column <= PaneContext.QuoteFunction(2172); column += PaneContext.QuoteFunction(2168))
             {
-                ac.Rows[PaneContext.QuoteFunction(2164)].Cells[column].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(2164)].Cells[column].Style.BackColor = Color.White;
             }
             // This dialog result cancels the action before any request is made. The row reset
             // above has already happened.
@@ -409,7 +409,7 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int rowCount = GridCalls.GetRowCount(aj) - PaneContext.QuoteFunction(2184);
+            int rowCount = GridCalls.GetRowCount(sellOrdersGrid) - PaneContext.QuoteFunction(2184);
             if (rowCount == 0)
             {
                 MessageBox.Show(OutlineLoader.QuoteFunction(5063));
@@ -419,49 +419,49 @@ namespace simple_wex_bot
             string method = OutlineLoader.QuoteFunction(4875);
             for (int i = PaneContext.QuoteFunction(2188); i < rowCount; i += PaneContext.QuoteFunction(2200))
             {
-                string response = OpenTextFile(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(aj.Rows[i].Cells[PaneContext.QuoteFunction(2192)].Value)));
+                string response = SendSignedRequest(String.Concat(method, OutlineLoader.QuoteFunction(4898), Convert.ToString(sellOrdersGrid.Rows[i].Cells[PaneContext.QuoteFunction(2192)].Value)));
                 if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(2196))
                 {
                     return;
                 }
                 json = JObject.Parse(response);
-                QuoteFunction(json);
+                ShowFunds(json);
             }
-            aj.Rows.Clear();
-            ControlCalls.Refresh(aj);
-            ControlCalls.Refresh(ag);
-            k = PaneContext.QuoteFunction(2204);
+            sellOrdersGrid.Rows.Clear();
+            ControlCalls.Refresh(sellOrdersGrid);
+            ControlCalls.Refresh(balanceGrid);
+            recentSellOrderCount = PaneContext.QuoteFunction(2204);
         }
         /// <summary>
         /// Refresh handler. It queries the account, passes the reply on, appends trade lines to two
         /// log files and then calls DisableDrive().
         /// </summary>
-        void HideDatabase(object sender, EventArgs e)
+        void accountTimer_Tick(object sender, EventArgs e)
         {
             // Every exit passes through SetEnabled on ah again, so the state set here is always
             // replaced before returning.
-            ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2208) != 0);
+            ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(2208) != 0);
             string method = OutlineLoader.QuoteFunction(1114);
-            string response = OpenTextFile(method);
+            string response = SendSignedRequest(method);
             if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(2212))
             {
-                ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2216) != 0);
+                ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(2216) != 0);
                 return;
             }
             JObject json = JObject.Parse(response);
             if (json[OutlineLoader.QuoteFunction(4221)].Value<int>() == 0)
             {
-                ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2220) != 0);
+                ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(2220) != 0);
                 return;
             }
             // A zero in this nested field resets k and j, the same fields EditClient() and
             // EditNetwork() set after their loops.
             if (json[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(5126)].Value<int>() == 0)
             {
-                k = PaneContext.QuoteFunction(2224);
-                j = PaneContext.QuoteFunction(2228);
+                recentSellOrderCount = PaneContext.QuoteFunction(2224);
+                buyOrderCount = PaneContext.QuoteFunction(2228);
             }
-            QuoteFunction(json);
+            ShowFunds(json);
             // Any failing cell read or file write skips all logging silently. DisableDrive() and
             // the final SetEnabled call still run because they come after the catch.
             try
@@ -470,50 +470,50 @@ namespace simple_wex_bot
                 // whether anything is written.
                 string summaryFormat = OutlineLoader.QuoteFunction(5149);
                 object[] summaryValues = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2232));
-                summaryValues[PaneContext.QuoteFunction(2236)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2240)].Cells[PaneContext.QuoteFunction(2244)].Value);
-                summaryValues[PaneContext.QuoteFunction(2248)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2252)].Cells[PaneContext.QuoteFunction(2256)].Value);
-                summaryValues[PaneContext.QuoteFunction(2260)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2264)].Cells[PaneContext.QuoteFunction(2268)].Value);
-                summaryValues[PaneContext.QuoteFunction(2272)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2276)].Cells[PaneContext.QuoteFunction(2280)].Value);
-                summaryValues[PaneContext.QuoteFunction(2284)] = p;
+                summaryValues[PaneContext.QuoteFunction(2236)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2240)].Cells[PaneContext.QuoteFunction(2244)].Value);
+                summaryValues[PaneContext.QuoteFunction(2248)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2252)].Cells[PaneContext.QuoteFunction(2256)].Value);
+                summaryValues[PaneContext.QuoteFunction(2260)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2264)].Cells[PaneContext.QuoteFunction(2268)].Value);
+                summaryValues[PaneContext.QuoteFunction(2272)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2276)].Cells[PaneContext.QuoteFunction(2280)].Value);
+                summaryValues[PaneContext.QuoteFunction(2284)] = quoteCurrency;
                 string summary = String.Format(summaryFormat, summaryValues);
 
                 string firstLineFormat = OutlineLoader.QuoteFunction(5307);
                 object[] firstLineValues = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2288));
                 DateTime firstDate = ValueCalls.Now();
                 firstLineValues[PaneContext.QuoteFunction(2292)] = ValueCalls.Format(ref firstDate, OutlineLoader.QuoteFunction(5489));
-                firstLineValues[PaneContext.QuoteFunction(2296)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2300)].Cells[PaneContext.QuoteFunction(2304)].Value);
-                firstLineValues[PaneContext.QuoteFunction(2308)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2312)].Cells[PaneContext.QuoteFunction(2316)].Value);
-                firstLineValues[PaneContext.QuoteFunction(2320)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2324)].Cells[PaneContext.QuoteFunction(2328)].Value);
-                firstLineValues[PaneContext.QuoteFunction(2332)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2336)].Cells[PaneContext.QuoteFunction(2340)].Value);
-                firstLineValues[PaneContext.QuoteFunction(2344)] = p;
-                firstLineValues[PaneContext.QuoteFunction(2348)] = n;
+                firstLineValues[PaneContext.QuoteFunction(2296)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2300)].Cells[PaneContext.QuoteFunction(2304)].Value);
+                firstLineValues[PaneContext.QuoteFunction(2308)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2312)].Cells[PaneContext.QuoteFunction(2316)].Value);
+                firstLineValues[PaneContext.QuoteFunction(2320)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2324)].Cells[PaneContext.QuoteFunction(2328)].Value);
+                firstLineValues[PaneContext.QuoteFunction(2332)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2336)].Cells[PaneContext.QuoteFunction(2340)].Value);
+                firstLineValues[PaneContext.QuoteFunction(2344)] = quoteCurrency;
+                firstLineValues[PaneContext.QuoteFunction(2348)] = pair;
                 string firstLine = String.Format(firstLineFormat, firstLineValues);
 
                 string secondLineFormat = OutlineLoader.QuoteFunction(5528);
                 object[] secondLineValues = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2352));
                 DateTime secondDate = ValueCalls.Now();
                 secondLineValues[PaneContext.QuoteFunction(2356)] = ValueCalls.Format(ref secondDate, OutlineLoader.QuoteFunction(5730));
-                secondLineValues[PaneContext.QuoteFunction(2360)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2364)].Cells[PaneContext.QuoteFunction(2368)].Value);
-                secondLineValues[PaneContext.QuoteFunction(2372)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2376)].Cells[PaneContext.QuoteFunction(2380)].Value);
-                secondLineValues[PaneContext.QuoteFunction(2384)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2388)].Cells[PaneContext.QuoteFunction(2392)].Value);
-                secondLineValues[PaneContext.QuoteFunction(2396)] = Convert.ToString(co.Rows[PaneContext.QuoteFunction(2400)].Cells[PaneContext.QuoteFunction(2404)].Value);
-                secondLineValues[PaneContext.QuoteFunction(2408)] = p;
-                secondLineValues[PaneContext.QuoteFunction(2412)] = n;
+                secondLineValues[PaneContext.QuoteFunction(2360)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2364)].Cells[PaneContext.QuoteFunction(2368)].Value);
+                secondLineValues[PaneContext.QuoteFunction(2372)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2376)].Cells[PaneContext.QuoteFunction(2380)].Value);
+                secondLineValues[PaneContext.QuoteFunction(2384)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2388)].Cells[PaneContext.QuoteFunction(2392)].Value);
+                secondLineValues[PaneContext.QuoteFunction(2396)] = Convert.ToString(summaryGrid.Rows[PaneContext.QuoteFunction(2400)].Cells[PaneContext.QuoteFunction(2404)].Value);
+                secondLineValues[PaneContext.QuoteFunction(2408)] = quoteCurrency;
+                secondLineValues[PaneContext.QuoteFunction(2412)] = pair;
                 string secondLine = String.Format(secondLineFormat, secondLineValues);
 
                 // The write depends on comparing the summary with t. t is set to the summary only
                 // after both files are written, so a failure part-way leaves t unchanged.
-                if (ValueCalls.NotEqual(summary, t))
+                if (ValueCalls.NotEqual(summary, loggedSummary))
                 {
                     // Both paths are built from r, a date formatted with the same pattern, and u.
                     // They differ only in the final part.
                     string[] firstPathParts = ValueCalls.NewStringArray(PaneContext.QuoteFunction(2416));
-                    firstPathParts[PaneContext.QuoteFunction(2420)] = r;
+                    firstPathParts[PaneContext.QuoteFunction(2420)] = dataFolder;
                     firstPathParts[PaneContext.QuoteFunction(2424)] = OutlineLoader.QuoteFunction(811);
                     DateTime firstFileDate = ValueCalls.Now();
                     firstPathParts[PaneContext.QuoteFunction(2428)] = ValueCalls.Format(ref firstFileDate, OutlineLoader.QuoteFunction(5769));
                     firstPathParts[PaneContext.QuoteFunction(2432)] = OutlineLoader.QuoteFunction(5780);
-                    firstPathParts[PaneContext.QuoteFunction(2436)] = u;
+                    firstPathParts[PaneContext.QuoteFunction(2436)] = accountName;
                     firstPathParts[PaneContext.QuoteFunction(2440)] = OutlineLoader.QuoteFunction(5783);
                     // Each writer is closed right after its single line, so the file is not held
                     // open between refreshes.
@@ -522,25 +522,25 @@ namespace simple_wex_bot
                     DataCalls.Close(firstWriter);
 
                     string[] secondPathParts = ValueCalls.NewStringArray(PaneContext.QuoteFunction(2448));
-                    secondPathParts[PaneContext.QuoteFunction(2452)] = r;
+                    secondPathParts[PaneContext.QuoteFunction(2452)] = dataFolder;
                     secondPathParts[PaneContext.QuoteFunction(2456)] = OutlineLoader.QuoteFunction(811);
                     DateTime secondFileDate = ValueCalls.Now();
                     secondPathParts[PaneContext.QuoteFunction(2460)] = ValueCalls.Format(ref secondFileDate, OutlineLoader.QuoteFunction(5769));
                     secondPathParts[PaneContext.QuoteFunction(2464)] = OutlineLoader.QuoteFunction(5780);
-                    secondPathParts[PaneContext.QuoteFunction(2468)] = u;
+                    secondPathParts[PaneContext.QuoteFunction(2468)] = accountName;
                     secondPathParts[PaneContext.QuoteFunction(2472)] = OutlineLoader.QuoteFunction(5810);
                     StreamWriter secondWriter = DataCalls.NewStreamWriter(String.Concat(secondPathParts), PaneContext.QuoteFunction(2476) != 0);
                     // Before writing, one fixed substring is replaced in the second line only.
                     DataCalls.WriteLine(secondWriter, ValueCalls.Replace(secondLine, OutlineLoader.QuoteFunction(5849), String.Empty));
                     DataCalls.Close(secondWriter);
-                    t = summary;
+                    loggedSummary = summary;
                 }
             }
             catch
             {
             }
-            DisableDrive();
-            ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(2480) != 0);
+            Sell();
+            ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(2480) != 0);
         }
     }
 }

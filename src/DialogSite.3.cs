@@ -12,36 +12,36 @@ namespace simple_wex_bot
         /// rewrites the summary cells. The state of an is set on entry and set again on every exit
         /// path.
         /// </summary>
-        private void HideStream(object firstTimer, System.EventArgs nextAddress)
+        private void ordersTimer_Tick(object sender, System.EventArgs e)
         {
-            ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2484) != 0);
+            ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(2484) != 0);
             string source = OutlineLoader.QuoteFunction(1114);
-            source = String.Concat(OutlineLoader.QuoteFunction(5852), n);
+            source = String.Concat(OutlineLoader.QuoteFunction(5852), pair);
             Newtonsoft.Json.Linq.JObject json;
             // The whole file is read on each call, so history read here runs up to three times per
             // call.
-            string content = OpenTextFile(source);
+            string content = SendSignedRequest(source);
             // Content below the threshold returns before any field is reset, so the accumulators,
             // counters and grids keep what the last full pass left.
             if (ValueCalls.GetLength(content) < PaneContext.QuoteFunction(2488))
             {
-                ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2492) != 0);
+                ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(2492) != 0);
                 return;
             }
 
             // These are fields, and the loop only adds to them, so they must be reset here or each
             // call would add onto the last call's volume and total.
-            wrapperMap = PaneContext.fv(2496);
-            nextColor = PaneContext.fv(2504);
+            historyVolume = PaneContext.fv(2496);
+            historyTotal = PaneContext.fv(2504);
             // Start value for the largest amount; only second-kind entries raise it.
             double maxAmount = PaneContext.fv(2512);
             json = JObject.Parse(content);
             // Both grids go through the same two calls before any row is appended at the Add calls
             // below. This order holds on the failure path too, which returns after these calls.
-            aj.Rows.Clear();
-            ControlCalls.Refresh(aj);
-            ak.Rows.Clear();
-            ControlCalls.Refresh(ak);
+            sellOrdersGrid.Rows.Clear();
+            ControlCalls.Refresh(sellOrdersGrid);
+            buyOrdersGrid.Rows.Clear();
+            ControlCalls.Refresh(buyOrdersGrid);
             // A zero in this field of the response takes the failure path. The grids have already
             // been processed, but the count, maximum and summary cells are not rewritten.
             if (Newtonsoft.Json.Linq.Extensions.Value<int>(json[OutlineLoader.QuoteFunction(4221)]) == 0)
@@ -50,17 +50,17 @@ namespace simple_wex_bot
                 // otherwise they keep their values from earlier calls.
                 if (ValueCalls.Equal(Newtonsoft.Json.Linq.Extensions.Value<string>(json[OutlineLoader.QuoteFunction(5889)]), OutlineLoader.QuoteFunction(5900)))
                 {
-                    j = PaneContext.QuoteFunction(2520);
-                    k = PaneContext.QuoteFunction(2524);
+                    buyOrderCount = PaneContext.QuoteFunction(2520);
+                    recentSellOrderCount = PaneContext.QuoteFunction(2524);
                 }
 
                 // Same condition as after the loop: SplitClient runs only while j is 0.
-                if (!ControlCalls.GetEnabled(ao) && j == 0)
+                if (!ControlCalls.GetEnabled(startButton) && buyOrderCount == 0)
                 {
-                    this.SplitClient();
+                    this.Buy();
                 }
 
-                ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2528) != 0);
+                ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(2528) != 0);
                 return;
             }
 
@@ -70,10 +70,10 @@ namespace simple_wex_bot
             // The counters start over on each call, so j, l and m describe this pass only.
             int firstCount = PaneContext.QuoteFunction(2532);
             int secondCount = PaneContext.QuoteFunction(2536);
-            j = PaneContext.QuoteFunction(2540);
-            k = PaneContext.QuoteFunction(2544);
-            l = PaneContext.QuoteFunction(2548);
-            m = PaneContext.QuoteFunction(2552);
+            buyOrderCount = PaneContext.QuoteFunction(2540);
+            recentSellOrderCount = PaneContext.QuoteFunction(2544);
+            sellOrderCount = PaneContext.QuoteFunction(2548);
+            lastPassBuyOrderCount = PaneContext.QuoteFunction(2552);
             int nowStamp;
             System.Collections.Generic.KeyValuePair<string, Newtonsoft.Json.Linq.JToken> entry;
             int timestamp;
@@ -107,14 +107,14 @@ namespace simple_wex_bot
                     {
                         // Volume adds the amount field times nextValues. With amount 2 and
                         // nextValues 3, volume grows by 6.
-                        wrapperMap += (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * nextValues;
+                        historyVolume += (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * nextValues;
                         firstTotal = PaneContext.fv(2596);
                         // Row total is amount times the other numeric field, e.g. 2 × 150 = 300.
-                        // This value is added to nextColor and shown in the row.
+                        // This value is added to historyTotal and shown in the row.
                         firstTotal = (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
-                        nextColor += firstTotal;
+                        historyTotal += firstTotal;
                         // First-kind rows go to grid ak, not aj.
-                        System.Windows.Forms.DataGridViewRowCollection firstRows = ak.Rows;
+                        System.Windows.Forms.DataGridViewRowCollection firstRows = buyOrdersGrid.Rows;
                         // Cell order: the other field, amount, row total, formatted time, entry
                         // key. The grid's columns must match this order.
                         firstRow = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2604));
@@ -127,21 +127,21 @@ namespace simple_wex_bot
                         firstCount += PaneContext.QuoteFunction(2628);
                         // j follows firstCount, so after the loop j is 0 only when no first-kind
                         // entry was seen.
-                        j = firstCount;
+                        buyOrderCount = firstCount;
                     }
 
                     // m is set on every pass, whatever the entry's type.
-                    m = firstCount;
+                    lastPassBuyOrderCount = firstCount;
                     // This is a separate test, not an else, so each entry is checked against both
                     // types.
                     if (ValueCalls.Equal(Convert.ToString(json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5987)]), OutlineLoader.QuoteFunction(2137)))
                     {
-                        wrapperMap += (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * nextValues;
+                        historyVolume += (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * nextValues;
                         secondTotal = PaneContext.fv(2632);
                         secondTotal = (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
-                        nextColor += secondTotal;
+                        historyTotal += secondTotal;
                         // Second-kind rows go to grid aj.
-                        System.Windows.Forms.DataGridViewRowCollection secondRows = aj.Rows;
+                        System.Windows.Forms.DataGridViewRowCollection secondRows = sellOrdersGrid.Rows;
                         secondRow = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2640));
                         secondRow[PaneContext.QuoteFunction(2644)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
                         secondRow[PaneContext.QuoteFunction(2648)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)];
@@ -161,11 +161,11 @@ namespace simple_wex_bot
                         // entry exactly at the window edge is not counted.
                         if (nowStamp - PaneContext.QuoteFunction(2668) < timestamp)
                         {
-                            k += PaneContext.QuoteFunction(2672);
+                            recentSellOrderCount += PaneContext.QuoteFunction(2672);
                         }
                     }
 
-                    l = secondCount;
+                    sellOrderCount = secondCount;
                 }
             }
             finally
@@ -178,45 +178,45 @@ namespace simple_wex_bot
             }
 
             // Shows the second-kind count and the largest amount from this pass.
-            ControlCalls.SetText(ds, l.ToString());
-            ControlCalls.SetText(du, ValueCalls.Format(ref maxAmount));
-            co.Rows[PaneContext.QuoteFunction(2676)].Cells[PaneContext.QuoteFunction(2680)].Value = wrapperMap.ToString(OutlineLoader.QuoteFunction(6018));
-            co.Rows[PaneContext.QuoteFunction(2684)].Cells[PaneContext.QuoteFunction(2688)].Value = nextColor.ToString(OutlineLoader.QuoteFunction(6018));
-            System.Windows.Forms.DataGridViewCell totalCell = co.Rows[PaneContext.QuoteFunction(2692)].Cells[PaneContext.QuoteFunction(2696)];
-            // The total is recomputed from this pass's nextColor, which covers the whole history,
+            ControlCalls.SetText(textBox10, ValueCalls.Format(ref sellOrderCount));
+            ControlCalls.SetText(textBox11, ValueCalls.Format(ref maxAmount));
+            summaryGrid.Rows[PaneContext.QuoteFunction(2676)].Cells[PaneContext.QuoteFunction(2680)].Value = ValueCalls.Format(ref historyVolume, OutlineLoader.QuoteFunction(6018));
+            summaryGrid.Rows[PaneContext.QuoteFunction(2684)].Cells[PaneContext.QuoteFunction(2688)].Value = ValueCalls.Format(ref historyTotal, OutlineLoader.QuoteFunction(6018));
+            System.Windows.Forms.DataGridViewCell totalCell = summaryGrid.Rows[PaneContext.QuoteFunction(2692)].Cells[PaneContext.QuoteFunction(2696)];
+            // The total is recomputed from this pass's historyTotal, which covers the whole history,
             // so the same history on the next call gives the same total.
-            double total = nextColor;
-            totalCell.Value = total.ToString(OutlineLoader.QuoteFunction(6018));
+            double total = historyTotal;
+            totalCell.Value = ValueCalls.Format(ref total, OutlineLoader.QuoteFunction(6018));
             // Same check as on the failure path, so SplitClient runs on both paths whenever no
             // first-kind entry was seen.
-            if (!ControlCalls.GetEnabled(ao) && j == 0)
+            if (!ControlCalls.GetEnabled(startButton) && buyOrderCount == 0)
             {
-                this.SplitClient();
+                this.Buy();
             }
 
-            ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2708) != 0);
+            ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(2708) != 0);
         }
 
-        private void CopyFunction(object firstTimer, System.EventArgs nextAddress)
+        private void OpenPairWindow(object sender, System.EventArgs e)
         {
         }
 
         /// <summary>
         /// Sets the state of bj, ap, ao and cj, then of an, each from a flag constant.
         /// </summary>
-        private void RemoveCondition(object firstTimer, System.EventArgs nextAddress)
+        private void startButton_Click(object sender, System.EventArgs e)
         {
-            ControlCalls.SetEnabled(bj, PaneContext.QuoteFunction(2712) != 0);
-            ControlCalls.SetEnabled(ap, PaneContext.QuoteFunction(2716) != 0);
-            ControlCalls.SetEnabled(ao, PaneContext.QuoteFunction(2720) != 0);
-            ControlCalls.SetEnabled(cj, PaneContext.QuoteFunction(2724) != 0);
-            ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2728) != 0);
+            ControlCalls.SetEnabled(pairComboBox, PaneContext.QuoteFunction(2712) != 0);
+            ControlCalls.SetEnabled(stopButton, PaneContext.QuoteFunction(2716) != 0);
+            ControlCalls.SetEnabled(startButton, PaneContext.QuoteFunction(2720) != 0);
+            ControlCalls.SetEnabled(autoBuyOnButton, PaneContext.QuoteFunction(2724) != 0);
+            ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(2728) != 0);
         }
 
         /// <summary>
         /// Copies balance figures from a response object into cells of grids co, ag and ai.
         /// </summary>
-        private void QuoteFunction(Newtonsoft.Json.Linq.JObject firstTimer)
+        private void ShowFunds(Newtonsoft.Json.Linq.JObject response)
         {
             // Every exception is swallowed. A failure partway leaves the cells before it updated
             // and the cells after it unchanged.
@@ -224,48 +224,48 @@ namespace simple_wex_bot
             {
                 // A zero in this field writes the response's message field to ar and leaves every
                 // cell as it was.
-                if ((int)firstTimer[OutlineLoader.QuoteFunction(4221)] == 0)
+                if ((int)response[OutlineLoader.QuoteFunction(4221)] == 0)
                 {
-                    ar.Text = Convert.ToString(firstTimer[OutlineLoader.QuoteFunction(5889)]);
+                    ControlCalls.SetText(statusLabel1, Convert.ToString(response[OutlineLoader.QuoteFunction(5889)]));
                     return;
                 }
 
                 // The p field of the nested object goes into a co cell unscaled.
-                co.Rows[PaneContext.QuoteFunction(2732)].Cells[PaneContext.QuoteFunction(2736)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p];
+                summaryGrid.Rows[PaneContext.QuoteFunction(2732)].Cells[PaneContext.QuoteFunction(2736)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency];
                 // Each of these seven blocks moves one numeric field of the nested object into the
                 // next ag row, one field per row.
-                System.Windows.Forms.DataGridViewCell firstCell = ag.Rows[PaneContext.QuoteFunction(2740)].Cells[PaneContext.QuoteFunction(2744)];
-                double firstValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1129)]);
-                firstCell.Value = firstValue.ToString(OutlineLoader.QuoteFunction(6018));
-                System.Windows.Forms.DataGridViewCell secondCell = ag.Rows[PaneContext.QuoteFunction(2748)].Cells[PaneContext.QuoteFunction(2752)];
-                double secondValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1228)]);
-                secondCell.Value = secondValue.ToString(OutlineLoader.QuoteFunction(6018));
-                System.Windows.Forms.DataGridViewCell thirdCell = ag.Rows[PaneContext.QuoteFunction(2756)].Cells[PaneContext.QuoteFunction(2760)];
-                double thirdValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1235)]);
-                thirdCell.Value = thirdValue.ToString(OutlineLoader.QuoteFunction(6018));
-                System.Windows.Forms.DataGridViewCell fourthCell = ag.Rows[PaneContext.QuoteFunction(2764)].Cells[PaneContext.QuoteFunction(2768)];
-                double fourthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1242)]);
-                fourthCell.Value = fourthValue.ToString(OutlineLoader.QuoteFunction(6018));
-                System.Windows.Forms.DataGridViewCell fifthCell = ag.Rows[PaneContext.QuoteFunction(2772)].Cells[PaneContext.QuoteFunction(2776)];
-                double fifthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1249)]);
-                fifthCell.Value = fifthValue.ToString(OutlineLoader.QuoteFunction(6018));
-                System.Windows.Forms.DataGridViewCell sixthCell = ag.Rows[PaneContext.QuoteFunction(2780)].Cells[PaneContext.QuoteFunction(2784)];
-                double sixthValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1256)]);
-                sixthCell.Value = sixthValue.ToString(OutlineLoader.QuoteFunction(6018));
-                System.Windows.Forms.DataGridViewCell seventhCell = ag.Rows[PaneContext.QuoteFunction(2788)].Cells[PaneContext.QuoteFunction(2792)];
-                double seventhValue = Convert.ToDouble(firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1263)]);
-                seventhCell.Value = seventhValue.ToString(OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell firstCell = balanceGrid.Rows[PaneContext.QuoteFunction(2740)].Cells[PaneContext.QuoteFunction(2744)];
+                double firstValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1129)]);
+                firstCell.Value = ValueCalls.Format(ref firstValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell secondCell = balanceGrid.Rows[PaneContext.QuoteFunction(2748)].Cells[PaneContext.QuoteFunction(2752)];
+                double secondValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1228)]);
+                secondCell.Value = ValueCalls.Format(ref secondValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell thirdCell = balanceGrid.Rows[PaneContext.QuoteFunction(2756)].Cells[PaneContext.QuoteFunction(2760)];
+                double thirdValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1235)]);
+                thirdCell.Value = ValueCalls.Format(ref thirdValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell fourthCell = balanceGrid.Rows[PaneContext.QuoteFunction(2764)].Cells[PaneContext.QuoteFunction(2768)];
+                double fourthValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1242)]);
+                fourthCell.Value = ValueCalls.Format(ref fourthValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell fifthCell = balanceGrid.Rows[PaneContext.QuoteFunction(2772)].Cells[PaneContext.QuoteFunction(2776)];
+                double fifthValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1249)]);
+                fifthCell.Value = ValueCalls.Format(ref fifthValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell sixthCell = balanceGrid.Rows[PaneContext.QuoteFunction(2780)].Cells[PaneContext.QuoteFunction(2784)];
+                double sixthValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1256)]);
+                sixthCell.Value = ValueCalls.Format(ref sixthValue, OutlineLoader.QuoteFunction(6018));
+                System.Windows.Forms.DataGridViewCell seventhCell = balanceGrid.Rows[PaneContext.QuoteFunction(2788)].Cells[PaneContext.QuoteFunction(2792)];
+                double seventhValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1263)]);
+                seventhCell.Value = ValueCalls.Format(ref seventhValue, OutlineLoader.QuoteFunction(6018));
                 // The p field is written to eight ai rows, each times its own constant factor. The
                 // row after these gets it unscaled.
-                ai.Rows[PaneContext.QuoteFunction(2796)].Cells[PaneContext.QuoteFunction(2800)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2804);
-                ai.Rows[PaneContext.QuoteFunction(2812)].Cells[PaneContext.QuoteFunction(2816)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2820);
-                ai.Rows[PaneContext.QuoteFunction(2828)].Cells[PaneContext.QuoteFunction(2832)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2836);
-                ai.Rows[PaneContext.QuoteFunction(2844)].Cells[PaneContext.QuoteFunction(2848)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2852);
-                ai.Rows[PaneContext.QuoteFunction(2860)].Cells[PaneContext.QuoteFunction(2864)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2868);
-                ai.Rows[PaneContext.QuoteFunction(2876)].Cells[PaneContext.QuoteFunction(2880)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2884);
-                ai.Rows[PaneContext.QuoteFunction(2892)].Cells[PaneContext.QuoteFunction(2896)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2900);
-                ai.Rows[PaneContext.QuoteFunction(2908)].Cells[PaneContext.QuoteFunction(2912)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p] * PaneContext.fv(2916);
-                ai.Rows[PaneContext.QuoteFunction(2924)].Cells[PaneContext.QuoteFunction(2928)].Value = (double)firstTimer[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][p];
+                totalsGrid.Rows[PaneContext.QuoteFunction(2796)].Cells[PaneContext.QuoteFunction(2800)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2804);
+                totalsGrid.Rows[PaneContext.QuoteFunction(2812)].Cells[PaneContext.QuoteFunction(2816)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2820);
+                totalsGrid.Rows[PaneContext.QuoteFunction(2828)].Cells[PaneContext.QuoteFunction(2832)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2836);
+                totalsGrid.Rows[PaneContext.QuoteFunction(2844)].Cells[PaneContext.QuoteFunction(2848)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2852);
+                totalsGrid.Rows[PaneContext.QuoteFunction(2860)].Cells[PaneContext.QuoteFunction(2864)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2868);
+                totalsGrid.Rows[PaneContext.QuoteFunction(2876)].Cells[PaneContext.QuoteFunction(2880)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2884);
+                totalsGrid.Rows[PaneContext.QuoteFunction(2892)].Cells[PaneContext.QuoteFunction(2896)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2900);
+                totalsGrid.Rows[PaneContext.QuoteFunction(2908)].Cells[PaneContext.QuoteFunction(2912)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2916);
+                totalsGrid.Rows[PaneContext.QuoteFunction(2924)].Cells[PaneContext.QuoteFunction(2928)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency];
             }
             catch
             {
@@ -275,14 +275,14 @@ namespace simple_wex_bot
         /// <summary>
         /// Sets the state of bj, ao and ap, then an, then cj and cl, each from a flag constant.
         /// </summary>
-        private void PrintView(object firstTimer, System.EventArgs nextAddress)
+        private void stopButton_Click(object sender, System.EventArgs e)
         {
-            ControlCalls.SetEnabled(bj, PaneContext.QuoteFunction(2932) != 0);
-            ControlCalls.SetEnabled(ao, PaneContext.QuoteFunction(2936) != 0);
-            ControlCalls.SetEnabled(ap, PaneContext.QuoteFunction(2940) != 0);
-            ControlCalls.SetEnabled(an, PaneContext.QuoteFunction(2944) != 0);
-            ControlCalls.SetEnabled(cj, PaneContext.QuoteFunction(2948) != 0);
-            ControlCalls.SetEnabled(cl, PaneContext.QuoteFunction(2952) != 0);
+            ControlCalls.SetEnabled(pairComboBox, PaneContext.QuoteFunction(2932) != 0);
+            ControlCalls.SetEnabled(startButton, PaneContext.QuoteFunction(2936) != 0);
+            ControlCalls.SetEnabled(stopButton, PaneContext.QuoteFunction(2940) != 0);
+            ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(2944) != 0);
+            ControlCalls.SetEnabled(autoBuyOnButton, PaneContext.QuoteFunction(2948) != 0);
+            ControlCalls.SetEnabled(autoBuyOffButton, PaneContext.QuoteFunction(2952) != 0);
         }
     }
 }

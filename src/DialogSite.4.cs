@@ -11,18 +11,18 @@ namespace simple_wex_bot
         /// Event handler that builds the dialog's whole starting state in one pass. Later steps
         /// read r and u, which are set near the top, so the order of the blocks matters.
         /// </summary>
-        private void ExitActivator(object sender, EventArgs e)
+        private void DialogSite_Load(object sender, EventArgs e)
         {
             // r is set here and only read at the end of the method; nothing between depends on it.
-            r = String.Concat(q, OutlineLoader.QuoteFunction(24));
-            QuoteFunction();
+            dataFolder = String.Concat(appDataPath, OutlineLoader.QuoteFunction(24));
+            PrepareFolders();
             // The outer catch drops everything thrown inside, including failures while building u.
             // Setup always goes on to the title.
             try
             {
                 // The precision is only worked out when this entry of v is present. When it is
                 // null, u is left as it was.
-                if (v[PaneContext.QuoteFunction(2956)] != null)
+                if (commandLineArgs[PaneContext.QuoteFunction(2956)] != null)
                 {
                     // This default holds when the parse below succeeds but is never reached, for
                     // example when an exception comes before the assignment.
@@ -33,7 +33,7 @@ namespace simple_wex_bot
                         // Any exception from reading or converting the value lands in the catch
                         // below, so a missing or malformed value yields the fallback count rather
                         // than an error.
-                        digits = Int32.Parse(Convert.ToString(v[PaneContext.QuoteFunction(2964)]));
+                        digits = Int32.Parse(Convert.ToString(commandLineArgs[PaneContext.QuoteFunction(2964)]));
                         // A parsed count above this limit is replaced rather than kept, so u never
                         // uses more digits than the cap allows.
                         if (digits > PaneContext.QuoteFunction(2968))
@@ -51,7 +51,7 @@ namespace simple_wex_bot
                     // u is built from the clamped digit count and is read again for the title and
                     // for bn and bo. If this block is skipped or throws, u keeps whatever value it
                     // had before.
-                    u = String.Format(OutlineLoader.QuoteFunction(6050), digits);
+                    accountName = String.Format(OutlineLoader.QuoteFunction(6050), digits);
                 } 
                 
             } catch
@@ -59,100 +59,100 @@ namespace simple_wex_bot
             
             // The title is built from u, so it must come after the precision block. Moving it
             // earlier would show the previous value of u.
-            ControlCalls.SetText(this, String.Concat(OutlineLoader.QuoteFunction(6067), ValueCalls.Replace(u, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
-            SearchSolution();
+            ControlCalls.SetText(this, String.Concat(OutlineLoader.QuoteFunction(6067), ValueCalls.Replace(accountName, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
+            OpenDatabase();
             // The three controls get their style from a cast of a looked-up integer. The cast is
             // not checked, so the value must be one the enum defines.
-            ControlCalls.SetDropDownStyle(di, (ComboBoxStyle) PaneContext.QuoteFunction(2980));
-            ControlCalls.SetDropDownStyle(bj, (ComboBoxStyle) PaneContext.QuoteFunction(2984));
-            ControlCalls.SetDropDownStyle(eo, (ComboBoxStyle) PaneContext.QuoteFunction(2988));
+            ControlCalls.SetDropDownStyle(comboBox2, (ComboBoxStyle) PaneContext.QuoteFunction(2980));
+            ControlCalls.SetDropDownStyle(pairComboBox, (ComboBoxStyle) PaneContext.QuoteFunction(2984));
+            ControlCalls.SetDropDownStyle(comboBox3, (ComboBoxStyle) PaneContext.QuoteFunction(2988));
 
             // The list is filled in the order shown, one item per call. Several entries are added
             // more than once (6245 seven times, and many others twice), and each call adds its own
             // item.
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6170));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6185));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6200));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6215));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6230));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6260));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6275));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6290));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6305));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6320));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6335));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6350));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6365));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6380));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6395));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(1136));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6410));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6425));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6440));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6455));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6470));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6485));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6500));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6515));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6530));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6170));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6185));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6200));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6215));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6230));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6260));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6275));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6290));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6305));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6320));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6335));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6350));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6365));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6380));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6395));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(1136));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6410));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6425));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6440));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6455));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6470));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6485));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6500));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6515));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6530));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
             // From here on the list repeats entries already added above in a different order.
             // Removing or reordering a line changes every later item position.
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6200));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6335));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6380));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6410));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6455));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6425));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6185));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6320));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6365));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6440));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(1136));
-            ControlCalls.AddItem(ControlCalls.GetItems(bj), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6200));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6335));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6380));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6410));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6455));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6425));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6185));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6320));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6365));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6440));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(1136));
+            ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
             // This runs after the list is filled and uses an entry that was added at line 54, so
             // it has to stay after the fill.
-            ControlCalls.SetSelectedItem(bj, OutlineLoader.QuoteFunction(6275));
+            ControlCalls.SetSelectedItem(pairComboBox, OutlineLoader.QuoteFunction(6275));
             // The four calls on co each pick an element by index and then apply a value to it. The
             // four calls after them use the same index pattern but with a third looked-up number.
-            co.Rows[PaneContext.QuoteFunction(2992)].Cells[PaneContext.QuoteFunction(2996)].Style.BackColor = Color.LightGreen;
-            co.Rows[PaneContext.QuoteFunction(3000)].Cells[PaneContext.QuoteFunction(3004)].Style.BackColor = Color.LightSalmon;
-            co.Rows[PaneContext.QuoteFunction(3008)].Cells[PaneContext.QuoteFunction(3012)].Style.BackColor = Color.Khaki;
-            co.Rows[PaneContext.QuoteFunction(3016)].Cells[PaneContext.QuoteFunction(3020)].Style.BackColor = Color.LightSkyBlue;
-            co.Rows[PaneContext.QuoteFunction(3024)].Cells[PaneContext.QuoteFunction(3028)].Value = PaneContext.QuoteFunction(3032);
-            co.Rows[PaneContext.QuoteFunction(3036)].Cells[PaneContext.QuoteFunction(3040)].Value = PaneContext.QuoteFunction(3044);
-            co.Rows[PaneContext.QuoteFunction(3048)].Cells[PaneContext.QuoteFunction(3052)].Value = PaneContext.QuoteFunction(3056);
-            co.Rows[PaneContext.QuoteFunction(3060)].Cells[PaneContext.QuoteFunction(3064)].Value = PaneContext.QuoteFunction(3068);
+            summaryGrid.Rows[PaneContext.QuoteFunction(2992)].Cells[PaneContext.QuoteFunction(2996)].Style.BackColor = Color.LightGreen;
+            summaryGrid.Rows[PaneContext.QuoteFunction(3000)].Cells[PaneContext.QuoteFunction(3004)].Style.BackColor = Color.LightSalmon;
+            summaryGrid.Rows[PaneContext.QuoteFunction(3008)].Cells[PaneContext.QuoteFunction(3012)].Style.BackColor = Color.Khaki;
+            summaryGrid.Rows[PaneContext.QuoteFunction(3016)].Cells[PaneContext.QuoteFunction(3020)].Style.BackColor = Color.LightSkyBlue;
+            summaryGrid.Rows[PaneContext.QuoteFunction(3024)].Cells[PaneContext.QuoteFunction(3028)].Value = PaneContext.QuoteFunction(3032);
+            summaryGrid.Rows[PaneContext.QuoteFunction(3036)].Cells[PaneContext.QuoteFunction(3040)].Value = PaneContext.QuoteFunction(3044);
+            summaryGrid.Rows[PaneContext.QuoteFunction(3048)].Cells[PaneContext.QuoteFunction(3052)].Value = PaneContext.QuoteFunction(3056);
+            summaryGrid.Rows[PaneContext.QuoteFunction(3060)].Cells[PaneContext.QuoteFunction(3064)].Value = PaneContext.QuoteFunction(3068);
             // aj, ak and ej each get the same pair of calls in the same order.
-            aj.DefaultCellStyle.BackColor = Color.White;
-            aj.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
-            ak.DefaultCellStyle.BackColor = Color.White;
-            ak.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
+            sellOrdersGrid.DefaultCellStyle.BackColor = Color.White;
+            sellOrdersGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
+            buyOrdersGrid.DefaultCellStyle.BackColor = Color.White;
+            buyOrdersGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
 
             // Each of z, ab, ac and ej gets this call before its index-based calls below. All four
             // keep the same order.
-            z.Rows.Add(PaneContext.QuoteFunction(3072));
-            z.Rows[PaneContext.QuoteFunction(3076)].Cells[PaneContext.QuoteFunction(3080)].Value = OutlineLoader.QuoteFunction(6545);
-            z.Rows[PaneContext.QuoteFunction(3084)].Cells[PaneContext.QuoteFunction(3088)].Value = OutlineLoader.QuoteFunction(6670);
-            z.Rows[PaneContext.QuoteFunction(3092)].Cells[PaneContext.QuoteFunction(3096)].Value = OutlineLoader.QuoteFunction(6789);
-            z.Rows[PaneContext.QuoteFunction(3100)].Cells[PaneContext.QuoteFunction(3104)].Value = OutlineLoader.QuoteFunction(6923);
-            z.Rows[PaneContext.QuoteFunction(3108)].Cells[PaneContext.QuoteFunction(3112)].Value = OutlineLoader.QuoteFunction(7046);
-            z.Rows[PaneContext.QuoteFunction(3116)].Cells[PaneContext.QuoteFunction(3120)].Value = OutlineLoader.QuoteFunction(7167);
-            ab.Rows.Add(PaneContext.QuoteFunction(3124));
-            ab.Rows[PaneContext.QuoteFunction(3128)].Cells[PaneContext.QuoteFunction(3132)].Value = OutlineLoader.QuoteFunction(7309);
-            ab.Rows[PaneContext.QuoteFunction(3136)].Cells[PaneContext.QuoteFunction(3140)].Value = OutlineLoader.QuoteFunction(7350);
-            ab.Rows[PaneContext.QuoteFunction(3144)].Cells[PaneContext.QuoteFunction(3148)].Value = OutlineLoader.QuoteFunction(7389);
-            ab.Rows[PaneContext.QuoteFunction(3152)].Cells[PaneContext.QuoteFunction(3156)].Style.BackColor = Color.LightGreen;
-            ab.Rows[PaneContext.QuoteFunction(3160)].Cells[PaneContext.QuoteFunction(3164)].Style.BackColor = Color.LightSalmon;
-            ac.Rows.Add(PaneContext.QuoteFunction(3168));
-            ac.Rows[PaneContext.QuoteFunction(3172)].Cells[PaneContext.QuoteFunction(3176)].Value = OutlineLoader.QuoteFunction(7426);
-            ac.Rows[PaneContext.QuoteFunction(3180)].Cells[PaneContext.QuoteFunction(3184)].Value = OutlineLoader.QuoteFunction(7509);
+            tickerGrid.Rows.Add(PaneContext.QuoteFunction(3072));
+            tickerGrid.Rows[PaneContext.QuoteFunction(3076)].Cells[PaneContext.QuoteFunction(3080)].Value = OutlineLoader.QuoteFunction(6545);
+            tickerGrid.Rows[PaneContext.QuoteFunction(3084)].Cells[PaneContext.QuoteFunction(3088)].Value = OutlineLoader.QuoteFunction(6670);
+            tickerGrid.Rows[PaneContext.QuoteFunction(3092)].Cells[PaneContext.QuoteFunction(3096)].Value = OutlineLoader.QuoteFunction(6789);
+            tickerGrid.Rows[PaneContext.QuoteFunction(3100)].Cells[PaneContext.QuoteFunction(3104)].Value = OutlineLoader.QuoteFunction(6923);
+            tickerGrid.Rows[PaneContext.QuoteFunction(3108)].Cells[PaneContext.QuoteFunction(3112)].Value = OutlineLoader.QuoteFunction(7046);
+            tickerGrid.Rows[PaneContext.QuoteFunction(3116)].Cells[PaneContext.QuoteFunction(3120)].Value = OutlineLoader.QuoteFunction(7167);
+            historyGrid.Rows.Add(PaneContext.QuoteFunction(3124));
+            historyGrid.Rows[PaneContext.QuoteFunction(3128)].Cells[PaneContext.QuoteFunction(3132)].Value = OutlineLoader.QuoteFunction(7309);
+            historyGrid.Rows[PaneContext.QuoteFunction(3136)].Cells[PaneContext.QuoteFunction(3140)].Value = OutlineLoader.QuoteFunction(7350);
+            historyGrid.Rows[PaneContext.QuoteFunction(3144)].Cells[PaneContext.QuoteFunction(3148)].Value = OutlineLoader.QuoteFunction(7389);
+            historyGrid.Rows[PaneContext.QuoteFunction(3152)].Cells[PaneContext.QuoteFunction(3156)].Style.BackColor = Color.LightGreen;
+            historyGrid.Rows[PaneContext.QuoteFunction(3160)].Cells[PaneContext.QuoteFunction(3164)].Style.BackColor = Color.LightSalmon;
+            levelsGrid.Rows.Add(PaneContext.QuoteFunction(3168));
+            levelsGrid.Rows[PaneContext.QuoteFunction(3172)].Cells[PaneContext.QuoteFunction(3176)].Value = OutlineLoader.QuoteFunction(7426);
+            levelsGrid.Rows[PaneContext.QuoteFunction(3180)].Cells[PaneContext.QuoteFunction(3184)].Value = OutlineLoader.QuoteFunction(7509);
 
             // The four steps on b run as pairs, each call with an entry followed by the call
             // without one. If any pair throws, the pairs after it are skipped and the exception is
@@ -160,35 +160,35 @@ namespace simple_wex_bot
             // pair means the third and fourth never run.
             try
             {
-                DataCalls.SetCommandText(b, OutlineLoader.QuoteFunction(7588));
-                DataCalls.ExecuteNonQuery(b);
-                DataCalls.SetCommandText(b, OutlineLoader.QuoteFunction(8110));
-                DataCalls.ExecuteNonQuery(b);
-                DataCalls.SetCommandText(b, OutlineLoader.QuoteFunction(8274));
-                DataCalls.ExecuteNonQuery(b);
-                DataCalls.SetCommandText(b, OutlineLoader.QuoteFunction(8404));
-                DataCalls.ExecuteNonQuery(b);
+                DataCalls.SetCommandText(dbCommand, OutlineLoader.QuoteFunction(7588));
+                DataCalls.ExecuteNonQuery(dbCommand);
+                DataCalls.SetCommandText(dbCommand, OutlineLoader.QuoteFunction(8110));
+                DataCalls.ExecuteNonQuery(dbCommand);
+                DataCalls.SetCommandText(dbCommand, OutlineLoader.QuoteFunction(8274));
+                DataCalls.ExecuteNonQuery(dbCommand);
+                DataCalls.SetCommandText(dbCommand, OutlineLoader.QuoteFunction(8404));
+                DataCalls.ExecuteNonQuery(dbCommand);
             } catch
             {} 
             
-            OpenTextFile();
+            LoadKeys();
             // The looked-up number is treated as a flag: any non-zero value gives true.
-            ControlCalls.SetEnabled(y, PaneContext.QuoteFunction(3188) != 0);
+            ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(3188) != 0);
 
             // ah is changed only when both the check on g and the check on h pass. Otherwise it
             // keeps its prior state.
-            if (ValueCalls.NotEqual(g, ""))
+            if (ValueCalls.NotEqual(apiKey, ""))
             {
-                if (ValueCalls.NotEqual(h, ""))
+                if (ValueCalls.NotEqual(apiSecret, ""))
                 {
-                    ControlCalls.SetEnabled(ah, PaneContext.QuoteFunction(3192) != 0);
+                    ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(3192) != 0);
                 } 
                 
             } 
             
-            ej.DefaultCellStyle.BackColor = Color.White;
-            ej.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
-            ej.Rows.Add(PaneContext.QuoteFunction(3196));
+            pairsGrid.DefaultCellStyle.BackColor = Color.White;
+            pairsGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
+            pairsGrid.Rows.Add(PaneContext.QuoteFunction(3196));
 
             // The bounds are inclusive (<=), and the upper bound lookup runs again on every check
             // of the condition. The step comes from a different lookup than the bound. It must be
@@ -196,54 +196,54 @@ namespace simple_wex_bot
             for (int row = PaneContext.QuoteFunction(3200); row <= PaneContext.QuoteFunction(3228); row += PaneContext.QuoteFunction(3224))
             {
                 // row is used both to select the element and as the value written into it.
-                ej.Rows[row].Cells[PaneContext.QuoteFunction(3204)].Value = row;
+                pairsGrid.Rows[row].Cells[PaneContext.QuoteFunction(3204)].Value = row;
                 // These two calls use fu rather than QuoteFunction for the written value, while
                 // the index and member lookups stay the same as on the line above.
-                ej.Rows[row].Cells[PaneContext.QuoteFunction(3208)].Value = PaneContext.fu(3212);
-                ej.Rows[row].Cells[PaneContext.QuoteFunction(3216)].Value = PaneContext.fu(3220);
+                pairsGrid.Rows[row].Cells[PaneContext.QuoteFunction(3208)].Value = PaneContext.fu(3212);
+                pairsGrid.Rows[row].Cells[PaneContext.QuoteFunction(3216)].Value = PaneContext.fu(3220);
             } 
             
             // Many of these entries are the same ones added to bj's list above (6350, 6380, 6170,
             // 6200 and others), so a change to one of those entries shows in both places.
-            ej.Rows[PaneContext.QuoteFunction(3232)].Cells[PaneContext.QuoteFunction(3236)].Value = OutlineLoader.QuoteFunction(8676);
-            ej.Rows[PaneContext.QuoteFunction(3240)].Cells[PaneContext.QuoteFunction(3244)].Value = OutlineLoader.QuoteFunction(8691);
-            ej.Rows[PaneContext.QuoteFunction(3248)].Cells[PaneContext.QuoteFunction(3252)].Value = OutlineLoader.QuoteFunction(8706);
-            ej.Rows[PaneContext.QuoteFunction(3256)].Cells[PaneContext.QuoteFunction(3260)].Value = OutlineLoader.QuoteFunction(6350);
-            ej.Rows[PaneContext.QuoteFunction(3264)].Cells[PaneContext.QuoteFunction(3268)].Value = OutlineLoader.QuoteFunction(6380);
-            ej.Rows[PaneContext.QuoteFunction(3272)].Cells[PaneContext.QuoteFunction(3276)].Value = OutlineLoader.QuoteFunction(6365);
-            ej.Rows[PaneContext.QuoteFunction(3280)].Cells[PaneContext.QuoteFunction(3284)].Value = OutlineLoader.QuoteFunction(6395);
-            ej.Rows[PaneContext.QuoteFunction(3288)].Cells[PaneContext.QuoteFunction(3292)].Value = OutlineLoader.QuoteFunction(6170);
-            ej.Rows[PaneContext.QuoteFunction(3296)].Cells[PaneContext.QuoteFunction(3300)].Value = OutlineLoader.QuoteFunction(8721);
-            ej.Rows[PaneContext.QuoteFunction(3304)].Cells[PaneContext.QuoteFunction(3308)].Value = OutlineLoader.QuoteFunction(6200);
-            ej.Rows[PaneContext.QuoteFunction(3312)].Cells[PaneContext.QuoteFunction(3316)].Value = OutlineLoader.QuoteFunction(6185);
-            ej.Rows[PaneContext.QuoteFunction(3320)].Cells[PaneContext.QuoteFunction(3324)].Value = OutlineLoader.QuoteFunction(6230);
-            ej.Rows[PaneContext.QuoteFunction(3328)].Cells[PaneContext.QuoteFunction(3332)].Value = OutlineLoader.QuoteFunction(6290);
-            ej.Rows[PaneContext.QuoteFunction(3336)].Cells[PaneContext.QuoteFunction(3340)].Value = OutlineLoader.QuoteFunction(6275);
-            ej.Rows[PaneContext.QuoteFunction(3344)].Cells[PaneContext.QuoteFunction(3348)].Value = OutlineLoader.QuoteFunction(6260);
-            ej.Rows[PaneContext.QuoteFunction(3352)].Cells[PaneContext.QuoteFunction(3356)].Value = OutlineLoader.QuoteFunction(6305);
-            ej.Rows[PaneContext.QuoteFunction(3360)].Cells[PaneContext.QuoteFunction(3364)].Value = OutlineLoader.QuoteFunction(6335);
-            ej.Rows[PaneContext.QuoteFunction(3368)].Cells[PaneContext.QuoteFunction(3372)].Value = OutlineLoader.QuoteFunction(6320);
-            ej.Rows[PaneContext.QuoteFunction(3376)].Cells[PaneContext.QuoteFunction(3380)].Value = OutlineLoader.QuoteFunction(8736);
-            ej.Rows[PaneContext.QuoteFunction(3384)].Cells[PaneContext.QuoteFunction(3388)].Value = OutlineLoader.QuoteFunction(8751);
-            ej.Rows[PaneContext.QuoteFunction(3392)].Cells[PaneContext.QuoteFunction(3396)].Value = OutlineLoader.QuoteFunction(6455);
-            ej.Rows[PaneContext.QuoteFunction(3400)].Cells[PaneContext.QuoteFunction(3404)].Value = OutlineLoader.QuoteFunction(6440);
-            ej.Rows[PaneContext.QuoteFunction(3408)].Cells[PaneContext.QuoteFunction(3412)].Value = OutlineLoader.QuoteFunction(6485);
-            ej.Rows[PaneContext.QuoteFunction(3416)].Cells[PaneContext.QuoteFunction(3420)].Value = OutlineLoader.QuoteFunction(6515);
-            ej.Rows[PaneContext.QuoteFunction(3424)].Cells[PaneContext.QuoteFunction(3428)].Value = OutlineLoader.QuoteFunction(6500);
-            ej.Rows[PaneContext.QuoteFunction(3432)].Cells[PaneContext.QuoteFunction(3436)].Value = OutlineLoader.QuoteFunction(6530);
-            ej.Rows[PaneContext.QuoteFunction(3440)].Cells[PaneContext.QuoteFunction(3444)].Value = OutlineLoader.QuoteFunction(6410);
-            ej.Rows[PaneContext.QuoteFunction(3448)].Cells[PaneContext.QuoteFunction(3452)].Value = OutlineLoader.QuoteFunction(6425);
-            ej.Rows[PaneContext.QuoteFunction(3456)].Cells[PaneContext.QuoteFunction(3460)].Value = OutlineLoader.QuoteFunction(1136);
-            ej.Rows[PaneContext.QuoteFunction(3464)].Cells[PaneContext.QuoteFunction(3468)].Value = OutlineLoader.QuoteFunction(6215);
-            ej.Rows[PaneContext.QuoteFunction(3472)].Cells[PaneContext.QuoteFunction(3476)].Value = OutlineLoader.QuoteFunction(6470);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3232)].Cells[PaneContext.QuoteFunction(3236)].Value = OutlineLoader.QuoteFunction(8676);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3240)].Cells[PaneContext.QuoteFunction(3244)].Value = OutlineLoader.QuoteFunction(8691);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3248)].Cells[PaneContext.QuoteFunction(3252)].Value = OutlineLoader.QuoteFunction(8706);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3256)].Cells[PaneContext.QuoteFunction(3260)].Value = OutlineLoader.QuoteFunction(6350);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3264)].Cells[PaneContext.QuoteFunction(3268)].Value = OutlineLoader.QuoteFunction(6380);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3272)].Cells[PaneContext.QuoteFunction(3276)].Value = OutlineLoader.QuoteFunction(6365);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3280)].Cells[PaneContext.QuoteFunction(3284)].Value = OutlineLoader.QuoteFunction(6395);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3288)].Cells[PaneContext.QuoteFunction(3292)].Value = OutlineLoader.QuoteFunction(6170);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3296)].Cells[PaneContext.QuoteFunction(3300)].Value = OutlineLoader.QuoteFunction(8721);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3304)].Cells[PaneContext.QuoteFunction(3308)].Value = OutlineLoader.QuoteFunction(6200);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3312)].Cells[PaneContext.QuoteFunction(3316)].Value = OutlineLoader.QuoteFunction(6185);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3320)].Cells[PaneContext.QuoteFunction(3324)].Value = OutlineLoader.QuoteFunction(6230);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3328)].Cells[PaneContext.QuoteFunction(3332)].Value = OutlineLoader.QuoteFunction(6290);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3336)].Cells[PaneContext.QuoteFunction(3340)].Value = OutlineLoader.QuoteFunction(6275);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3344)].Cells[PaneContext.QuoteFunction(3348)].Value = OutlineLoader.QuoteFunction(6260);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3352)].Cells[PaneContext.QuoteFunction(3356)].Value = OutlineLoader.QuoteFunction(6305);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3360)].Cells[PaneContext.QuoteFunction(3364)].Value = OutlineLoader.QuoteFunction(6335);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3368)].Cells[PaneContext.QuoteFunction(3372)].Value = OutlineLoader.QuoteFunction(6320);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3376)].Cells[PaneContext.QuoteFunction(3380)].Value = OutlineLoader.QuoteFunction(8736);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3384)].Cells[PaneContext.QuoteFunction(3388)].Value = OutlineLoader.QuoteFunction(8751);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3392)].Cells[PaneContext.QuoteFunction(3396)].Value = OutlineLoader.QuoteFunction(6455);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3400)].Cells[PaneContext.QuoteFunction(3404)].Value = OutlineLoader.QuoteFunction(6440);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3408)].Cells[PaneContext.QuoteFunction(3412)].Value = OutlineLoader.QuoteFunction(6485);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3416)].Cells[PaneContext.QuoteFunction(3420)].Value = OutlineLoader.QuoteFunction(6515);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3424)].Cells[PaneContext.QuoteFunction(3428)].Value = OutlineLoader.QuoteFunction(6500);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3432)].Cells[PaneContext.QuoteFunction(3436)].Value = OutlineLoader.QuoteFunction(6530);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3440)].Cells[PaneContext.QuoteFunction(3444)].Value = OutlineLoader.QuoteFunction(6410);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3448)].Cells[PaneContext.QuoteFunction(3452)].Value = OutlineLoader.QuoteFunction(6425);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3456)].Cells[PaneContext.QuoteFunction(3460)].Value = OutlineLoader.QuoteFunction(1136);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3464)].Cells[PaneContext.QuoteFunction(3468)].Value = OutlineLoader.QuoteFunction(6215);
+            pairsGrid.Rows[PaneContext.QuoteFunction(3472)].Cells[PaneContext.QuoteFunction(3476)].Value = OutlineLoader.QuoteFunction(6470);
 
             try
             {
                 // This reads r, set at the top, and u, set by the precision block, so it has to
                 // stay after both. If the call for bn throws, bo is never set, and the exception
                 // is dropped.
-                ControlCalls.SetText(bn, File.ReadAllText(String.Concat(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1867))));
-                ControlCalls.SetText(bo, File.ReadAllText(String.Concat(r, OutlineLoader.QuoteFunction(811), u, OutlineLoader.QuoteFunction(1892))));
+                ControlCalls.SetText(textBox3, File.ReadAllText(String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1867))));
+                ControlCalls.SetText(textBox4, File.ReadAllText(String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1892))));
             } catch
             {} 
             

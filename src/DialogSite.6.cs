@@ -16,44 +16,44 @@ namespace simple_wex_bot
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing) {
-				if (x != null)
-					x.Dispose();
+				if (components != null)
+					components.Dispose();
 			}
 			base.Dispose(disposing);
 		}
 
-		private void SortDomain(object sender, System.EventArgs e)
+		private void forgetKeysButton_Click(object sender, System.EventArgs e)
 		{
-			if (g == "")
+			if (apiKey == "")
 				return;
-			DialogResult answer = MessageBox.Show("Вы действительно хотите удалить " + g + "?", Text, MessageBoxButtons.YesNo);
+			DialogResult answer = MessageBox.Show("Вы действительно хотите удалить " + apiKey + "?", Text, MessageBoxButtons.YesNo);
 			if (answer != DialogResult.Yes)
 				return;
-			string sql = r + " SET " + u + " = 'ud' WHERE id = @id";
-			string id = g;
+			string sql = dataFolder + " SET " + accountName + " = 'ud' WHERE id = @id";
+			string id = apiKey;
 			try {
 				// These are cleared before the update, so they stay empty even if it throws, and a
 				// repeat call returns at the check above.
-				g = "";
-				h = "";
+				apiKey = "";
+				apiSecret = "";
 				track_esqlce.DB.sql_update(sql, "@id", id);
 				DialogResult info = MessageBox.Show("Информация в БД обновлена");
 			} catch (Exception error) {
 				MessageBox.Show(error.Message);
 			}
-            Clean();
+            ClearKeys();
 		}
 
-		private void CleanMethod(object sender, System.EventArgs e)
+		private void tradeTimer_Tick(object sender, System.EventArgs e)
 		{
 			System.Action action = null;
 			// Stopped so no tick arrives while this one dispatches.
-			el.Stop();
+			tradeTimer.Stop();
 			try {
 				try {
-					System.Windows.Forms.DataGridView grid = ej;
+					System.Windows.Forms.DataGridView grid = pairsGrid;
 					if (action == null) {
-						action = HideStream;
+						action = RefreshOrders;
 					}
 					System.IAsyncResult asyncResult = grid.BeginInvoke(action);
 				} catch {
@@ -61,14 +61,14 @@ namespace simple_wex_bot
 			} finally {
 				// The interval is forced back to 60000 ms, and the finally block restarts the
 				// timer even when dispatching fails.
-				if (el.Interval != 60000)
-					el.Interval = 60000;
-				el.Start();
+				if (tradeTimer.Interval != 60000)
+					tradeTimer.Interval = 60000;
+				tradeTimer.Start();
 			}
 		}
 
 		// возвращает ответ веб-сервера на POST-запрос по адресу url
-		private string EditClient(string url)
+		private string Post(string url)
 		{
 			// Any failure returns an empty string, the same as an empty response body.
 			string result = "";
@@ -88,25 +88,25 @@ namespace simple_wex_bot
 			return result;
 		}
 
-		private void CloneIcon(object sender, System.EventArgs e)
+		private void button19_Click(object sender, System.EventArgs e)
 		{
 		}
 
-		private void InsertAddin(object sender, System.EventArgs e)
+		private void pairWindowButton_Click(object sender, System.EventArgs e)
 		{
-			if (eo.Text == "")
+			if (comboBox3.Text == "")
 				return;
 			int found = 0;
 			foreach (Form form in System.Windows.Forms.Application.OpenForms) {
                 // An exact title match means this pair's interface is already open.
-                if (form.Text == ("Интерфейс торговой платформы - " + eo.Text))
+                if (form.Text == ("Интерфейс торговой платформы - " + comboBox3.Text))
 					found = 1;
 			}
 			if (found == 1)
 				return;
-			if (ep == null)
-				ep = CopyFunction;
-			System.IAsyncResult asyncResult = BeginInvoke(ep);
+			if (pairWindowOpener == null)
+				pairWindowOpener = OpenPairWindow;
+			System.IAsyncResult asyncResult = BeginInvoke(pairWindowOpener);
 		}
 
 	}

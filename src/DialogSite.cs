@@ -26,16 +26,16 @@ namespace simple_wex_bot
 
         #region Constructor
 
-        private double markList = 0;
-        private double segmentMap = 0;
-        private double stepList = 0;
+        private double highRate = 0;
+        private double lowRate = 0;
+        private double lastRate = 0;
         private double userDataMap;
         private double messageSet;
         private double nextCancel;
         private double nextNode;
         private double nextValues;
         private double rootNode;
-        private double querySet;
+        private double basePrice;
         private double queryMap;
         private double captionDisposed;
         private double containerInstance;
@@ -55,114 +55,114 @@ namespace simple_wex_bot
         private double sessionSet;
         private double currentVersion;
         private int indexOne;
-        private int indexTwo;
-        private int indexThree;
-        private int intervalLimit;
-        private int indexFour;
-        private double firstPropStore;
-        private double wrapperMap;
-        private double nextColor;
+        private int buyOrderCount;
+        private int recentSellOrderCount;
+        private int sellOrderCount;
+        private int lastPassBuyOrderCount;
+        private double percentChange;
+        private double historyVolume;
+        private double historyTotal;
         private double messageDisposed;
         /// <summary>
         /// One-shot rate override, consumed and reset by SplitClient.
         /// </summary>
-        private double parentUrl;
+        private double proposedRate;
 
         private IContainer components;
-        private System.Windows.Forms.Timer timer1;
-        private DataGridView dataGridView1;
+        private System.Windows.Forms.Timer refreshTimer;
+        private DataGridView tickerGrid;
         private Label label1;
-        private DataGridView dataGridView2;
-        private DataGridView dataGridView3;
-        private Button button1;
-        private System.Windows.Forms.Timer timer2;
-        private DataGridView dataGridView4;
-        private DataGridView dataGridView5;
-        private DataGridView dataGridView6;
-        private Button button2;
-        private Button button3;
-        private System.Windows.Forms.Timer timer3;
-        private Button button4;
-        private Button button5;
+        private DataGridView historyGrid;
+        private DataGridView levelsGrid;
+        private Button loginButton;
+        private System.Windows.Forms.Timer accountTimer;
+        private DataGridView balanceGrid;
+        private DataGridView totalsGrid;
+        private DataGridView sellOrdersGrid;
+        private Button cancelBuyOrdersButton;
+        private Button cancelSellOrdersButton;
+        private System.Windows.Forms.Timer ordersTimer;
+        private Button startButton;
+        private Button stopButton;
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel statusLabel1;
         private ToolStripStatusLabel statusLabel2;
-        private DataGridViewTextBoxColumn column1;
-        private DataGridViewTextBoxColumn column2;
-        private DataGridViewTextBoxColumn column3;
-        private DataGridViewTextBoxColumn column4;
-        private DataGridViewTextBoxColumn column5;
-        private DataGridViewTextBoxColumn column6;
-        private DataGridViewTextBoxColumn column7;
-        private DataGridViewTextBoxColumn column8;
-        private DataGridViewTextBoxColumn column9;
-        private DataGridViewTextBoxColumn column10;
-        private DataGridViewTextBoxColumn column11;
-        private DataGridViewTextBoxColumn column12;
-        private DataGridViewTextBoxColumn column13;
-        private DataGridViewTextBoxColumn column14;
-        private System.Windows.Forms.Timer timer4;
-        public ComboBox comboBox1;
+        private DataGridViewTextBoxColumn tickerGridColumn1;
+        private DataGridViewTextBoxColumn tickerGridColumn2;
+        private DataGridViewTextBoxColumn levelsGridColumn1;
+        private DataGridViewTextBoxColumn levelsGridColumn2;
+        private DataGridViewTextBoxColumn levelsGridColumn3;
+        private DataGridViewTextBoxColumn levelsGridColumn4;
+        private DataGridViewTextBoxColumn levelsGridColumn5;
+        private DataGridViewTextBoxColumn levelsGridColumn6;
+        private DataGridViewTextBoxColumn levelsGridColumn7;
+        private DataGridViewTextBoxColumn levelsGridColumn8;
+        private DataGridViewTextBoxColumn levelsGridColumn9;
+        private DataGridViewTextBoxColumn levelsGridColumn10;
+        private DataGridViewTextBoxColumn levelsGridColumn11;
+        private DataGridViewTextBoxColumn levelsGridColumn12;
+        private System.Windows.Forms.Timer autoBuyTimer;
+        public ComboBox pairComboBox;
         private Label label2;
         private Label label3;
         private Label label4;
-        private TextBox textBox1;
-        private TextBox textBox2;
+        private TextBox keyTextBox;
+        private TextBox secretTextBox;
         private Button button6;
         private Label label5;
         private Button button7;
         private Button button8;
         private Label label6;
         private Label label7;
-        private DataGridViewTextBoxColumn column15;
-        private DataGridViewTextBoxColumn column16;
-        private DataGridViewTextBoxColumn column17;
-        private DataGridViewTextBoxColumn column18;
-        private DataGridViewTextBoxColumn column19;
-        private DataGridViewTextBoxColumn column20;
-        private DataGridViewTextBoxColumn column21;
-        private DataGridViewTextBoxColumn column22;
-        private DataGridViewTextBoxColumn column23;
-        private DataGridViewTextBoxColumn column24;
+        private DataGridViewTextBoxColumn sellOrdersGridColumn1;
+        private DataGridViewTextBoxColumn sellOrdersGridColumn2;
+        private DataGridViewTextBoxColumn sellOrdersGridColumn3;
+        private DataGridViewTextBoxColumn sellOrdersGridColumn4;
+        private DataGridViewTextBoxColumn sellOrdersGridColumn5;
+        private DataGridViewTextBoxColumn buyOrdersGridColumn1;
+        private DataGridViewTextBoxColumn buyOrdersGridColumn2;
+        private DataGridViewTextBoxColumn buyOrdersGridColumn3;
+        private DataGridViewTextBoxColumn buyOrdersGridColumn4;
+        private DataGridViewTextBoxColumn buyOrdersGridColumn5;
         private Button button9;
         private Button button10;
         private Button button11;
-        private Button button12;
+        private Button autoBuyOnButton;
         private ToolTip toolTip1;
-        private Button button13;
+        private Button autoBuyOffButton;
         private TextBox textBox3;
-        private Button button14;
-        private DataGridView dataGridView7;
-        private DataGridViewTextBoxColumn column25;
-        private DataGridViewTextBoxColumn column26;
-        private DataGridViewTextBoxColumn column27;
-        private DataGridViewTextBoxColumn column28;
-        private DataGridViewTextBoxColumn column29;
-        private DataGridViewTextBoxColumn column30;
-        private DataGridViewTextBoxColumn column31;
-        private DataGridViewTextBoxColumn column32;
-        private DataGridViewTextBoxColumn column33;
-        private DataGridViewTextBoxColumn rootData;
+        private Button openFolderButton;
+        private DataGridView buyOrdersGrid;
+        private DataGridViewTextBoxColumn totalsGridColumn1;
+        private DataGridViewTextBoxColumn totalsGridColumn2;
+        private DataGridViewTextBoxColumn totalsGridColumn3;
+        private DataGridViewTextBoxColumn totalsGridColumn4;
+        private DataGridViewTextBoxColumn totalsGridColumn5;
+        private DataGridViewTextBoxColumn totalsGridColumn6;
+        private DataGridViewTextBoxColumn totalsGridColumn7;
+        private DataGridViewTextBoxColumn totalsGridColumn8;
+        private DataGridViewTextBoxColumn totalsGridColumn9;
+        private DataGridViewTextBoxColumn totalsGridColumn10;
         private TextBox textBox4;
-        private Button button15;
-        private TextBox textBox5;
-        private TrackBar trackBar1;
+        private Button averageButton;
+        private TextBox infoTextBox;
+        private TrackBar valuePicker1;
         private Label label8;
-        private System.Windows.Forms.Timer timer5;
+        private System.Windows.Forms.Timer cancelTimer;
         private Label label9;
-        private TrackBar trackBar2;
-        private DataGridViewTextBoxColumn containerCollection;
-        private DataGridViewTextBoxColumn outputEnabled;
-        private DataGridViewTextBoxColumn lockCount;
-        private DataGridViewTextBoxColumn addressSet;
-        private Button button16;
-        private Button button17;
+        private TrackBar valuePicker2;
+        private DataGridViewTextBoxColumn summaryGridColumn1;
+        private DataGridViewTextBoxColumn summaryGridColumn2;
+        private DataGridViewTextBoxColumn summaryGridColumn3;
+        private DataGridViewTextBoxColumn summaryGridColumn4;
+        private Button sellButton;
+        private Button resetButton;
         private ComboBox comboBox2;
         private Label label10;
         private Label label11;
-        private TextBox textBox6;
+        private TextBox sellRateTextBox;
         private Label label12;
-        private TextBox textBox7;
+        private TextBox amountBox;
         private Label label13;
         private Label label14;
         private Label label15;
@@ -170,8 +170,8 @@ namespace simple_wex_bot
         private Label label16;
         private TextBox textBox9;
         private TextBox textBox10;
-        private System.Windows.Forms.Timer timer6;
-        private Label label17;
+        private System.Windows.Forms.Timer changeLogTimer;
+        private Label profitLabel;
         private TextBox textBox11;
         private Panel panel1;
         private Label label18;
@@ -179,40 +179,40 @@ namespace simple_wex_bot
         private Label label19;
         private Panel panel3;
         private Label label20;
-        private DataGridViewTextBoxColumn lockHandle;
-        private DataGridViewTextBoxColumn previousNode;
-        private DataGridViewTextBoxColumn idDisposed;
-        private DataGridViewTextBoxColumn wrapperID;
-        private DataGridViewTextBoxColumn firstCategory;
-        private DataGridViewTextBoxColumn nextQuery;
-        private DataGridViewTextBoxColumn propStoreInitialized;
-        private DataGridViewTextBoxColumn nameList;
-        private DataGridViewTextBoxColumn valuesID;
-        private DataGridViewTextBoxColumn activeNode;
-        private DataGridViewTextBoxColumn cancelInstance;
-        private DataGridViewTextBoxColumn namesCount;
-        private DataGridViewTextBoxColumn managerInstance;
-        private DataGridViewTextBoxColumn lastCategory;
-        private DataGridViewTextBoxColumn childNames;
-        private DataGridViewTextBoxColumn lockMap;
-        private DataGridViewTextBoxColumn uri;
-        private Button button18;
+        private DataGridViewTextBoxColumn balanceGridColumn1;
+        private DataGridViewTextBoxColumn balanceGridColumn2;
+        private DataGridViewTextBoxColumn balanceGridColumn3;
+        private DataGridViewTextBoxColumn balanceGridColumn4;
+        private DataGridViewTextBoxColumn balanceGridColumn5;
+        private DataGridViewTextBoxColumn balanceGridColumn6;
+        private DataGridViewTextBoxColumn balanceGridColumn7;
+        private DataGridViewTextBoxColumn historyGridColumn1;
+        private DataGridViewTextBoxColumn historyGridColumn2;
+        private DataGridViewTextBoxColumn historyGridColumn3;
+        private DataGridViewTextBoxColumn historyGridColumn4;
+        private DataGridViewTextBoxColumn historyGridColumn5;
+        private DataGridViewTextBoxColumn historyGridColumn6;
+        private DataGridViewTextBoxColumn historyGridColumn7;
+        private DataGridViewTextBoxColumn historyGridColumn8;
+        private DataGridViewTextBoxColumn historyGridColumn9;
+        private DataGridViewTextBoxColumn historyGridColumn10;
+        private Button forgetKeysButton;
         private Label label21;
         private Panel panel4;
-        private DataGridView dataGridView8;
-        private Label label22;
-        private System.Windows.Forms.Timer timer7;
+        private DataGridView summaryGrid;
+        private Label counterLabel;
+        private System.Windows.Forms.Timer tradeTimer;
         private Button button19;
-        private DataGridViewTextBoxColumn valuesToken;
-        private DataGridViewTextBoxColumn addressMap;
-        private DataGridViewTextBoxColumn activeNames;
-        private DataGridViewTextBoxColumn cancelDisposed;
-        private Button button20;
+        private DataGridViewTextBoxColumn pairsGridColumn1;
+        private DataGridViewTextBoxColumn pairsGridColumn2;
+        private DataGridViewTextBoxColumn pairsGridColumn3;
+        private DataGridViewTextBoxColumn pairsGridColumn4;
+        private Button pairWindowButton;
         public ComboBox comboBox3;
 
-        private string firstTimer = OutlineLoader.QuoteFunction(20280);
-        private string nextAddress = "";
-        private string sessionCount = "";
+        private string connectionString = OutlineLoader.QuoteFunction(20280);
+        private string tickerJson = "";
+        private string sqlText = "";
         private string apiKey = "";
         private string apiSecret = "";
         private string pair = OutlineLoader.QuoteFunction(6275);
@@ -221,14 +221,14 @@ namespace simple_wex_bot
         private string appDataPath = Environment.GetFolderPath((Environment.SpecialFolder)PaneContext.QuoteFunction(7864));
         private string dataFolder = "";
         private string applicationPath = Application.ExecutablePath;
-        private string statusText = "";
+        private string loggedSummary = "";
         private string accountName = OutlineLoader.QuoteFunction(20436);
-        string[] pageDictionary = Environment.GetCommandLineArgs();
+        string[] commandLineArgs = Environment.GetCommandLineArgs();
         Random instanceMap = new Random();
 
         public DialogSite()
         {
-            HideDatabase();
+            InitializeComponent();
             Trace.Listeners.Add(new TextWriterTraceListener(OutlineLoader.QuoteFunction(20449)));
         }
         #endregion
@@ -257,8 +257,8 @@ namespace simple_wex_bot
 
             try
             {
-                string folderPath = String.Concat(System.IO.Path.GetDirectoryName(applicationPath), OutlineLoader.QuoteFunction(100));
-                File.Copy(folderPath, System.IO.Path.Combine(dataFolder, OutlineLoader.QuoteFunction(125)));
+                string folderPath = String.Concat(Path.GetDirectoryName(applicationPath), OutlineLoader.QuoteFunction(100));
+                File.Copy(folderPath, Path.Combine(dataFolder, OutlineLoader.QuoteFunction(125)));
             }
             catch
             {
@@ -271,19 +271,19 @@ namespace simple_wex_bot
         /// different connection format string, and its failure stops the timers and reports, with
         /// no third attempt.
         /// </summary>
-        private void SearchSolution()
+        private void OpenDatabase()
         {
             bool retry = false;
             try
             {
-                firstTimer = String.Format(OutlineLoader.QuoteFunction(140), String.Concat(dataFolder, OutlineLoader.QuoteFunction(282)));
-                dbConnection = DataCalls.NewSqlCeConnection(firstTimer);
+                connectionString = String.Format(OutlineLoader.QuoteFunction(140), String.Concat(dataFolder, OutlineLoader.QuoteFunction(282)));
+                dbConnection = DataCalls.NewSqlCeConnection(connectionString);
                 DataCalls.Open(dbConnection);
                 dbCommand = DataCalls.CreateCommand(dbConnection);
             }
             catch (Exception ex)
             {
-                string sourcePath = String.Concat(System.IO.Path.GetDirectoryName(applicationPath), OutlineLoader.QuoteFunction(100));
+                string sourcePath = String.Concat(Path.GetDirectoryName(applicationPath), OutlineLoader.QuoteFunction(100));
                 DialogResult iconKey = MessageBox.Show(Convert.ToString(ex));
 
                 // When the database file exists, the timers are stopped, the error is shown and
@@ -291,15 +291,15 @@ namespace simple_wex_bot
                 // before the retry.
                 if (File.Exists(String.Concat(dataFolder, OutlineLoader.QuoteFunction(282))))
                 {
-                    ControlCalls.SetEnabled(timer1, PaneContext.QuoteFunction(8) != 0);
-                    ControlCalls.SetEnabled(timer2, PaneContext.QuoteFunction(12) != 0);
-                    ControlCalls.SetEnabled(timer3, PaneContext.QuoteFunction(16) != 0);
+                    ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(8) != 0);
+                    ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(12) != 0);
+                    ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(16) != 0);
                     DialogResult errorResult = MessageBox.Show(OutlineLoader.QuoteFunction(299), Convert.ToString(ex));
                     ControlCalls.Close(this);
                 }
                 else
                 {
-                    File.Copy(sourcePath, System.IO.Path.Combine(dataFolder, OutlineLoader.QuoteFunction(125)));
+                    File.Copy(sourcePath, Path.Combine(dataFolder, OutlineLoader.QuoteFunction(125)));
                 }
                 retry = true;
             }
@@ -308,16 +308,16 @@ namespace simple_wex_bot
             {
                 try
                 {
-                    firstTimer = String.Format(OutlineLoader.QuoteFunction(483), String.Concat(dataFolder, OutlineLoader.QuoteFunction(282)));
-                    dbConnection = DataCalls.NewSqlCeConnection(firstTimer);
+                    connectionString = String.Format(OutlineLoader.QuoteFunction(483), String.Concat(dataFolder, OutlineLoader.QuoteFunction(282)));
+                    dbConnection = DataCalls.NewSqlCeConnection(connectionString);
                     DataCalls.Open(dbConnection);
                     dbCommand = DataCalls.CreateCommand(dbConnection);
                 }
                 catch (Exception ex)
                 {
-                    ControlCalls.SetEnabled(timer1, PaneContext.QuoteFunction(20) != 0);
-                    ControlCalls.SetEnabled(timer2, PaneContext.QuoteFunction(24) != 0);
-                    ControlCalls.SetEnabled(timer3, PaneContext.QuoteFunction(28) != 0);
+                    ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(20) != 0);
+                    ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(24) != 0);
+                    ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(28) != 0);
                     DialogResult errorResult = MessageBox.Show(OutlineLoader.QuoteFunction(627), Convert.ToString(ex));
                     ControlCalls.Close(this);
                 }
@@ -359,7 +359,7 @@ namespace simple_wex_bot
                     density = minimum;
                 }
 
-                ControlCalls.SetText(counterLabel, density.ToString());
+                ControlCalls.SetText(counterLabel, ValueCalls.Format(ref density));
             }
             catch
             {
@@ -370,43 +370,43 @@ namespace simple_wex_bot
 
             try
             {            
-                ControlCalls.SetText(counterLabel, density.ToString());
-                File.WriteAllText(counterFile, density.ToString());
+                ControlCalls.SetText(counterLabel, ValueCalls.Format(ref density));
+                File.WriteAllText(counterFile, ValueCalls.Format(ref density));
             }
             catch
             {
                 ControlCalls.Close(this);
             }
 
-            return density.ToString();
+            return ValueCalls.Format(ref density);
         }
 
-        private void SplitClient()
+        private void Buy()
         {
-            // Below intervalLimit only the form text is set, and none of the order logic runs.
-            if (Convert.ToInt32(ControlCalls.GetValue(trackBar2)) < intervalLimit)
+            // Below sellOrderCount only the form text is set, and none of the order logic runs.
+            if (Convert.ToInt32(ControlCalls.GetValue(valuePicker2)) < sellOrderCount)
             {
-                ControlCalls.SetText(this, String.Format(OutlineLoader.QuoteFunction(836), ControlCalls.GetValue(trackBar2)));
+                ControlCalls.SetText(this, String.Format(OutlineLoader.QuoteFunction(836), ControlCalls.GetValue(valuePicker2)));
             }
             else
             {
                 ControlCalls.SetText(this, "");
 
-                double lastPrice = Convert.ToDouble(dataGridView8.Rows[PaneContext.QuoteFunction(76)].Cells[PaneContext.QuoteFunction(80)].Value);
+                double lastPrice = Convert.ToDouble(summaryGrid.Rows[PaneContext.QuoteFunction(76)].Cells[PaneContext.QuoteFunction(80)].Value);
 
                 double funds = PaneContext.ReadDouble(84);
                 double rate = PaneContext.ReadDouble(92);
-                int rowCount = GridCalls.GetColumnCount(dataGridView5);
+                int rowCount = GridCalls.GetColumnCount(totalsGrid);
 
                 // The scan stops at the first row whose cell matches, and funds come from that
                 // row. If no row matches, funds keep their initial value.
                 for (int row = PaneContext.QuoteFunction(100); row < rowCount; row += PaneContext.QuoteFunction(120))
                 {
-                    if (dataGridView5.Rows[PaneContext.QuoteFunction(104)].Cells[row].Style.BackColor== Color.LightSkyBlue)
+                    if (totalsGrid.Rows[PaneContext.QuoteFunction(104)].Cells[row].Style.BackColor== Color.LightSkyBlue)
                     {
-                        funds = Convert.ToDouble(dataGridView5.Rows[PaneContext.QuoteFunction(108)].Cells[row].Value);
+                        funds = Convert.ToDouble(totalsGrid.Rows[PaneContext.QuoteFunction(108)].Cells[row].Value);
 
-                        double parentInstance = Convert.ToDouble(dataGridView5.Rows[PaneContext.QuoteFunction(112)].Cells[PaneContext.QuoteFunction(116)].Value);
+                        double parentInstance = Convert.ToDouble(totalsGrid.Rows[PaneContext.QuoteFunction(112)].Cells[PaneContext.QuoteFunction(116)].Value);
                         // This value is read from a fixed row, not from the matching row. When it
                         // exceeds funds only the form text changes, and the method goes on.
                         if (parentInstance > funds)
@@ -417,20 +417,20 @@ namespace simple_wex_bot
                     }
                 }
 
-                rowCount = GridCalls.GetColumnCount(dataGridView3);
+                rowCount = GridCalls.GetColumnCount(levelsGrid);
                 for (int row = PaneContext.QuoteFunction(124); row < rowCount; row += PaneContext.QuoteFunction(152))
                 {
-                    if (dataGridView3.Rows[PaneContext.QuoteFunction(128)].Cells[row].Style.BackColor== Color.LightSalmon)
+                    if (levelsGrid.Rows[PaneContext.QuoteFunction(128)].Cells[row].Style.BackColor== Color.LightSalmon)
                     {
-                        rate = Convert.ToDouble(dataGridView3.Rows[PaneContext.QuoteFunction(132)].Cells[row].Value);
+                        rate = Convert.ToDouble(levelsGrid.Rows[PaneContext.QuoteFunction(132)].Cells[row].Value);
 
-                        // parentUrl is a one-shot override. When it exceeds the threshold it
+                        // proposedRate is a one-shot override. When it exceeds the threshold it
                         // replaces the rate read from the grid for this pass and is reset at once,
                         // so later passes go back to the grid value.
-                        if (parentUrl > PaneContext.ReadDouble(136))
+                        if (proposedRate > PaneContext.ReadDouble(136))
                         {
-                            rate = parentUrl;
-                            parentUrl = PaneContext.ReadDouble(144);
+                            rate = proposedRate;
+                            proposedRate = PaneContext.ReadDouble(144);
                         }
                         break;
                     }
@@ -488,9 +488,9 @@ namespace simple_wex_bot
                     request = ValueCalls.Replace(request, OutlineLoader.QuoteFunction(1222), OutlineLoader.QuoteFunction(1225));
                     // The request text is shown in statusLabel1 before it is sent, so the label
                     // reflects the attempt even when the response is dropped below.
-                    statusLabel1.Text = request;
+                    ControlCalls.SetText(statusLabel1, request);
 
-                    string response = OpenTextFile(request);
+                    string response = SendSignedRequest(request);
                     // A response that fails this check is dropped without parsing, and nothing is
                     // reported.
                     if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(228))
@@ -499,7 +499,7 @@ namespace simple_wex_bot
                     }
 
                     JObject result = JObject.Parse(response);
-                    QuoteFunction(result);
+                    ShowFunds(result);
                 }
             }
         }
@@ -509,7 +509,7 @@ namespace simple_wex_bot
         /// the last one wins. When none holds, the initial value is returned unchanged. Each
         /// currency reads its own cell of balanceGrid.
         /// </summary>
-        private double GetContabilita()
+        private double GetBaseBalance()
         {
             double balance = PaneContext.ReadDouble(232);
             if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1129)))
@@ -548,11 +548,11 @@ namespace simple_wex_bot
         /// The per-currency minimum checks run in the same order as the branches of GetContabilita.
         /// Any minimum not met ends the method with no request.
         /// </summary>
-        private void DisableDrive()
+        private void Sell()
         {
-            double amount = GetContabilita();
+            double amount = GetBaseBalance();
             // A true result here stops the method before any check or request.
-            if (ControlCalls.GetEnabled(button4))
+            if (ControlCalls.GetEnabled(startButton))
             {
                 return;
             }
@@ -606,26 +606,26 @@ namespace simple_wex_bot
                 }
             }
 
-            int rowCount = GridCalls.GetColumnCount(dataGridView3);
+            int rowCount = GridCalls.GetColumnCount(levelsGrid);
             double rate = PaneContext.ReadDouble(352);
             for (int row = PaneContext.QuoteFunction(360); row < rowCount; row += PaneContext.QuoteFunction(372))
             {
-                if (dataGridView3.Rows[PaneContext.QuoteFunction(364)].Cells[row].Style.BackColor== Color.LightGreen)
+                if (levelsGrid.Rows[PaneContext.QuoteFunction(364)].Cells[row].Style.BackColor== Color.LightGreen)
                 {
-                    rate = Convert.ToDouble(dataGridView3.Rows[PaneContext.QuoteFunction(368)].Cells[row].Value);
+                    rate = Convert.ToDouble(levelsGrid.Rows[PaneContext.QuoteFunction(368)].Cells[row].Value);
                     break;
                 }
             }
 
             // A rate equal to this value, whether left from the initialisation or read from the
-            // grid, falls back to the manual rate in textBox6. An unparsable entry, or one not
+            // grid, falls back to the manual rate in sellRateTextBox. An unparsable entry, or one not
             // above the threshold, ends the method.
             if (rate == PaneContext.ReadDouble(376))
             {
                 double manualRate;
                 try
                 {
-                    manualRate = Double.Parse(ControlCalls.GetText(textBox6));
+                    manualRate = Double.Parse(ControlCalls.GetText(sellRateTextBox));
                     rate = manualRate;
                 }
                 catch
@@ -662,7 +662,7 @@ namespace simple_wex_bot
             requestParts[PaneContext.QuoteFunction(448)] = amount;
 
             string request = String.Concat(requestParts);
-            string response = OpenTextFile(request);
+            string response = SendSignedRequest(request);
             if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(452))
             {
                 return;
@@ -671,8 +671,8 @@ namespace simple_wex_bot
             JObject result = JObject.Parse(response);
             // statusLabel2 is updated only after a response passes the check, so a dropped
             // response leaves the previous request showing.
-            statusLabel2.Text = request;
-            QuoteFunction(result);
+            ControlCalls.SetText(statusLabel2, request);
+            ShowFunds(result);
         }
 
         /// <summary>
@@ -681,7 +681,7 @@ namespace simple_wex_bot
         /// extra factor applied when compareValue is larger. Equal values fall through both
         /// branches and return var55's initial value.
         /// </summary>
-        private double SearchSolution(double baseValue, double compareValue)
+        private double PercentChange(double baseValue, double compareValue)
         {
             // A value equal to this constant never reaches either division below.
             if (baseValue == PaneContext.ReadDouble(456) || compareValue == PaneContext.ReadDouble(464))
@@ -714,7 +714,7 @@ namespace simple_wex_bot
         /// match those SaveKeys writes. Any exception is swallowed, so a missing or short file
         /// leaves the text boxes unchanged.
         /// </summary>
-        private void OpenTextFile()
+        private void LoadKeys()
         {
             string keyFile = String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
             try
@@ -722,13 +722,13 @@ namespace simple_wex_bot
                 string[] lines = File.ReadAllLines(keyFile);
                 string checksum = lines[PaneContext.QuoteFunction(560)];
 
-                apiKey = SearchSolution(lines[PaneContext.QuoteFunction(564)]);
-                apiSecret = SearchSolution(lines[PaneContext.QuoteFunction(568)]);
+                apiKey = DecodeKey(lines[PaneContext.QuoteFunction(564)]);
+                apiSecret = DecodeKey(lines[PaneContext.QuoteFunction(568)]);
 
                 // When the comparison between the stored checksum and the one recomputed from the
                 // decoded key and secret holds, both credentials are cleared and the method
                 // returns before the text boxes are touched.
-                if (ValueCalls.NotEqual(checksum, SplitClient(String.Concat(apiKey, apiSecret))))
+                if (ValueCalls.NotEqual(checksum, Checksum(String.Concat(apiKey, apiSecret))))
                 {
                     apiKey = "";
                     apiSecret = "";
@@ -760,13 +760,13 @@ namespace simple_wex_bot
                 // OpenTextFile passes them through SearchSolution(string) on load. The two must
                 // stay each other's inverse so the checksum check on load sees the same plain
                 // values used here.
-                lines[PaneContext.QuoteFunction(592)] = QuoteFunction(apiKey);
-                lines[PaneContext.QuoteFunction(596)] = QuoteFunction(apiSecret);
+                lines[PaneContext.QuoteFunction(592)] = EncodeKey(apiKey);
+                lines[PaneContext.QuoteFunction(596)] = EncodeKey(apiSecret);
                 // The checksum is taken over the plain key followed by the plain secret, in that
                 // order. OpenTextFile recomputes it the same way, so a change to the concatenation
                 // or its order here must be made there too, or every saved file clears the
                 // credentials on load.
-                lines[PaneContext.QuoteFunction(600)] = SplitClient(String.Concat(apiKey, apiSecret));
+                lines[PaneContext.QuoteFunction(600)] = Checksum(String.Concat(apiKey, apiSecret));
                 File.WriteAllLines(keyFile, lines);
             }
             catch

@@ -12,13 +12,13 @@ namespace simple_wex_bot
 {
     public sealed partial class DialogSite : Form
     {
-        private void SplitClient(object firstTimer, EventArgs nextAddress)
+        private void refreshTimer_Tick(object sender, EventArgs e)
         {
             ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(660) != 0);
             ControlCalls.SetInterval(refreshTimer, PaneContext.QuoteFunction(664));
-            DataCalls.SetCommandText(command, String.Concat(OutlineLoader.QuoteFunction(1917), (object)currentVersion, OutlineLoader.QuoteFunction(2004)));
-            DataCalls.ExecuteNonQuery(command);
-            HttpWebRequest request = WebRequest.CreateHttp(new Uri(String.Concat(OutlineLoader.QuoteFunction(2027), pairName, OutlineLoader.QuoteFunction(2070))));
+            DataCalls.SetCommandText(dbCommand, String.Concat(OutlineLoader.QuoteFunction(1917), (object)currentVersion, OutlineLoader.QuoteFunction(2004)));
+            DataCalls.ExecuteNonQuery(dbCommand);
+            HttpWebRequest request = WebRequest.CreateHttp(new Uri(String.Concat(OutlineLoader.QuoteFunction(2027), pair, OutlineLoader.QuoteFunction(2070))));
             request.Timeout = PaneContext.QuoteFunction(668);
             request.ReadWriteTimeout = PaneContext.QuoteFunction(672);
             try
@@ -27,9 +27,9 @@ namespace simple_wex_bot
                 StreamReader stream = new StreamReader(web.GetResponseStream(), Encoding.UTF8, PaneContext.QuoteFunction(676) != 0);
                 try
                 {
-                    this.nextAddress = DataCalls.ReadToEnd(stream);
+                    this.tickerJson = DataCalls.ReadToEnd(stream);
                     DataCalls.Close(stream);
-                    JObject nextAttempt = JObject.Parse(this.nextAddress);
+                    JObject nextAttempt = JObject.Parse(this.tickerJson);
                     highRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2098)]);
                     lowRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2107)]);
                     lastRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2114)]);
@@ -37,20 +37,20 @@ namespace simple_wex_bot
                     messageSet = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2130)]);
                     nextCancel = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)]);
                     currentVersion = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)]);
-                    firstPropStore = SearchSolution(lastRate, lowRate);
-                    if (ValueCalls.Equal(ControlCalls.GetText(changeLabel), string.Empty))
+                    percentChange = PercentChange(lastRate, lowRate);
+                    if (ValueCalls.Equal(ControlCalls.GetText(changeLogTextBox), string.Empty))
                     {
                         string prefix = string.Empty;
-                        if (firstPropStore > PaneContext.fv(680))
+                        if (percentChange > PaneContext.fv(680))
                         {
-                            prefix = String.Concat(firstPropStore.ToString(OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
+                            prefix = String.Concat(ValueCalls.Format(ref percentChange, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
                         }
-                        if (firstPropStore < PaneContext.fv(688))
+                        if (percentChange < PaneContext.fv(688))
                         {
-                            prefix = String.Concat(firstPropStore.ToString(OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
+                            prefix = String.Concat(ValueCalls.Format(ref percentChange, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
                         }
 
-                        ControlCalls.SetText(changeLabel, prefix);
+                        ControlCalls.SetText(changeLogTextBox, prefix);
                     }
 
                     try
@@ -105,47 +105,47 @@ namespace simple_wex_bot
                     }
 
                     string prefix3 = string.Empty;
-                    if (firstPropStore < PaneContext.fv(792))
+                    if (percentChange < PaneContext.fv(792))
                     {
-                        if (firstPropStore > PaneContext.fv(800))
+                        if (percentChange > PaneContext.fv(800))
                         {
                             prefix3 = OutlineLoader.QuoteFunction(2230);
                         }
                     }
 
-                    if (firstPropStore < PaneContext.fv(808))
+                    if (percentChange < PaneContext.fv(808))
                     {
-                        if (firstPropStore > PaneContext.fv(816))
+                        if (percentChange > PaneContext.fv(816))
                         {
                             prefix3 = OutlineLoader.QuoteFunction(2289);
                         }
                     }
 
-                    if (firstPropStore >= PaneContext.fv(824))
+                    if (percentChange >= PaneContext.fv(824))
                     {
                         prefix3 = OutlineLoader.QuoteFunction(2356);
                     }
 
-                    if (firstPropStore >= PaneContext.fv(832))
+                    if (percentChange >= PaneContext.fv(832))
                     {
                         prefix3 = OutlineLoader.QuoteFunction(2455);
                     }
 
-                    if (firstPropStore < PaneContext.fv(840))
+                    if (percentChange < PaneContext.fv(840))
                     {
-                        if (firstPropStore > PaneContext.fv(848))
+                        if (percentChange > PaneContext.fv(848))
                         {
                             prefix3 = OutlineLoader.QuoteFunction(2580);
                         }
                     }
 
-                    if (firstPropStore <= PaneContext.fv(856))
+                    if (percentChange <= PaneContext.fv(856))
                     {
                         prefix3 = OutlineLoader.QuoteFunction(2647);
                     }
 
                     DateTime now = ValueCalls.Now();
-                    ControlCalls.SetText(infoTextBox, String.Format(OutlineLoader.QuoteFunction(2738), (object)firstPropStore, ValueCalls.Format(ref now, OutlineLoader.QuoteFunction(2811)), prefix3));
+                    ControlCalls.SetText(infoTextBox, String.Format(OutlineLoader.QuoteFunction(2738), (object)percentChange, ValueCalls.Format(ref now, OutlineLoader.QuoteFunction(2811)), prefix3));
                     tickerGrid.Rows[PaneContext.QuoteFunction(864)].Cells[PaneContext.QuoteFunction(868)].Value = (object)highRate;
                     tickerGrid.Rows[PaneContext.QuoteFunction(872)].Cells[PaneContext.QuoteFunction(876)].Value = (object)messageSet;
                     tickerGrid.Rows[PaneContext.QuoteFunction(880)].Cells[PaneContext.QuoteFunction(884)].Value = (object)lastRate;
@@ -164,36 +164,36 @@ namespace simple_wex_bot
                     values[PaneContext.QuoteFunction(940)] = (object)(int)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(3216)];
                     values[PaneContext.QuoteFunction(944)] = (object)(int)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(3231)];
                     values[PaneContext.QuoteFunction(948)] = nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)];
-                    values[PaneContext.QuoteFunction(952)] = pairName;
-                    sessionCount = String.Format(insertFormat, values);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    DataCalls.ExecuteNonQuery(command);
-                    sessionCount = OutlineLoader.QuoteFunction(3238);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    currentVersion = ValueCalls.ToDouble(DataCalls.ExecuteScalar(command));
+                    values[PaneContext.QuoteFunction(952)] = pair;
+                    sqlText = String.Format(insertFormat, values);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    DataCalls.ExecuteNonQuery(dbCommand);
+                    sqlText = OutlineLoader.QuoteFunction(3238);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    currentVersion = ValueCalls.ToDouble(DataCalls.ExecuteScalar(dbCommand));
 
                     double statValue;
 
                     object[] query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(956));
                     query[PaneContext.QuoteFunction(960)] = OutlineLoader.QuoteFunction(3378);
-                    query[PaneContext.QuoteFunction(964)] = pairName;
+                    query[PaneContext.QuoteFunction(964)] = pair;
                     query[PaneContext.QuoteFunction(968)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(972)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(976)] = OutlineLoader.QuoteFunction(3637);
-                    sessionCount = String.Concat(query);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    dataReader = DataCalls.ExecuteReader(command);
-                    IEnumerator enumProgress = DataCalls.GetEnumerator(dataReader);
+                    sqlText = String.Concat(query);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    dbReader = DataCalls.ExecuteReader(dbCommand);
+                    IEnumerator enumProgress = DataCalls.GetEnumerator(dbReader);
                     try
                     {
                         while (DataCalls.MoveNext(enumProgress))
                         {
                             DbDataRecord streamState = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumProgress));
                             DataGridViewCell firstCell = historyGrid.Rows[PaneContext.QuoteFunction(980)].Cells[PaneContext.QuoteFunction(984)];
-                            nextNode = statValue = Convert.ToDouble(streamState[OutlineLoader.QuoteFunction(3648)]);
+                            nextNode = statValue = Convert.ToDouble(DataCalls.GetValue(streamState, OutlineLoader.QuoteFunction(3648)));
                             firstCell.Value = (object)statValue;
-                            historyGrid.Rows[PaneContext.QuoteFunction(988)].Cells[PaneContext.QuoteFunction(992)].Value = (object)(nextValues = Convert.ToDouble(streamState[OutlineLoader.QuoteFunction(3651)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(996)].Cells[PaneContext.QuoteFunction(1000)].Value = (object)(rootNode = Convert.ToDouble(streamState[OutlineLoader.QuoteFunction(3654)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(988)].Cells[PaneContext.QuoteFunction(992)].Value = (object)(nextValues = Convert.ToDouble(DataCalls.GetValue(streamState, OutlineLoader.QuoteFunction(3651))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(996)].Cells[PaneContext.QuoteFunction(1000)].Value = (object)(rootNode = Convert.ToDouble(DataCalls.GetValue(streamState, OutlineLoader.QuoteFunction(3654))));
                         }
                     }
                     finally
@@ -205,26 +205,26 @@ namespace simple_wex_bot
                         }
                     }
 
-                    DataCalls.Close(dataReader);
+                    DataCalls.Close(dbReader);
 
                     query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1004));
                     query[PaneContext.QuoteFunction(1008)] = OutlineLoader.QuoteFunction(3378);
-                    query[PaneContext.QuoteFunction(1012)] = pairName;
+                    query[PaneContext.QuoteFunction(1012)] = pair;
                     query[PaneContext.QuoteFunction(1016)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1020)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1024)] = OutlineLoader.QuoteFunction(3657);
-                    sessionCount = String.Concat(query);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    dataReader = DataCalls.ExecuteReader(command);
-                    IEnumerator enumSolution = DataCalls.GetEnumerator(dataReader);
+                    sqlText = String.Concat(query);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    dbReader = DataCalls.ExecuteReader(dbCommand);
+                    IEnumerator enumSolution = DataCalls.GetEnumerator(dbReader);
                     try
                     {
                         while (DataCalls.MoveNext(enumSolution))
                         {
                             DbDataRecord streamStart = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumSolution));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1028)].Cells[PaneContext.QuoteFunction(1032)].Value = (object)(querySet = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3648)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1036)].Cells[PaneContext.QuoteFunction(1040)].Value = (object)(queryMap = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3651)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1044)].Cells[PaneContext.QuoteFunction(1048)].Value = (object)(captionDisposed = Convert.ToDouble(streamStart[OutlineLoader.QuoteFunction(3654)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1028)].Cells[PaneContext.QuoteFunction(1032)].Value = (object)(basePrice = Convert.ToDouble(DataCalls.GetValue(streamStart, OutlineLoader.QuoteFunction(3648))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1036)].Cells[PaneContext.QuoteFunction(1040)].Value = (object)(queryMap = Convert.ToDouble(DataCalls.GetValue(streamStart, OutlineLoader.QuoteFunction(3651))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1044)].Cells[PaneContext.QuoteFunction(1048)].Value = (object)(captionDisposed = Convert.ToDouble(DataCalls.GetValue(streamStart, OutlineLoader.QuoteFunction(3654))));
                         }
                     }
                     finally
@@ -236,26 +236,26 @@ namespace simple_wex_bot
                         }
                     }
 
-                    DataCalls.Close(dataReader);
+                    DataCalls.Close(dbReader);
 
                     query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1052));
                     query[PaneContext.QuoteFunction(1056)] = OutlineLoader.QuoteFunction(3378);
-                    query[PaneContext.QuoteFunction(1060)] = pairName;
+                    query[PaneContext.QuoteFunction(1060)] = pair;
                     query[PaneContext.QuoteFunction(1064)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1068)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1072)] = OutlineLoader.QuoteFunction(3668);
-                    sessionCount = String.Concat(query);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    dataReader = DataCalls.ExecuteReader(command);
-                    IEnumerator enumBody = DataCalls.GetEnumerator(dataReader);
+                    sqlText = String.Concat(query);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    dbReader = DataCalls.ExecuteReader(dbCommand);
+                    IEnumerator enumBody = DataCalls.GetEnumerator(dbReader);
                     try
                     {
                         while (DataCalls.MoveNext(enumBody))
                         {
                             DbDataRecord streamCenter = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumBody));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1076)].Cells[PaneContext.QuoteFunction(1080)].Value = (object)(containerInstance = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3648)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1084)].Cells[PaneContext.QuoteFunction(1088)].Value = (object)(lastName = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3651)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1092)].Cells[PaneContext.QuoteFunction(1096)].Value = (object)(propStoreDisposed = Convert.ToDouble(streamCenter[OutlineLoader.QuoteFunction(3654)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1076)].Cells[PaneContext.QuoteFunction(1080)].Value = (object)(containerInstance = Convert.ToDouble(DataCalls.GetValue(streamCenter, OutlineLoader.QuoteFunction(3648))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1084)].Cells[PaneContext.QuoteFunction(1088)].Value = (object)(lastName = Convert.ToDouble(DataCalls.GetValue(streamCenter, OutlineLoader.QuoteFunction(3651))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1092)].Cells[PaneContext.QuoteFunction(1096)].Value = (object)(propStoreDisposed = Convert.ToDouble(DataCalls.GetValue(streamCenter, OutlineLoader.QuoteFunction(3654))));
                         }
                     }
                     finally
@@ -267,26 +267,26 @@ namespace simple_wex_bot
                         }
                     }
 
-                    DataCalls.Close(dataReader);
+                    DataCalls.Close(dbReader);
 
                     query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1100));
                     query[PaneContext.QuoteFunction(1104)] = OutlineLoader.QuoteFunction(3378);
-                    query[PaneContext.QuoteFunction(1108)] = pairName;
+                    query[PaneContext.QuoteFunction(1108)] = pair;
                     query[PaneContext.QuoteFunction(1112)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1116)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1120)] = OutlineLoader.QuoteFunction(3683);
-                    sessionCount = String.Concat(query);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    dataReader = DataCalls.ExecuteReader(command);
-                    IEnumerator enumStore = DataCalls.GetEnumerator(dataReader);
+                    sqlText = String.Concat(query);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    dbReader = DataCalls.ExecuteReader(dbCommand);
+                    IEnumerator enumStore = DataCalls.GetEnumerator(dbReader);
                     try
                     {
                         while (DataCalls.MoveNext(enumStore))
                         {
                             DbDataRecord streamEnd = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumStore));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1124)].Cells[PaneContext.QuoteFunction(1128)].Value = (object)(messageEnabled = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3648)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1132)].Cells[PaneContext.QuoteFunction(1136)].Value = (object)(userDataID = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3651)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1140)].Cells[PaneContext.QuoteFunction(1144)].Value = (object)(filter = Convert.ToDouble(streamEnd[OutlineLoader.QuoteFunction(3654)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1124)].Cells[PaneContext.QuoteFunction(1128)].Value = (object)(messageEnabled = Convert.ToDouble(DataCalls.GetValue(streamEnd, OutlineLoader.QuoteFunction(3648))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1132)].Cells[PaneContext.QuoteFunction(1136)].Value = (object)(userDataID = Convert.ToDouble(DataCalls.GetValue(streamEnd, OutlineLoader.QuoteFunction(3651))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1140)].Cells[PaneContext.QuoteFunction(1144)].Value = (object)(filter = Convert.ToDouble(DataCalls.GetValue(streamEnd, OutlineLoader.QuoteFunction(3654))));
                         }
                     }
                     finally
@@ -298,26 +298,26 @@ namespace simple_wex_bot
                         }
                     }
 
-                    DataCalls.Close(dataReader);
+                    DataCalls.Close(dbReader);
 
                     query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1148));
                     query[PaneContext.QuoteFunction(1152)] = OutlineLoader.QuoteFunction(3378);
-                    query[PaneContext.QuoteFunction(1156)] = pairName;
+                    query[PaneContext.QuoteFunction(1156)] = pair;
                     query[PaneContext.QuoteFunction(1160)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1164)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1168)] = OutlineLoader.QuoteFunction(3700);
-                    sessionCount = String.Concat(query);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    dataReader = DataCalls.ExecuteReader(command);
-                    IEnumerator enumOld = DataCalls.GetEnumerator(dataReader);
+                    sqlText = String.Concat(query);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    dbReader = DataCalls.ExecuteReader(dbCommand);
+                    IEnumerator enumOld = DataCalls.GetEnumerator(dbReader);
                     try
                     {
                         while (DataCalls.MoveNext(enumOld))
                         {
                             DbDataRecord streamNext = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumOld));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1172)].Cells[PaneContext.QuoteFunction(1176)].Value = (object)(reasonEnabled = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3648)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1180)].Cells[PaneContext.QuoteFunction(1184)].Value = (object)(outputInitialized = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3651)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1188)].Cells[PaneContext.QuoteFunction(1192)].Value = (object)(urlPosition = Convert.ToDouble(streamNext[OutlineLoader.QuoteFunction(3654)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1172)].Cells[PaneContext.QuoteFunction(1176)].Value = (object)(reasonEnabled = Convert.ToDouble(DataCalls.GetValue(streamNext, OutlineLoader.QuoteFunction(3648))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1180)].Cells[PaneContext.QuoteFunction(1184)].Value = (object)(outputInitialized = Convert.ToDouble(DataCalls.GetValue(streamNext, OutlineLoader.QuoteFunction(3651))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1188)].Cells[PaneContext.QuoteFunction(1192)].Value = (object)(urlPosition = Convert.ToDouble(DataCalls.GetValue(streamNext, OutlineLoader.QuoteFunction(3654))));
                         }
                     }
                     finally
@@ -329,26 +329,26 @@ namespace simple_wex_bot
                         }
                     }
 
-                    DataCalls.Close(dataReader);
+                    DataCalls.Close(dbReader);
 
                     query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1196));
                     query[PaneContext.QuoteFunction(1200)] = OutlineLoader.QuoteFunction(3378);
-                    query[PaneContext.QuoteFunction(1204)] = pairName;
+                    query[PaneContext.QuoteFunction(1204)] = pair;
                     query[PaneContext.QuoteFunction(1208)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1212)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1216)] = OutlineLoader.QuoteFunction(3717);
-                    sessionCount = String.Concat(query);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    dataReader = DataCalls.ExecuteReader(command);
-                    IEnumerator enumElement = DataCalls.GetEnumerator(dataReader);
+                    sqlText = String.Concat(query);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    dbReader = DataCalls.ExecuteReader(dbCommand);
+                    IEnumerator enumElement = DataCalls.GetEnumerator(dbReader);
                     try
                     {
                         while (DataCalls.MoveNext(enumElement))
                         {
                             DbDataRecord streamIndex = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumElement));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1220)].Cells[PaneContext.QuoteFunction(1224)].Value = (object)(managerList = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3648)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1228)].Cells[PaneContext.QuoteFunction(1232)].Value = (object)(currentOptions = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3651)]));
-                            historyGrid.Rows[PaneContext.QuoteFunction(1236)].Cells[PaneContext.QuoteFunction(1240)].Value = (object)(keywordsList = Convert.ToDouble(streamIndex[OutlineLoader.QuoteFunction(3654)]));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1220)].Cells[PaneContext.QuoteFunction(1224)].Value = (object)(managerList = Convert.ToDouble(DataCalls.GetValue(streamIndex, OutlineLoader.QuoteFunction(3648))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1228)].Cells[PaneContext.QuoteFunction(1232)].Value = (object)(currentOptions = Convert.ToDouble(DataCalls.GetValue(streamIndex, OutlineLoader.QuoteFunction(3651))));
+                            historyGrid.Rows[PaneContext.QuoteFunction(1236)].Cells[PaneContext.QuoteFunction(1240)].Value = (object)(keywordsList = Convert.ToDouble(DataCalls.GetValue(streamIndex, OutlineLoader.QuoteFunction(3654))));
                         }
                     }
                     finally
@@ -360,18 +360,18 @@ namespace simple_wex_bot
                         }
                     }
 
-                    DataCalls.Close(dataReader);
+                    DataCalls.Close(dbReader);
 
                     query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1244));
                     query[PaneContext.QuoteFunction(1248)] = OutlineLoader.QuoteFunction(3378);
-                    query[PaneContext.QuoteFunction(1252)] = pairName;
+                    query[PaneContext.QuoteFunction(1252)] = pair;
                     query[PaneContext.QuoteFunction(1256)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1260)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1264)] = OutlineLoader.QuoteFunction(3734);
-                    sessionCount = String.Concat(query);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    dataReader = DataCalls.ExecuteReader(command);
-                    IEnumerator enumRates = DataCalls.GetEnumerator(dataReader);
+                    sqlText = String.Concat(query);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    dbReader = DataCalls.ExecuteReader(dbCommand);
+                    IEnumerator enumRates = DataCalls.GetEnumerator(dbReader);
                     try
                     {
                         while (DataCalls.MoveNext(enumRates))
@@ -390,31 +390,31 @@ namespace simple_wex_bot
                         }
                     }
 
-                    DataCalls.Close(dataReader);
+                    DataCalls.Close(dbReader);
 
                     query = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(1292));
                     query[PaneContext.QuoteFunction(1296)] = OutlineLoader.QuoteFunction(3378);
-                    query[PaneContext.QuoteFunction(1300)] = pairName;
+                    query[PaneContext.QuoteFunction(1300)] = pair;
                     query[PaneContext.QuoteFunction(1304)] = OutlineLoader.QuoteFunction(3590);
                     query[PaneContext.QuoteFunction(1308)] = (object)currentVersion;
                     query[PaneContext.QuoteFunction(1312)] = OutlineLoader.QuoteFunction(3751);
-                    sessionCount = String.Concat(query);
-                    DataCalls.SetCommandText(command, sessionCount);
-                    dataReader = DataCalls.ExecuteReader(command);
-                    IEnumerator enumRange = DataCalls.GetEnumerator(dataReader);
+                    sqlText = String.Concat(query);
+                    DataCalls.SetCommandText(dbCommand, sqlText);
+                    dbReader = DataCalls.ExecuteReader(dbCommand);
+                    IEnumerator enumRange = DataCalls.GetEnumerator(dbReader);
                     try
                     {
                         while (DataCalls.MoveNext(enumRange))
                         {
                             DbDataRecord streamRange = DataCalls.ToDataRecord(DataCalls.GetCurrent(enumRange));
                             DataGridViewCell firstCell = historyGrid.Rows[PaneContext.QuoteFunction(1316)].Cells[PaneContext.QuoteFunction(1320)];
-                            namePosition = statValue = Convert.ToDouble(streamRange[OutlineLoader.QuoteFunction(3648)]);
+                            namePosition = statValue = Convert.ToDouble(DataCalls.GetValue(streamRange, OutlineLoader.QuoteFunction(3648)));
                             firstCell.Value = (object)statValue;
                             DataGridViewCell secondCell = historyGrid.Rows[PaneContext.QuoteFunction(1324)].Cells[PaneContext.QuoteFunction(1328)];
-                            timerLength = statValue = Convert.ToDouble(streamRange[OutlineLoader.QuoteFunction(3651)]);
+                            timerLength = statValue = Convert.ToDouble(DataCalls.GetValue(streamRange, OutlineLoader.QuoteFunction(3651)));
                             secondCell.Value = (object)statValue;
                             DataGridViewCell thirdCell = historyGrid.Rows[PaneContext.QuoteFunction(1332)].Cells[PaneContext.QuoteFunction(1336)];
-                            sessionSet = statValue = Convert.ToDouble(streamRange[OutlineLoader.QuoteFunction(3654)]);
+                            sessionSet = statValue = Convert.ToDouble(DataCalls.GetValue(streamRange, OutlineLoader.QuoteFunction(3654)));
                             thirdCell.Value = (object)statValue;
                             if (namePosition < highRate)
                             {
@@ -436,7 +436,7 @@ namespace simple_wex_bot
                         }
                     }
 
-                    DataCalls.Close(dataReader);
+                    DataCalls.Close(dbReader);
 
                     double tickPosition = PaneContext.fv(1356);
                     double gridMaxDate = PaneContext.fv(1364);
@@ -452,8 +452,8 @@ namespace simple_wex_bot
                         }
                         else if (textLines >= GridCalls.GetColumnCount(historyGrid) - PaneContext.QuoteFunction(1396))
                         {
-                            historyGrid.Rows[PaneContext.QuoteFunction(1400)].Cells[PaneContext.QuoteFunction(1404)].Value = baseMax.ToString();
-                            historyGrid.Rows[PaneContext.QuoteFunction(1408)].Cells[PaneContext.QuoteFunction(1412)].Value = baseMin.ToString();
+                            historyGrid.Rows[PaneContext.QuoteFunction(1400)].Cells[PaneContext.QuoteFunction(1404)].Value = ValueCalls.Format(ref baseMax);
+                            historyGrid.Rows[PaneContext.QuoteFunction(1408)].Cells[PaneContext.QuoteFunction(1412)].Value = ValueCalls.Format(ref baseMin);
                             if (baseMin == baseMax || baseMin - baseMax == PaneContext.QuoteFunction(1416) || baseMax - baseMin == PaneContext.QuoteFunction(1420))
                             {
                                 historyGrid.Rows[PaneContext.QuoteFunction(1424)].Cells[PaneContext.QuoteFunction(1428)].Value = OutlineLoader.QuoteFunction(3770);
@@ -523,72 +523,72 @@ namespace simple_wex_bot
 
                     DataGridViewCell innerState;
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1520)].Cells[PaneContext.QuoteFunction(1524)];
-                    statValue = querySet * PaneContext.fv(1528);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1528);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1536)].Cells[PaneContext.QuoteFunction(1540)];
                     statValue = lastRate / PaneContext.fv(1544);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1552)].Cells[PaneContext.QuoteFunction(1556)];
-                    statValue = querySet * PaneContext.fv(1560);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1560);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1568)].Cells[PaneContext.QuoteFunction(1572)];
                     statValue = lastRate / PaneContext.fv(1576);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1584)].Cells[PaneContext.QuoteFunction(1588)];
-                    statValue = querySet * PaneContext.fv(1592);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1592);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1600)].Cells[PaneContext.QuoteFunction(1604)];
                     statValue = lastRate / PaneContext.fv(1608);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1616)].Cells[PaneContext.QuoteFunction(1620)];
-                    statValue = querySet * PaneContext.fv(1624);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1624);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1632)].Cells[PaneContext.QuoteFunction(1636)];
                     statValue = lastRate / PaneContext.fv(1640);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1648)].Cells[PaneContext.QuoteFunction(1652)];
-                    statValue = querySet * PaneContext.fv(1656);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1656);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1664)].Cells[PaneContext.QuoteFunction(1668)];
                     statValue = lastRate / PaneContext.fv(1672);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1680)].Cells[PaneContext.QuoteFunction(1684)];
-                    statValue = querySet * PaneContext.fv(1688);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1688);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1696)].Cells[PaneContext.QuoteFunction(1700)];
                     statValue = lastRate / PaneContext.fv(1704);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1712)].Cells[PaneContext.QuoteFunction(1716)];
-                    statValue = querySet * PaneContext.fv(1720);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1720);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1728)].Cells[PaneContext.QuoteFunction(1732)];
                     statValue = lastRate / PaneContext.fv(1736);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1744)].Cells[PaneContext.QuoteFunction(1748)];
-                    statValue = querySet * PaneContext.fv(1752);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1752);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1760)].Cells[PaneContext.QuoteFunction(1764)];
                     statValue = lastRate / PaneContext.fv(1768);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1776)].Cells[PaneContext.QuoteFunction(1780)];
-                    statValue = querySet * PaneContext.fv(1784);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1784);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1792)].Cells[PaneContext.QuoteFunction(1796)];
                     statValue = lastRate / PaneContext.fv(1800);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1808)].Cells[PaneContext.QuoteFunction(1812)];
-                    statValue = querySet * PaneContext.fv(1816);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1816);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1824)].Cells[PaneContext.QuoteFunction(1828)];
                     statValue = lastRate / PaneContext.fv(1832);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1840)].Cells[PaneContext.QuoteFunction(1844)];
-                    statValue = querySet * PaneContext.fv(1848);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
+                    statValue = basePrice * PaneContext.fv(1848);
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
                     innerState = levelsGrid.Rows[PaneContext.QuoteFunction(1856)].Cells[PaneContext.QuoteFunction(1860)];
                     statValue = lastRate / PaneContext.fv(1864);
-                    innerState.Value = statValue.ToString(OutlineLoader.QuoteFunction(3819));
-                    totalsGrid.Rows[PaneContext.QuoteFunction(1872)].Cells[PaneContext.QuoteFunction(1876)].Value = (object)(lastRate * Double.Parse(Convert.ToString(GridCalls.GetColumn(GridCalls.GetColumns(totalsGrid), PaneContext.QuoteFunction(1880)).HeaderText)));
+                    innerState.Value = ValueCalls.Format(ref statValue, OutlineLoader.QuoteFunction(3819));
+                    totalsGrid.Rows[PaneContext.QuoteFunction(1872)].Cells[PaneContext.QuoteFunction(1876)].Value = (object)(lastRate * Double.Parse(Convert.ToString(GridCalls.GetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(totalsGrid), PaneContext.QuoteFunction(1880))))));
                     try
                     {
                         totalsGrid.Rows[PaneContext.QuoteFunction(1884)].Cells[PaneContext.QuoteFunction(1888)].Value = (object)(lastRate * Double.Parse(ControlCalls.GetText(amountBox)));

@@ -48,6 +48,11 @@ namespace simple_wex_bot
             return grid.Columns;
         }
 
+        public static string GetHeaderText(DataGridViewColumn column)
+        {
+            return column.HeaderText;
+        }
+
         public static int GetRowCount(DataGridView grid)
         {
             return grid.RowCount;

@@ -321,7 +321,7 @@ namespace simple_wex_bot
             // DialogSite.4.cs
             { 3212, 0F }, { 3220, 0F },
             // DialogSite.7.cs
-            { 5748, 8.25F }, // fonts: 8.25 pt regular, button14 9.75 pt bold; GraphicsUnit.Point; Cyrillic charset
+            { 5748, 8.25F }, // fonts: 8.25 pt regular, openFolderButton 9.75 pt bold; GraphicsUnit.Point; Cyrillic charset
             { 6248, 9.75F },
             { 7728, 6F }, // AutoScaleDimensions 6 x 13
             { 7732, 13F }, { 7752, 8.25F }

@@ -37,6 +37,16 @@ namespace simple_wex_bot
             return value.ToString();
         }
 
+        public static string Format(ref double value, string format)
+        {
+            return value.ToString(format);
+        }
+
+        public static string Format(ref int value)
+        {
+            return value.ToString();
+        }
+
         public static int GetLength(string text)
         {
             return text.Length;

@@ -17,18 +17,18 @@ namespace simple_wex_bot.Tests
             {
                 using (w.Start())
                 {
-                    Control start = w.Get<Control>("button4"), stop = w.Get<Control>("button5");
-                    Control autoOn = w.Get<Control>("button12"), autoOff = w.Get<Control>("button13");
+                    Control start = w.Get<Control>("startButton"), stop = w.Get<Control>("stopButton");
+                    Control autoOn = w.Get<Control>("autoBuyOnButton"), autoOff = w.Get<Control>("autoBuyOffButton");
                     Assert.False(stop.Enabled || autoOn.Enabled || autoOff.Enabled);
-                    w.Click("button4");
-                    Assert.True(!start.Enabled && stop.Enabled && autoOn.Enabled && w.Get<Timer>("timer3").Enabled);
-                    Assert.False(w.Get<Control>("comboBox1").Enabled);
-                    w.Click("button12");
-                    Assert.True(!autoOn.Enabled && autoOff.Enabled && w.Get<Timer>("timer4").Enabled);
-                    w.Click("button13");
-                    Assert.True(autoOn.Enabled && !autoOff.Enabled && !w.Get<Timer>("timer4").Enabled);
-                    w.Click("button5");
-                    Assert.True(start.Enabled && !stop.Enabled && !autoOn.Enabled && !w.Get<Timer>("timer3").Enabled);
+                    w.Click("startButton");
+                    Assert.True(!start.Enabled && stop.Enabled && autoOn.Enabled && w.Get<Timer>("ordersTimer").Enabled);
+                    Assert.False(w.Get<Control>("pairComboBox").Enabled);
+                    w.Click("autoBuyOnButton");
+                    Assert.True(!autoOn.Enabled && autoOff.Enabled && w.Get<Timer>("autoBuyTimer").Enabled);
+                    w.Click("autoBuyOffButton");
+                    Assert.True(autoOn.Enabled && !autoOff.Enabled && !w.Get<Timer>("autoBuyTimer").Enabled);
+                    w.Click("stopButton");
+                    Assert.True(start.Enabled && !stop.Enabled && !autoOn.Enabled && !w.Get<Timer>("ordersTimer").Enabled);
                 }
             });
         }
@@ -41,7 +41,7 @@ namespace simple_wex_bot.Tests
                 using (Boxes boxes = w.Start())
                 {
                     w.LoadRows();
-                    DataGridView levels = w.Grid("ac"), shares = w.Grid("ai"), history = w.Grid("ab");
+                    DataGridView levels = w.Grid("levelsGrid"), shares = w.Grid("totalsGrid"), history = w.Grid("historyGrid");
                     Window.Raise(levels, "OnCellClick", new DataGridViewCellEventArgs(3, 0));
                     Window.Raise(levels, "OnCellClick", new DataGridViewCellEventArgs(5, 0));
                     Window.Raise(levels, "OnCellClick", new DataGridViewCellEventArgs(2, 1));
@@ -73,22 +73,22 @@ namespace simple_wex_bot.Tests
                 using (Boxes boxes = w.Start())
                 {
                     w.LoadRows();
-                    w.Grid("ab").Rows[0].Cells[1].Value = 250.5;
-                    w.Grid("ai").Columns[0].HeaderText = "0.1";
+                    w.Grid("historyGrid").Rows[0].Cells[1].Value = 250.5;
+                    w.Grid("totalsGrid").Columns[0].HeaderText = "0.1";
                     w.Get<TrackBar>("valuePicker1").Value = 9;
                     w.Get<TrackBar>("valuePicker2").Value = 2;
-                    w.Get<Control>("de").Text = "";
-                    w.Click("button17");
+                    w.Get<Control>("label9").Text = "";
+                    w.Click("resetButton");
                     Assert.Equal(new[] { "9189" }, boxes.Texts);
                     Assert.Equal("250.5", w.Text("textBox9"));
                     Assert.Equal("0.1", w.Text("textBox8"));
-                    Assert.Equal(Color.LightGreen, w.Grid("ac").Rows[0].Cells[1].Style.BackColor);
-                    Assert.Equal(Color.LightSalmon, w.Grid("ac").Rows[1].Cells[1].Style.BackColor);
-                    Assert.Equal(Color.LightSkyBlue, w.Grid("ai").Rows[0].Cells[0].Style.BackColor);
+                    Assert.Equal(Color.LightGreen, w.Grid("levelsGrid").Rows[0].Cells[1].Style.BackColor);
+                    Assert.Equal(Color.LightSalmon, w.Grid("levelsGrid").Rows[1].Cells[1].Style.BackColor);
+                    Assert.Equal(Color.LightSkyBlue, w.Grid("totalsGrid").Rows[0].Cells[0].Style.BackColor);
                     Assert.Equal(0, w.Get<TrackBar>("valuePicker1").Value);
-                    Assert.Equal("9030", w.Text("dc"));
+                    Assert.Equal("9030", w.Text("label8"));
                     Assert.Equal(5, w.Get<TrackBar>("valuePicker2").Value);
-                    Assert.Equal("9096", w.Text("de"));
+                    Assert.Equal("9096", w.Text("label9"));
                 }
             });
         }
@@ -106,12 +106,12 @@ namespace simple_wex_bot.Tests
             {
                 using (w.Start())
                 {
-                    w.Click("button14");
+                    w.Click("openFolderButton");
                     for (int i = 0; i < 100 && !File.Exists(noted); i++)
                     {
                         Thread.Sleep(50);
                     }
-                    Assert.Equal(w.Get<string>("r"), File.ReadAllText(noted).Trim());
+                    Assert.Equal(w.Get<string>("dataFolder"), File.ReadAllText(noted).Trim());
                 }
             });
         }
@@ -123,17 +123,17 @@ namespace simple_wex_bot.Tests
             {
                 using (w.Start())
                 {
-                    w.Get<ComboBox>("eo").Text = "6275";
+                    w.Get<ComboBox>("comboBox3").Text = "6275";
                     using (Form open = new Form())
                     {
                         open.Text = "Интерфейс торговой платформы - 6275";
                         open.Show();
-                        w.Click("button20");
-                        Assert.Null(w.Get<EventHandler>("ep"));
+                        w.Click("pairWindowButton");
+                        Assert.Null(w.Get<EventHandler>("pairWindowOpener"));
                     }
-                    w.Click("button20");
+                    w.Click("pairWindowButton");
                     Window.Pump();
-                    Assert.NotNull(w.Get<EventHandler>("ep"));
+                    Assert.NotNull(w.Get<EventHandler>("pairWindowOpener"));
                 }
             });
         }
@@ -145,7 +145,7 @@ namespace simple_wex_bot.Tests
             {
                 using (w.Start())
                 {
-                    foreach (string box in new[] { "textBox7", "textBox8" })
+                    foreach (string box in new[] { "amountBox", "textBox8" })
                     {
                         Control control = w.Get<Control>(box);
                         Func<char, KeyPressEventArgs> press = c =>
@@ -157,10 +157,10 @@ namespace simple_wex_bot.Tests
                         Assert.Equal('.', press(',').KeyChar);
                         Assert.False(press('.').Handled || press('7').Handled || press('\b').Handled);
                         Assert.True(press('a').Handled);
-                        w.Get<Control>("ad").Text = "1225";
+                        w.Get<Control>("keyTextBox").Text = "1225";
                         Assert.True(press('.').Handled);
                         Assert.False(press('\b').Handled);
-                        w.Get<Control>("ad").Text = "";
+                        w.Get<Control>("keyTextBox").Text = "";
                     }
                 }
             });

@@ -14,16 +14,16 @@ namespace simple_wex_bot.Tests
             {
                 using (w.Start())
                 {
-                    ComboBox pairs = w.Get<ComboBox>("bj");
+                    ComboBox pairs = w.Get<ComboBox>("pairComboBox");
                     pairs.Items.AddRange(new object[] { "6170", "6245", "6275" });
-                    w.Click("button4");
-                    w.Get<Control>("dv").Text = "log";
+                    w.Click("startButton");
+                    w.Get<Control>("changeLogTextBox").Text = "log";
                     Assert.Throws<IndexOutOfRangeException>(() => pairs.SelectedIndex = 1);
                     Assert.Equal("6275", pairs.SelectedItem);
-                    Assert.Equal("6275", w.Get<string>("n"));
-                    Assert.Equal("6275", w.Text("eo"));
-                    Assert.Equal("", w.Text("dv"));
-                    Assert.True(w.Get<Control>("button4").Enabled);
+                    Assert.Equal("6275", w.Get<string>("pair"));
+                    Assert.Equal("6275", w.Text("comboBox3"));
+                    Assert.Equal("", w.Text("changeLogTextBox"));
+                    Assert.True(w.Get<Control>("startButton").Enabled);
                 }
             });
         }
@@ -36,9 +36,9 @@ namespace simple_wex_bot.Tests
                 using (w.Start())
                 {
                     w.Database();
-                    Timer timer = w.Get<Timer>("timer1");
+                    Timer timer = w.Get<Timer>("refreshTimer");
                     timer.Enabled = true;
-                    Exception stop = Record.Exception(() => w.Tick("timer1"));
+                    Exception stop = Record.Exception(() => w.Tick("refreshTimer"));
                     Assert.Equal("SqliteException", stop.GetType().Name);
                     Assert.False(timer.Enabled);
                     Assert.Equal(10000, timer.Interval);
@@ -53,9 +53,9 @@ namespace simple_wex_bot.Tests
             {
                 using (w.Start())
                 {
-                    w.Tick("timer2");
+                    w.Tick("accountTimer");
                     Assert.NotNull(w.Counter());
-                    Assert.True(w.Get<Timer>("timer2").Enabled);
+                    Assert.True(w.Get<Timer>("accountTimer").Enabled);
                 }
             });
         }
@@ -67,13 +67,13 @@ namespace simple_wex_bot.Tests
             {
                 using (w.Start())
                 {
-                    w.Tick("timer3");
+                    w.Tick("ordersTimer");
                     long first = long.Parse(w.Counter());
-                    Assert.True(w.Get<Timer>("timer3").Enabled);
+                    Assert.True(w.Get<Timer>("ordersTimer").Enabled);
 
-                    Timer dispatch = w.Get<Timer>("timer7");
+                    Timer dispatch = w.Get<Timer>("tradeTimer");
                     dispatch.Interval = 5;
-                    w.Tick("timer7");
+                    w.Tick("tradeTimer");
                     Window.Pump();
                     Assert.Equal((first + 1).ToString(), w.Counter());
                     Assert.Equal(60000, dispatch.Interval);
@@ -89,15 +89,15 @@ namespace simple_wex_bot.Tests
             {
                 using (w.Start())
                 {
-                    Control log = w.Get<Control>("dv");
+                    Control log = w.Get<Control>("changeLogTextBox");
                     log.Text = new string('x', 1995);
-                    w.Set("firstPropStore", 3.5);
-                    w.Tick("timer6");
+                    w.Set("percentChange", 3.5);
+                    w.Tick("changeLogTimer");
                     string rise = (3.5).ToString("2161") + "2168";
                     Assert.Equal(new string('x', 1495) + rise, log.Text);
 
-                    w.Set("firstPropStore", -2.0);
-                    w.Tick("timer6");
+                    w.Set("percentChange", -2.0);
+                    w.Tick("changeLogTimer");
                     Assert.EndsWith(rise + (-2.0).ToString("2161") + "2173", log.Text);
                     Assert.Equal("6067" + "6050", ((Form)w.Form).Text);
                 }

@@ -19,8 +19,8 @@ namespace simple_wex_bot.Tests
                     Assert.StartsWith("System.ArgumentException", boxes.Texts[0]);
                     Assert.IsType<FileNotFoundException>(stop);
                     Assert.True(Directory.Exists(Path.Combine(w.Home, "config1")));
-                    Assert.Equal(Path.Combine(w.Home, "config") + "24", w.Get<string>("r"));
-                    Assert.True(Directory.Exists(w.Get<string>("r")));
+                    Assert.Equal(Path.Combine(w.Home, "config") + "24", w.Get<string>("dataFolder"));
+                    Assert.True(Directory.Exists(w.Get<string>("dataFolder")));
                     Assert.Equal("6067" + "6050", ((Form)w.Form).Text);
                     Assert.True(((Form)w.Form).Visible);
                 }
@@ -32,10 +32,10 @@ namespace simple_wex_bot.Tests
         {
             Window.Run(w =>
             {
-                Assert.Equal(25.0, (double)w.Call("SearchSolution", 125.0, 100.0));
-                Assert.Equal(-33.33, (double)w.Call("SearchSolution", 75.0, 100.0));
-                Assert.Equal(0.0, (double)w.Call("SearchSolution", 100.0, 100.0));
-                Assert.Equal(0.0, (double)w.Call("SearchSolution", 0.0, 5.0));
+                Assert.Equal(25.0, (double)w.Call("PercentChange", 125.0, 100.0));
+                Assert.Equal(-33.33, (double)w.Call("PercentChange", 75.0, 100.0));
+                Assert.Equal(0.0, (double)w.Call("PercentChange", 100.0, 100.0));
+                Assert.Equal(0.0, (double)w.Call("PercentChange", 0.0, 5.0));
             });
         }
     }

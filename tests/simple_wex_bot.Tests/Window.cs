@@ -119,10 +119,10 @@ namespace simple_wex_bot.Tests
         /// </summary>
         public void LoadRows()
         {
-            Grid("z").Rows.Add(6);
-            Grid("ab").Rows.Add(3);
-            Grid("ac").Rows.Add(2);
-            Grid("ej").Rows.Add(31);
+            Grid("tickerGrid").Rows.Add(6);
+            Grid("historyGrid").Rows.Add(3);
+            Grid("levelsGrid").Rows.Add(2);
+            Grid("pairsGrid").Rows.Add(31);
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace simple_wex_bot.Tests
         /// </summary>
         public string AccountFile(string suffix)
         {
-            return Get<string>("r") + "811" + Get<string>("u") + suffix;
+            return Get<string>("dataFolder") + "811" + Get<string>("accountName") + suffix;
         }
 
         /// <summary>
