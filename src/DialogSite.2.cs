@@ -13,7 +13,7 @@ namespace simple_wex_bot
     public sealed partial class DialogSite : Form
     {
         /// <summary>
-        /// Cell-click handler for grid ac. It recolours the clicked row and then the clicked cell.
+        /// Cell-click handler for grid levelsGrid. It recolours the clicked row and then the clicked cell.
         /// Indices come from the event, and the column count comes from the grid itself.
         /// </summary>
         void levelsGrid_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -79,14 +79,14 @@ namespace simple_wex_bot
         {
             string errors = "";
             // After a successful login, the secret box holds this same string (see line 103). A
-            // second click therefore only calls SetVisible on ad and returns, with no new request.
+            // second click therefore only calls SetVisible on keyTextBox and returns, with no new request.
             if (ValueCalls.Equal(ControlCalls.GetText(secretTextBox), OutlineLoader.QuoteFunction(1318)))
             {
                 ControlCalls.SetVisible(keyTextBox, PaneContext.QuoteFunction(1948) != 0);
                 return;
             }
-            // g and h keep the real key and secret. Only the boxes are masked later, and
-            // OpenTextFile signs with these fields.
+            // apiKey and apiSecret keep the real key and secret. Only the boxes are masked later, and
+            // SendSignedRequest signs with these fields.
             apiKey = ControlCalls.GetText(keyTextBox);
             apiSecret = ControlCalls.GetText(secretTextBox);
             // Both length checks append to one error text, so the user sees every problem in a
@@ -106,7 +106,7 @@ namespace simple_wex_bot
             }
             string method = OutlineLoader.QuoteFunction(1114);
             string response = SendSignedRequest(method);
-            // OpenTextFile returns an empty string on network failure or on an error it has
+            // SendSignedRequest returns an empty string on network failure or on an error it has
             // handled itself. The length check therefore covers all of those cases.
             if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(1964))
             {
@@ -127,8 +127,8 @@ namespace simple_wex_bot
                 {
                     if ((int)json[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(4249)][OutlineLoader.QuoteFunction(4271)] == PaneContext.QuoteFunction(1976))
                     {
-                        // The box shows only the part of the key that Substring takes from g. The
-                        // full key stays in g.
+                        // The box shows only the part of the key that Substring takes from apiKey. The
+                        // full key stays in apiKey.
                         string maskedKey = ValueCalls.Substring(apiKey, PaneContext.QuoteFunction(1980), PaneContext.QuoteFunction(1984));
                         ControlCalls.SetText(keyTextBox, maskedKey);
                         ControlCalls.SetText(secretTextBox, OutlineLoader.QuoteFunction(1318));
@@ -169,7 +169,7 @@ namespace simple_wex_bot
             string postData = String.Empty;
             string response = "";
             postData = String.Concat(OutlineLoader.QuoteFunction(4295), method, OutlineLoader.QuoteFunction(4310), UpdateCounter(PaneContext.QuoteFunction(2012)));
-            // The HMAC key is h in the same encoding as the body. Changing either encoding alone
+            // The HMAC key is apiSecret in the same encoding as the body. Changing either encoding alone
             // would break every signature.
             HMACSHA512 hmac = new HMACSHA512(Encoding.ASCII.GetBytes(apiSecret));
             byte[] postBytes = Encoding.ASCII.GetBytes(postData);
@@ -184,7 +184,7 @@ namespace simple_wex_bot
                 request.Timeout = PaneContext.QuoteFunction(2016);
                 request.Method = OutlineLoader.QuoteFunction(4367);
                 request.KeepAlive = PaneContext.QuoteFunction(2020) != 0;
-                // g goes into one header and the processed signature into another. Both must be
+                // apiKey goes into one header and the processed signature into another. Both must be
                 // set before the body stream is opened, because HttpWebRequest does not accept
                 // headers or length after that.
                 request.Headers.Add(OutlineLoader.QuoteFunction(4376), apiKey);
@@ -206,7 +206,7 @@ namespace simple_wex_bot
             catch
             {
             }
-            // Only a shortened form of long responses is shown in at. Short ones
+            // Only a shortened form of long responses is shown in statusLabel2. Short ones
             // are passed unchanged.
             if (ValueCalls.GetLength(response) > PaneContext.QuoteFunction(2028))
             {
@@ -218,7 +218,7 @@ namespace simple_wex_bot
             }
             string nonceMarker = OutlineLoader.QuoteFunction(4669);
             // When the marker is present, the integer after it is handed to the int overload of
-            // QuoteFunction. The response is then cleared, so callers treat the reply as a failure
+            // UpdateCounter. The response is then cleared, so callers treat the reply as a failure
             // and the next request uses the new value.
             if (ValueCalls.IndexOf(response, nonceMarker) != PaneContext.QuoteFunction(2040))
             {
@@ -228,7 +228,7 @@ namespace simple_wex_bot
                 UpdateCounter(nonce);
                 response = "";
             }
-            // A response whose lookup of the same key DisableDrive checks returns this value is
+            // A response whose lookup of the same key loginButton_Click checks returns this value is
             // also cleared. Callers therefore need only their length check.
             if (ValueCalls.IndexOf(response, OutlineLoader.QuoteFunction(4221)) == PaneContext.QuoteFunction(2044))
             {
@@ -250,7 +250,7 @@ namespace simple_wex_bot
             }
         }
         /// <summary>
-        /// Cell-click handler for grid ai. It resets the clicked row, then marks the clicked column
+        /// Cell-click handler for grid totalsGrid. It resets the clicked row, then marks the clicked column
         /// in one fixed row rather than the clicked row.
         /// </summary>
         void totalsGrid_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -319,7 +319,7 @@ namespace simple_wex_bot
             {
             }
             // Column 0 is ignored. rowIndex is not checked here, so a failing cell read is
-            // swallowed and dn keeps its previous text.
+            // swallowed and textBox9 keeps its previous text.
             int columnIndex = GridCalls.GetColumnIndex(e);
             int rowIndex = GridCalls.GetRowIndex(e);
             if (columnIndex == 0)
@@ -355,8 +355,8 @@ namespace simple_wex_bot
             }
         }
         /// <summary>
-        /// Sends one request per listed row of ak, using the value in a fixed column. It then
-        /// empties ak and refreshes ak and ag.
+        /// Sends one request per listed row of buyOrdersGrid, using the value in a fixed column. It then
+        /// empties buyOrdersGrid and refreshes buyOrdersGrid and balanceGrid.
         /// </summary>
         void CancelBuyOrders()
         {
@@ -393,8 +393,8 @@ namespace simple_wex_bot
             CancelBuyOrders();
         }
         /// <summary>
-        /// Resets one fixed row of ac, asks for confirmation, then sends a request for each row of
-        /// aj in the same way as EditClient().
+        /// Resets one fixed row of levelsGrid, asks for confirmation, then sends a request for each row of
+        /// sellOrdersGrid in the same way as CancelBuyOrders().
         /// </summary>
         void cancelSellOrdersButton_Click(object sender, EventArgs e)
         {
@@ -434,11 +434,11 @@ namespace simple_wex_bot
         }
         /// <summary>
         /// Refresh handler. It queries the account, passes the reply on, appends trade lines to two
-        /// log files and then calls DisableDrive().
+        /// log files and then calls Sell().
         /// </summary>
         void accountTimer_Tick(object sender, EventArgs e)
         {
-            // Every exit passes through SetEnabled on ah again, so the state set here is always
+            // Every exit passes through SetEnabled on accountTimer again, so the state set here is always
             // replaced before returning.
             ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(2208) != 0);
             string method = OutlineLoader.QuoteFunction(1114);
@@ -454,19 +454,19 @@ namespace simple_wex_bot
                 ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(2220) != 0);
                 return;
             }
-            // A zero in this nested field resets k and j, the same fields EditClient() and
-            // EditNetwork() set after their loops.
+            // A zero in this nested field resets recentSellOrderCount and buyOrderCount, the same fields CancelBuyOrders() and
+            // cancelSellOrdersButton_Click() set after their loops.
             if (json[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(5126)].Value<int>() == 0)
             {
                 recentSellOrderCount = PaneContext.QuoteFunction(2224);
                 buyOrderCount = PaneContext.QuoteFunction(2228);
             }
             ShowFunds(json);
-            // Any failing cell read or file write skips all logging silently. DisableDrive() and
+            // Any failing cell read or file write skips all logging silently. Sell() and
             // the final SetEnabled call still run because they come after the catch.
             try
             {
-                // The summary uses the same co cells as the log lines plus p. It decides below
+                // The summary uses the same summaryGrid cells as the log lines plus quoteCurrency. It decides below
                 // whether anything is written.
                 string summaryFormat = OutlineLoader.QuoteFunction(5149);
                 object[] summaryValues = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2232));
@@ -501,11 +501,11 @@ namespace simple_wex_bot
                 secondLineValues[PaneContext.QuoteFunction(2412)] = pair;
                 string secondLine = String.Format(secondLineFormat, secondLineValues);
 
-                // The write depends on comparing the summary with t. t is set to the summary only
-                // after both files are written, so a failure part-way leaves t unchanged.
+                // The write depends on comparing the summary with loggedSummary. loggedSummary is set to the summary only
+                // after both files are written, so a failure part-way leaves loggedSummary unchanged.
                 if (ValueCalls.NotEqual(summary, loggedSummary))
                 {
-                    // Both paths are built from r, a date formatted with the same pattern, and u.
+                    // Both paths are built from dataFolder, a date formatted with the same pattern, and accountName.
                     // They differ only in the final part.
                     string[] firstPathParts = ValueCalls.NewStringArray(PaneContext.QuoteFunction(2416));
                     firstPathParts[PaneContext.QuoteFunction(2420)] = dataFolder;

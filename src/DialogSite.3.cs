@@ -9,7 +9,7 @@ namespace simple_wex_bot
     {
         /// <summary>
         /// Handles an event: reloads the trade history from disk, rebuilds both trade grids and
-        /// rewrites the summary cells. The state of an is set on entry and set again on every exit
+        /// rewrites the summary cells. The state of ordersTimer is set on entry and set again on every exit
         /// path.
         /// </summary>
         private void ordersTimer_Tick(object sender, System.EventArgs e)
@@ -46,7 +46,7 @@ namespace simple_wex_bot
             // been processed, but the count, maximum and summary cells are not rewritten.
             if (Newtonsoft.Json.Linq.Extensions.Value<int>(json[OutlineLoader.QuoteFunction(4221)]) == 0)
             {
-                // j and k are set only when the response's message field matches this text;
+                // buyOrderCount and recentSellOrderCount are set only when the response's message field matches this text;
                 // otherwise they keep their values from earlier calls.
                 if (ValueCalls.Equal(Newtonsoft.Json.Linq.Extensions.Value<string>(json[OutlineLoader.QuoteFunction(5889)]), OutlineLoader.QuoteFunction(5900)))
                 {
@@ -54,7 +54,7 @@ namespace simple_wex_bot
                     recentSellOrderCount = PaneContext.QuoteFunction(2524);
                 }
 
-                // Same condition as after the loop: SplitClient runs only while j is 0.
+                // Same condition as after the loop: Buy runs only while buyOrderCount is 0.
                 if (!ControlCalls.GetEnabled(startButton) && buyOrderCount == 0)
                 {
                     this.Buy();
@@ -67,7 +67,7 @@ namespace simple_wex_bot
             // Each entry is keyed by its property name. The loop reads every field back through
             // that key instead of through the entry's own value.
             Newtonsoft.Json.Linq.JObject entries = (JObject)json[OutlineLoader.QuoteFunction(4236)];
-            // The counters start over on each call, so j, l and m describe this pass only.
+            // The counters start over on each call, so buyOrderCount, sellOrderCount and lastPassBuyOrderCount describe this pass only.
             int firstCount = PaneContext.QuoteFunction(2532);
             int secondCount = PaneContext.QuoteFunction(2536);
             buyOrderCount = PaneContext.QuoteFunction(2540);
@@ -113,7 +113,7 @@ namespace simple_wex_bot
                         // This value is added to historyTotal and shown in the row.
                         firstTotal = (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
                         historyTotal += firstTotal;
-                        // First-kind rows go to grid ak, not aj.
+                        // First-kind rows go to grid buyOrdersGrid, not sellOrdersGrid.
                         System.Windows.Forms.DataGridViewRowCollection firstRows = buyOrdersGrid.Rows;
                         // Cell order: the other field, amount, row total, formatted time, entry
                         // key. The grid's columns must match this order.
@@ -125,12 +125,12 @@ namespace simple_wex_bot
                         firstRow[PaneContext.QuoteFunction(2624)] = entry.Key;
                         int firstIndex = GridCalls.AddRow(firstRows, firstRow);
                         firstCount += PaneContext.QuoteFunction(2628);
-                        // j follows firstCount, so after the loop j is 0 only when no first-kind
+                        // buyOrderCount follows firstCount, so after the loop buyOrderCount is 0 only when no first-kind
                         // entry was seen.
                         buyOrderCount = firstCount;
                     }
 
-                    // m is set on every pass, whatever the entry's type.
+                    // lastPassBuyOrderCount is set on every pass, whatever the entry's type.
                     lastPassBuyOrderCount = firstCount;
                     // This is a separate test, not an else, so each entry is checked against both
                     // types.
@@ -140,7 +140,7 @@ namespace simple_wex_bot
                         secondTotal = PaneContext.fv(2632);
                         secondTotal = (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(5996)] * (double)json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
                         historyTotal += secondTotal;
-                        // Second-kind rows go to grid aj.
+                        // Second-kind rows go to grid sellOrdersGrid.
                         System.Windows.Forms.DataGridViewRowCollection secondRows = sellOrdersGrid.Rows;
                         secondRow = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(2640));
                         secondRow[PaneContext.QuoteFunction(2644)] = json[OutlineLoader.QuoteFunction(4236)][entry.Key][OutlineLoader.QuoteFunction(6009)];
@@ -157,7 +157,7 @@ namespace simple_wex_bot
                         }
 
                         secondCount += PaneContext.QuoteFunction(2664);
-                        // k counts second-kind entries newer than the window before nowStamp. An
+                        // recentSellOrderCount counts second-kind entries newer than the window before nowStamp. An
                         // entry exactly at the window edge is not counted.
                         if (nowStamp - PaneContext.QuoteFunction(2668) < timestamp)
                         {
@@ -187,7 +187,7 @@ namespace simple_wex_bot
             // so the same history on the next call gives the same total.
             double total = historyTotal;
             totalCell.Value = ValueCalls.Format(ref total, OutlineLoader.QuoteFunction(6018));
-            // Same check as on the failure path, so SplitClient runs on both paths whenever no
+            // Same check as on the failure path, so Buy runs on both paths whenever no
             // first-kind entry was seen.
             if (!ControlCalls.GetEnabled(startButton) && buyOrderCount == 0)
             {
@@ -202,7 +202,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Sets the state of bj, ap, ao and cj, then of an, each from a flag constant.
+        /// Sets the state of pairComboBox, stopButton, startButton and autoBuyOnButton, then of ordersTimer, each from a flag constant.
         /// </summary>
         private void startButton_Click(object sender, System.EventArgs e)
         {
@@ -214,7 +214,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Copies balance figures from a response object into cells of grids co, ag and ai.
+        /// Copies balance figures from a response object into cells of grids summaryGrid, balanceGrid and totalsGrid.
         /// </summary>
         private void ShowFunds(Newtonsoft.Json.Linq.JObject response)
         {
@@ -222,7 +222,7 @@ namespace simple_wex_bot
             // and the cells after it unchanged.
             try
             {
-                // A zero in this field writes the response's message field to ar and leaves every
+                // A zero in this field writes the response's message field to statusLabel1 and leaves every
                 // cell as it was.
                 if ((int)response[OutlineLoader.QuoteFunction(4221)] == 0)
                 {
@@ -230,10 +230,10 @@ namespace simple_wex_bot
                     return;
                 }
 
-                // The p field of the nested object goes into a co cell unscaled.
+                // The quoteCurrency field of the nested object goes into a summaryGrid cell unscaled.
                 summaryGrid.Rows[PaneContext.QuoteFunction(2732)].Cells[PaneContext.QuoteFunction(2736)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency];
                 // Each of these seven blocks moves one numeric field of the nested object into the
-                // next ag row, one field per row.
+                // next balanceGrid row, one field per row.
                 System.Windows.Forms.DataGridViewCell firstCell = balanceGrid.Rows[PaneContext.QuoteFunction(2740)].Cells[PaneContext.QuoteFunction(2744)];
                 double firstValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1129)]);
                 firstCell.Value = ValueCalls.Format(ref firstValue, OutlineLoader.QuoteFunction(6018));
@@ -255,7 +255,7 @@ namespace simple_wex_bot
                 System.Windows.Forms.DataGridViewCell seventhCell = balanceGrid.Rows[PaneContext.QuoteFunction(2788)].Cells[PaneContext.QuoteFunction(2792)];
                 double seventhValue = Convert.ToDouble(response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][OutlineLoader.QuoteFunction(1263)]);
                 seventhCell.Value = ValueCalls.Format(ref seventhValue, OutlineLoader.QuoteFunction(6018));
-                // The p field is written to eight ai rows, each times its own constant factor. The
+                // The quoteCurrency field is written to eight totalsGrid rows, each times its own constant factor. The
                 // row after these gets it unscaled.
                 totalsGrid.Rows[PaneContext.QuoteFunction(2796)].Cells[PaneContext.QuoteFunction(2800)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2804);
                 totalsGrid.Rows[PaneContext.QuoteFunction(2812)].Cells[PaneContext.QuoteFunction(2816)].Value = (double)response[OutlineLoader.QuoteFunction(4236)][OutlineLoader.QuoteFunction(6039)][quoteCurrency] * PaneContext.fv(2820);
@@ -273,7 +273,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Sets the state of bj, ao and ap, then an, then cj and cl, each from a flag constant.
+        /// Sets the state of pairComboBox, startButton and stopButton, then ordersTimer, then autoBuyOnButton and autoBuyOffButton, each from a flag constant.
         /// </summary>
         private void stopButton_Click(object sender, System.EventArgs e)
         {

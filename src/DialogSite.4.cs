@@ -9,19 +9,19 @@ namespace simple_wex_bot
     {
         /// <summary>
         /// Event handler that builds the dialog's whole starting state in one pass. Later steps
-        /// read r and u, which are set near the top, so the order of the blocks matters.
+        /// read dataFolder and accountName, which are set near the top, so the order of the blocks matters.
         /// </summary>
         private void DialogSite_Load(object sender, EventArgs e)
         {
-            // r is set here and only read at the end of the method; nothing between depends on it.
+            // dataFolder is set here and only read at the end of the method; nothing between depends on it.
             dataFolder = String.Concat(appDataPath, OutlineLoader.QuoteFunction(24));
             PrepareFolders();
-            // The outer catch drops everything thrown inside, including failures while building u.
+            // The outer catch drops everything thrown inside, including failures while building accountName.
             // Setup always goes on to the title.
             try
             {
-                // The precision is only worked out when this entry of v is present. When it is
-                // null, u is left as it was.
+                // The precision is only worked out when this entry of commandLineArgs is present. When it is
+                // null, accountName is left as it was.
                 if (commandLineArgs[PaneContext.QuoteFunction(2956)] != null)
                 {
                     // This default holds when the parse below succeeds but is never reached, for
@@ -34,7 +34,7 @@ namespace simple_wex_bot
                         // below, so a missing or malformed value yields the fallback count rather
                         // than an error.
                         digits = Int32.Parse(Convert.ToString(commandLineArgs[PaneContext.QuoteFunction(2964)]));
-                        // A parsed count above this limit is replaced rather than kept, so u never
+                        // A parsed count above this limit is replaced rather than kept, so accountName never
                         // uses more digits than the cap allows.
                         if (digits > PaneContext.QuoteFunction(2968))
                         {
@@ -48,8 +48,8 @@ namespace simple_wex_bot
                         digits = PaneContext.QuoteFunction(2976);
                     } 
  
-                    // u is built from the clamped digit count and is read again for the title and
-                    // for bn and bo. If this block is skipped or throws, u keeps whatever value it
+                    // accountName is built from the clamped digit count and is read again for the title and
+                    // for textBox3 and textBox4. If this block is skipped or throws, accountName keeps whatever value it
                     // had before.
                     accountName = String.Format(OutlineLoader.QuoteFunction(6050), digits);
                 } 
@@ -57,8 +57,8 @@ namespace simple_wex_bot
             } catch
             {} 
             
-            // The title is built from u, so it must come after the precision block. Moving it
-            // earlier would show the previous value of u.
+            // The title is built from accountName, so it must come after the precision block. Moving it
+            // earlier would show the previous value of accountName.
             ControlCalls.SetText(this, String.Concat(OutlineLoader.QuoteFunction(6067), ValueCalls.Replace(accountName, OutlineLoader.QuoteFunction(5780), OutlineLoader.QuoteFunction(5849))));
             OpenDatabase();
             // The three controls get their style from a cast of a looked-up integer. The cast is
@@ -119,7 +119,7 @@ namespace simple_wex_bot
             // This runs after the list is filled and uses an entry that was added at line 54, so
             // it has to stay after the fill.
             ControlCalls.SetSelectedItem(pairComboBox, OutlineLoader.QuoteFunction(6275));
-            // The four calls on co each pick an element by index and then apply a value to it. The
+            // The four calls on summaryGrid each pick an element by index and then apply a value to it. The
             // four calls after them use the same index pattern but with a third looked-up number.
             summaryGrid.Rows[PaneContext.QuoteFunction(2992)].Cells[PaneContext.QuoteFunction(2996)].Style.BackColor = Color.LightGreen;
             summaryGrid.Rows[PaneContext.QuoteFunction(3000)].Cells[PaneContext.QuoteFunction(3004)].Style.BackColor = Color.LightSalmon;
@@ -129,13 +129,13 @@ namespace simple_wex_bot
             summaryGrid.Rows[PaneContext.QuoteFunction(3036)].Cells[PaneContext.QuoteFunction(3040)].Value = PaneContext.QuoteFunction(3044);
             summaryGrid.Rows[PaneContext.QuoteFunction(3048)].Cells[PaneContext.QuoteFunction(3052)].Value = PaneContext.QuoteFunction(3056);
             summaryGrid.Rows[PaneContext.QuoteFunction(3060)].Cells[PaneContext.QuoteFunction(3064)].Value = PaneContext.QuoteFunction(3068);
-            // aj, ak and ej each get the same pair of calls in the same order.
+            // sellOrdersGrid, buyOrdersGrid and pairsGrid each get the same pair of calls in the same order.
             sellOrdersGrid.DefaultCellStyle.BackColor = Color.White;
             sellOrdersGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
             buyOrdersGrid.DefaultCellStyle.BackColor = Color.White;
             buyOrdersGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.WhiteSmoke;
 
-            // Each of z, ab, ac and ej gets this call before its index-based calls below. All four
+            // Each of tickerGrid, historyGrid, levelsGrid and pairsGrid gets this call before its index-based calls below. All four
             // keep the same order.
             tickerGrid.Rows.Add(PaneContext.QuoteFunction(3072));
             tickerGrid.Rows[PaneContext.QuoteFunction(3076)].Cells[PaneContext.QuoteFunction(3080)].Value = OutlineLoader.QuoteFunction(6545);
@@ -154,7 +154,7 @@ namespace simple_wex_bot
             levelsGrid.Rows[PaneContext.QuoteFunction(3172)].Cells[PaneContext.QuoteFunction(3176)].Value = OutlineLoader.QuoteFunction(7426);
             levelsGrid.Rows[PaneContext.QuoteFunction(3180)].Cells[PaneContext.QuoteFunction(3184)].Value = OutlineLoader.QuoteFunction(7509);
 
-            // The four steps on b run as pairs, each call with an entry followed by the call
+            // The four steps on dbCommand run as pairs, each call with an entry followed by the call
             // without one. If any pair throws, the pairs after it are skipped and the exception is
             // dropped, but the rest of the setup still runs. For example, a failure in the second
             // pair means the third and fourth never run.
@@ -175,7 +175,7 @@ namespace simple_wex_bot
             // The looked-up number is treated as a flag: any non-zero value gives true.
             ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(3188) != 0);
 
-            // ah is changed only when both the check on g and the check on h pass. Otherwise it
+            // accountTimer is changed only when both the check on apiKey and the check on apiSecret pass. Otherwise it
             // keeps its prior state.
             if (ValueCalls.NotEqual(apiKey, ""))
             {
@@ -203,7 +203,7 @@ namespace simple_wex_bot
                 pairsGrid.Rows[row].Cells[PaneContext.QuoteFunction(3216)].Value = PaneContext.fu(3220);
             } 
             
-            // Many of these entries are the same ones added to bj's list above (6350, 6380, 6170,
+            // Many of these entries are the same ones added to pairComboBox's list above (6350, 6380, 6170,
             // 6200 and others), so a change to one of those entries shows in both places.
             pairsGrid.Rows[PaneContext.QuoteFunction(3232)].Cells[PaneContext.QuoteFunction(3236)].Value = OutlineLoader.QuoteFunction(8676);
             pairsGrid.Rows[PaneContext.QuoteFunction(3240)].Cells[PaneContext.QuoteFunction(3244)].Value = OutlineLoader.QuoteFunction(8691);
@@ -239,8 +239,8 @@ namespace simple_wex_bot
 
             try
             {
-                // This reads r, set at the top, and u, set by the precision block, so it has to
-                // stay after both. If the call for bn throws, bo is never set, and the exception
+                // This reads dataFolder, set at the top, and accountName, set by the precision block, so it has to
+                // stay after both. If the call for textBox3 throws, textBox4 is never set, and the exception
                 // is dropped.
                 ControlCalls.SetText(textBox3, File.ReadAllText(String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1867))));
                 ControlCalls.SetText(textBox4, File.ReadAllText(String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1892))));

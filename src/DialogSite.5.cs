@@ -8,15 +8,15 @@ namespace simple_wex_bot
     public sealed partial class DialogSite : Form
     {
         /// <summary>
-        /// Runs when the pair selection changes. It clears the log in dv, stores the pair in n,
-        /// splits it into o and p, and relabels the tables and headers from them.
+        /// Runs when the pair selection changes. It clears the log in changeLogTextBox, stores the selection in pair,
+        /// splits it into baseCurrency and quoteCurrency, and relabels the tables and headers from them.
         /// </summary>
         private void pairComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ControlCalls.PerformClick(stopButton);
             ControlCalls.SetText(changeLogTextBox, "");
             this.pair = Convert.ToString(ControlCalls.GetSelectedItem(pairComboBox));
-            // When the pair equals the value tested here, bj and n are both switched to the
+            // When the pair equals the value tested here, pairComboBox and pair are both switched to the
             // replacement so the box and the stored pair agree. The split below then works on the
             // replacement.
             if (ValueCalls.Equal(this.pair, OutlineLoader.QuoteFunction(6245)))
@@ -31,7 +31,7 @@ namespace simple_wex_bot
             string[] array = ValueCalls.Split(pair, separators, (StringSplitOptions)PaneContext.QuoteFunction(3488));
             this.baseCurrency = array[PaneContext.QuoteFunction(3492)];
             this.quoteCurrency = array[PaneContext.QuoteFunction(3496)];
-            // Header texts for co, aj and ak are rebuilt from p on every change, so they follow
+            // Header texts for summaryGrid, sellOrdersGrid and buyOrdersGrid are rebuilt from quoteCurrency on every change, so they follow
             // the chosen pair.
             GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(summaryGrid), PaneContext.QuoteFunction(3500)), String.Concat(this.quoteCurrency, OutlineLoader.QuoteFunction(8766)));
             GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(sellOrdersGrid), PaneContext.QuoteFunction(3504)), this.quoteCurrency);
@@ -46,8 +46,8 @@ namespace simple_wex_bot
             GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(totalsGrid), PaneContext.QuoteFunction(3532)), String.Concat(this.quoteCurrency, OutlineLoader.QuoteFunction(8824)));
             GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(totalsGrid), PaneContext.QuoteFunction(3536)), String.Concat(this.quoteCurrency, OutlineLoader.QuoteFunction(8835)));
             GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(totalsGrid), PaneContext.QuoteFunction(3540)), String.Concat(this.quoteCurrency, OutlineLoader.QuoteFunction(8846)));
-            // These checks on o are independent of each other. Each one that holds sets a header
-            // of ai to a fixed text.
+            // These checks on baseCurrency are independent of each other. Each one that holds sets a header
+            // of totalsGrid to a fixed text.
             if (ValueCalls.Equal(this.baseCurrency, OutlineLoader.QuoteFunction(1129)))
             {
                 GridCalls.SetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(totalsGrid), PaneContext.QuoteFunction(3544)), OutlineLoader.QuoteFunction(8857));
@@ -83,8 +83,8 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// The six handlers from here to InsertReference share this flow and differ only in the
-        /// factor multiplied into basePrice. Nothing happens while the ao check holds.
+        /// The six handlers from here to button11_Click share this flow and differ only in the
+        /// factor multiplied into basePrice. Nothing happens while the startButton check holds.
         /// </summary>
         private void button6_Click(object sender, EventArgs e)
         {
@@ -94,7 +94,7 @@ namespace simple_wex_bot
             }
             try
             {
-                // If computing the price throws, the handler stops here and no rows of ac are
+                // If computing the price throws, the handler stops here and no rows of levelsGrid are
                 // touched.
                 this.proposedRate = this.basePrice * PaneContext.fv(3576);
             }
@@ -102,15 +102,15 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = GridCalls.GetColumnCount(levelsGrid);
-            // Every row of ac gets one style before a single row gets the other, so only that row
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
+            // Every row of levelsGrid gets one style before a single row gets the other, so only that row
             // stands out afterwards.
-            for (int num2 = PaneContext.QuoteFunction(3584); num2 < num; num2 += PaneContext.QuoteFunction(3592))
+            for (int column = PaneContext.QuoteFunction(3584); column < columnCount; column += PaneContext.QuoteFunction(3592))
             {
-                levelsGrid.Rows[PaneContext.QuoteFunction(3588)].Cells[num2].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(3588)].Cells[column].Style.BackColor = Color.White;
             }
             levelsGrid.Rows[PaneContext.QuoteFunction(3596)].Cells[PaneContext.QuoteFunction(3600)].Style.BackColor = Color.LightGreen;
-            // The computed price is shown for confirmation. SplitClient runs only when the answer
+            // The computed price is shown for confirmation. Buy runs only when the answer
             // equals the value compared here.
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.proposedRate)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3604)) == PaneContext.QuoteFunction(3608))
             {
@@ -122,7 +122,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Same confirm-and-apply flow as AllocateOutline, with its own factor.
+        /// Same confirm-and-apply flow as button6_Click, with its own factor.
         /// </summary>
         private void button7_Click(object sender, EventArgs e)
         {
@@ -138,10 +138,10 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = GridCalls.GetColumnCount(levelsGrid);
-            for (int num2 = PaneContext.QuoteFunction(3628); num2 < num; num2 += PaneContext.QuoteFunction(3636))
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
+            for (int column = PaneContext.QuoteFunction(3628); column < columnCount; column += PaneContext.QuoteFunction(3636))
             {
-                levelsGrid.Rows[PaneContext.QuoteFunction(3632)].Cells[num2].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(3632)].Cells[column].Style.BackColor = Color.White;
             }
             levelsGrid.Rows[PaneContext.QuoteFunction(3640)].Cells[PaneContext.QuoteFunction(3644)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.proposedRate)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3648)) == PaneContext.QuoteFunction(3652))
@@ -153,7 +153,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Same confirm-and-apply flow as AllocateOutline, with its own factor.
+        /// Same confirm-and-apply flow as button6_Click, with its own factor.
         /// </summary>
         private void button8_Click(object sender, EventArgs e)
         {
@@ -169,10 +169,10 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = GridCalls.GetColumnCount(levelsGrid);
-            for (int num2 = PaneContext.QuoteFunction(3672); num2 < num; num2 += PaneContext.QuoteFunction(3680))
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
+            for (int column = PaneContext.QuoteFunction(3672); column < columnCount; column += PaneContext.QuoteFunction(3680))
             {
-                levelsGrid.Rows[PaneContext.QuoteFunction(3676)].Cells[num2].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(3676)].Cells[column].Style.BackColor = Color.White;
             }
             levelsGrid.Rows[PaneContext.QuoteFunction(3684)].Cells[PaneContext.QuoteFunction(3688)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.proposedRate)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3692)) == PaneContext.QuoteFunction(3696))
@@ -184,7 +184,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Same confirm-and-apply flow as AllocateOutline, with its own factor.
+        /// Same confirm-and-apply flow as button6_Click, with its own factor.
         /// </summary>
         private void button9_Click(object sender, EventArgs e)
         {
@@ -200,10 +200,10 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = GridCalls.GetColumnCount(levelsGrid);
-            for (int num2 = PaneContext.QuoteFunction(3716); num2 < num; num2 += PaneContext.QuoteFunction(3724))
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
+            for (int column = PaneContext.QuoteFunction(3716); column < columnCount; column += PaneContext.QuoteFunction(3724))
             {
-                levelsGrid.Rows[PaneContext.QuoteFunction(3720)].Cells[num2].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(3720)].Cells[column].Style.BackColor = Color.White;
             }
             levelsGrid.Rows[PaneContext.QuoteFunction(3728)].Cells[PaneContext.QuoteFunction(3732)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.proposedRate)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3736)) == PaneContext.QuoteFunction(3740))
@@ -215,7 +215,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Same confirm-and-apply flow as AllocateOutline, with its own factor.
+        /// Same confirm-and-apply flow as button6_Click, with its own factor.
         /// </summary>
         private void button10_Click(object sender, EventArgs e)
         {
@@ -231,10 +231,10 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = GridCalls.GetColumnCount(levelsGrid);
-            for (int num2 = PaneContext.QuoteFunction(3760); num2 < num; num2 += PaneContext.QuoteFunction(3768))
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
+            for (int column = PaneContext.QuoteFunction(3760); column < columnCount; column += PaneContext.QuoteFunction(3768))
             {
-                levelsGrid.Rows[PaneContext.QuoteFunction(3764)].Cells[num2].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(3764)].Cells[column].Style.BackColor = Color.White;
             }
             levelsGrid.Rows[PaneContext.QuoteFunction(3772)].Cells[PaneContext.QuoteFunction(3776)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.proposedRate)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3780)) == PaneContext.QuoteFunction(3784))
@@ -246,7 +246,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Same confirm-and-apply flow as AllocateOutline, with its own factor.
+        /// Same confirm-and-apply flow as button6_Click, with its own factor.
         /// </summary>
         private void button11_Click(object sender, EventArgs e)
         {
@@ -262,10 +262,10 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = GridCalls.GetColumnCount(levelsGrid);
-            for (int num2 = PaneContext.QuoteFunction(3804); num2 < num; num2 += PaneContext.QuoteFunction(3812))
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
+            for (int column = PaneContext.QuoteFunction(3804); column < columnCount; column += PaneContext.QuoteFunction(3812))
             {
-                levelsGrid.Rows[PaneContext.QuoteFunction(3808)].Cells[num2].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(3808)].Cells[column].Style.BackColor = Color.White;
             }
             levelsGrid.Rows[PaneContext.QuoteFunction(3816)].Cells[PaneContext.QuoteFunction(3820)].Style.BackColor = Color.LightGreen;
             if ((int) MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(8927), ValueCalls.Format(ref this.proposedRate)), OutlineLoader.QuoteFunction(5014), (MessageBoxButtons) PaneContext.QuoteFunction(3824)) == PaneContext.QuoteFunction(3828))
@@ -281,7 +281,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Sets the state of cj, cl and bi together. BatchBuildNode does the same with its own
+        /// Sets the state of autoBuyOnButton, autoBuyOffButton and autoBuyTimer together. autoBuyOffButton_Click does the same with its own
         /// flags.
         /// </summary>
         private void autoBuyOnButton_Click(object sender, EventArgs e)
@@ -300,7 +300,7 @@ namespace simple_wex_bot
 
         /// <summary>
         /// Uses the same price step as the handlers above, but shows no confirmation box.
-        /// SplitClient is called whenever the checks before it pass.
+        /// Buy is called whenever the checks before it pass.
         /// </summary>
         private void autoBuyTimer_Tick(object sender, EventArgs e)
         {
@@ -308,7 +308,7 @@ namespace simple_wex_bot
             {
                 ControlCalls.PerformClick(cancelBuyOrdersButton);
             }
-            // The handler stops when l is above the number read from di's text, before any price
+            // The handler stops when sellOrderCount is above the number read from comboBox2's text, before any price
             // is computed.
             if (this.sellOrderCount > Convert.ToInt32(ControlCalls.GetText(comboBox2)))
             {
@@ -326,23 +326,23 @@ namespace simple_wex_bot
             {
                 return;
             }
-            int num = GridCalls.GetColumnCount(levelsGrid);
-            int num2 = PaneContext.QuoteFunction(3876);
-            // num2 ends as the index of the last row of ac that passes the check, not the first.
-            for (int num3 = PaneContext.QuoteFunction(3880); num3 < num; num3 += PaneContext.QuoteFunction(3888))
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
+            int markedColumn = PaneContext.QuoteFunction(3876);
+            // markedColumn ends as the index of the last column of levelsGrid that passes the check, not the first.
+            for (int column = PaneContext.QuoteFunction(3880); column < columnCount; column += PaneContext.QuoteFunction(3888))
             {
-                if (levelsGrid.Rows[PaneContext.QuoteFunction(3884)].Cells[num3].Style.BackColor== Color.LightGreen)
+                if (levelsGrid.Rows[PaneContext.QuoteFunction(3884)].Cells[column].Style.BackColor== Color.LightGreen)
                 {
-                    num2 = num3;
+                    markedColumn = column;
                 }
             }
-            // A match at row 0 also leaves num2 at 0, and in that case the fixed row is styled as
+            // A match at column 0 also leaves markedColumn at 0, and in that case the fixed row is styled as
             // well.
-            if (num2 == 0)
+            if (markedColumn == 0)
             {
                 levelsGrid.Rows[PaneContext.QuoteFunction(3892)].Cells[PaneContext.QuoteFunction(3896)].Style.BackColor = Color.LightGreen;
             }
-            // SplitClient runs here whether or not a row matched.
+            // Buy runs here whether or not a column matched.
             this.Buy();
         }
 
@@ -357,69 +357,69 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Works out a weighted running average over the rows of aj and shows it in cy. Each row
-        /// gives a value from one cell and a weight from another. num2 holds the average so far and
-        /// num3 holds the weight behind it.
+        /// Works out a weighted running average over the rows of sellOrdersGrid and shows it in sellRateTextBox. Each row
+        /// gives a value from one cell and a weight from another. average holds the average so far and
+        /// weight holds the weight behind it.
         /// </summary>
         private void AverageSellOrders()
         {
-            int num = sellOrdersGrid.Rows.Count;
-            // With fewer rows than this threshold, cy keeps its previous text.
-            if (num < PaneContext.QuoteFunction(3900))
+            int rowCount = sellOrdersGrid.Rows.Count;
+            // With fewer rows than this threshold, sellRateTextBox keeps its previous text.
+            if (rowCount < PaneContext.QuoteFunction(3900))
             {
                 return;
             }
-            double num2 = PaneContext.fv(3904);
-            double num3 = PaneContext.fv(3912);
-            double num4 = PaneContext.fv(3920);
-            double num5 = PaneContext.fv(3928);
-            double num6 = PaneContext.fv(3936);
-            for (int num7 = PaneContext.QuoteFunction(3944); num7 < num; num7 += PaneContext.QuoteFunction(3980))
+            double average = PaneContext.fv(3904);
+            double weight = PaneContext.fv(3912);
+            double rowValue = PaneContext.fv(3920);
+            double rowWeight = PaneContext.fv(3928);
+            double totalWeight = PaneContext.fv(3936);
+            for (int row = PaneContext.QuoteFunction(3944); row < rowCount; row += PaneContext.QuoteFunction(3980))
             {
-                // While num2 or num3 equals the value tested here, the row replaces them outright
+                // While average or weight equals the value tested here, the row replaces them outright
                 // instead of being blended in. The first usable row therefore seeds the average.
-                if (num2 == PaneContext.fv(3948) || num3 == PaneContext.fv(3956))
+                if (average == PaneContext.fv(3948) || weight == PaneContext.fv(3956))
                 {
-                    num2 = Convert.ToDouble(sellOrdersGrid.Rows[num7].Cells[PaneContext.QuoteFunction(3964)].Value);
-                    num3 = Convert.ToDouble(sellOrdersGrid.Rows[num7].Cells[PaneContext.QuoteFunction(3968)].Value);
+                    average = Convert.ToDouble(sellOrdersGrid.Rows[row].Cells[PaneContext.QuoteFunction(3964)].Value);
+                    weight = Convert.ToDouble(sellOrdersGrid.Rows[row].Cells[PaneContext.QuoteFunction(3968)].Value);
                 }
                 else
                 {
-                    num4 = Convert.ToDouble(sellOrdersGrid.Rows[num7].Cells[PaneContext.QuoteFunction(3972)].Value);
-                    num5 = Convert.ToDouble(sellOrdersGrid.Rows[num7].Cells[PaneContext.QuoteFunction(3976)].Value);
+                    rowValue = Convert.ToDouble(sellOrdersGrid.Rows[row].Cells[PaneContext.QuoteFunction(3972)].Value);
+                    rowWeight = Convert.ToDouble(sellOrdersGrid.Rows[row].Cells[PaneContext.QuoteFunction(3976)].Value);
                     // Example: an average of 100 over weight 2 and a row of 130 with weight 1 give
-                    // num6 = 3 and num2 = 100*2/3 + 130*1/3 = 110. num3 then becomes 3 for the
+                    // totalWeight = 3 and average = 100*2/3 + 130*1/3 = 110. weight then becomes 3 for the
                     // next row.
-                    num6 = num3 + num5;
-                    // If num3 + num5 is zero, the divisions give NaN or infinity, and that value
-                    // carries through every later row into cy.
-                    num2 = num2 * num3 / num6 + num4 * num5 / num6;
-                    num3 = num6;
+                    totalWeight = weight + rowWeight;
+                    // If weight + rowWeight is zero, the divisions give NaN or infinity, and that value
+                    // carries through every later row into sellRateTextBox.
+                    average = average * weight / totalWeight + rowValue * rowWeight / totalWeight;
+                    weight = totalWeight;
                 }
             }
-            ControlCalls.SetText(sellRateTextBox, ValueCalls.Format(ref num2, OutlineLoader.QuoteFunction(6018)));
+            ControlCalls.SetText(sellRateTextBox, ValueCalls.Format(ref average, OutlineLoader.QuoteFunction(6018)));
         }
 
         /// <summary>
-        /// ReduceCommand shares this body. The value of db drives the text of dc and the settings
-        /// of dd.
+        /// valuePicker1_ValueChanged shares this body. The value of valuePicker1 drives the text of label8 and the settings
+        /// of cancelTimer.
         /// </summary>
         private void valuePicker1_Scroll(object sender, EventArgs e)
         {
             int value = ControlCalls.GetValue(valuePicker1);
-            int value2 = Convert.ToInt32(ControlCalls.GetValue(valuePicker1));
-            // One specific value of db shows a fixed text in dc and switches dd through
+            int minutes = Convert.ToInt32(ControlCalls.GetValue(valuePicker1));
+            // One specific value of valuePicker1 shows a fixed text in label8 and switches cancelTimer through
             // SetEnabled. The value passed through SetInterval is left as it was.
-            if (value2 == PaneContext.QuoteFunction(3984))
+            if (minutes == PaneContext.QuoteFunction(3984))
             {
                 ControlCalls.SetText(label8, OutlineLoader.QuoteFunction(9030));
                 ControlCalls.SetEnabled(cancelTimer, PaneContext.QuoteFunction(3988) != 0);
                 return;
             }
-            ControlCalls.SetText(label8, String.Format(OutlineLoader.QuoteFunction(9057), (object) value2));
-            // The product is computed in int, so a large enough db value wraps around before it
-            // reaches dd.
-            ControlCalls.SetInterval(cancelTimer, value2 * PaneContext.QuoteFunction(3992) * PaneContext.QuoteFunction(3996));
+            ControlCalls.SetText(label8, String.Format(OutlineLoader.QuoteFunction(9057), (object) minutes));
+            // The product is computed in int, so a large enough valuePicker1 value wraps around before it
+            // reaches cancelTimer.
+            ControlCalls.SetInterval(cancelTimer, minutes * PaneContext.QuoteFunction(3992) * PaneContext.QuoteFunction(3996));
             if (!ControlCalls.GetEnabled(cancelTimer))
             {
                 ControlCalls.SetEnabled(cancelTimer, PaneContext.QuoteFunction(4000) != 0);
@@ -437,7 +437,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Shows df's value, formatted, in de. SelectRegistry does the same.
+        /// Shows valuePicker2's value, formatted, in label9. valuePicker2_ValueChanged does the same.
         /// </summary>
         private void valuePicker2_Scroll(object sender, EventArgs e)
         {
@@ -449,9 +449,9 @@ namespace simple_wex_bot
         {
             try
             {
-                // If cy's text does not parse, the exception skips DisableDrive and is swallowed
+                // If sellRateTextBox's text does not parse, the exception skips Sell and is swallowed
                 // without any message.
-                double num = Double.Parse(ControlCalls.GetText(sellRateTextBox));
+                double rate = Double.Parse(ControlCalls.GetText(sellRateTextBox));
                 this.Sell();
             }
             catch
@@ -460,8 +460,8 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Resets the form. It copies values into dn and dl, gives every row of ac and ai one
-        /// style, marks one row in each, and sets db and df to fixed values.
+        /// Resets the form. It copies values into textBox9 and textBox8, gives every row of levelsGrid and totalsGrid one
+        /// style, marks one row in each, and sets valuePicker1 and valuePicker2 to fixed values.
         /// </summary>
         private void resetButton_Click(object sender, EventArgs e)
         {
@@ -469,20 +469,20 @@ namespace simple_wex_bot
             DialogResult dialogResult = MessageBox.Show(OutlineLoader.QuoteFunction(9189));
             ControlCalls.SetText(textBox9, Convert.ToString(historyGrid.Rows[PaneContext.QuoteFunction(4004)].Cells[PaneContext.QuoteFunction(4008)].Value));
             ControlCalls.SetText(textBox8, Convert.ToString(GridCalls.GetHeaderText(GridCalls.GetColumn(GridCalls.GetColumns(totalsGrid), PaneContext.QuoteFunction(4012)))));
-            int num = GridCalls.GetColumnCount(levelsGrid);
-            // Two cells are restyled in each row of ac.
-            for (int num2 = PaneContext.QuoteFunction(4016); num2 < num; num2 += PaneContext.QuoteFunction(4028))
+            int columnCount = GridCalls.GetColumnCount(levelsGrid);
+            // Two cells are restyled in each row of levelsGrid.
+            for (int column = PaneContext.QuoteFunction(4016); column < columnCount; column += PaneContext.QuoteFunction(4028))
             {
-                levelsGrid.Rows[PaneContext.QuoteFunction(4020)].Cells[num2].Style.BackColor = Color.White;
-                levelsGrid.Rows[PaneContext.QuoteFunction(4024)].Cells[num2].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(4020)].Cells[column].Style.BackColor = Color.White;
+                levelsGrid.Rows[PaneContext.QuoteFunction(4024)].Cells[column].Style.BackColor = Color.White;
             }
             levelsGrid.Rows[PaneContext.QuoteFunction(4032)].Cells[PaneContext.QuoteFunction(4036)].Style.BackColor = Color.LightGreen;
             levelsGrid.Rows[PaneContext.QuoteFunction(4040)].Cells[PaneContext.QuoteFunction(4044)].Style.BackColor = Color.LightSalmon;
-            // num is reused here for the row count of ai.
-            num = GridCalls.GetColumnCount(totalsGrid);
-            for (int num3 = PaneContext.QuoteFunction(4048); num3 < num; num3 += PaneContext.QuoteFunction(4056))
+            // columnCount is reused here for the column count of totalsGrid.
+            columnCount = GridCalls.GetColumnCount(totalsGrid);
+            for (int totalsColumn = PaneContext.QuoteFunction(4048); totalsColumn < columnCount; totalsColumn += PaneContext.QuoteFunction(4056))
             {
-                totalsGrid.Rows[PaneContext.QuoteFunction(4052)].Cells[num3].Style.BackColor = Color.White;
+                totalsGrid.Rows[PaneContext.QuoteFunction(4052)].Cells[totalsColumn].Style.BackColor = Color.White;
             }
             totalsGrid.Rows[PaneContext.QuoteFunction(4060)].Cells[PaneContext.QuoteFunction(4064)].Style.BackColor = Color.LightSkyBlue;
             ControlCalls.SetValue(valuePicker1, PaneContext.QuoteFunction(4068));
@@ -513,7 +513,7 @@ namespace simple_wex_bot
                 {
                     return;
                 }
-                // The other two are flagged only when either test on ad's text holds.
+                // The other two are flagged only when either test on keyTextBox's text holds.
                 if (ValueCalls.Contains(ControlCalls.GetText(keyTextBox), OutlineLoader.QuoteFunction(1222)) || ValueCalls.Contains(ControlCalls.GetText(keyTextBox), OutlineLoader.QuoteFunction(1225)))
                 {
                     ControlCalls.SetHandled(e, PaneContext.QuoteFunction(4100) != 0);
@@ -522,7 +522,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Applies the same filter as QuoteFunction, and it also tests ad's text.
+        /// Applies the same filter as amountBox_KeyPress, and it also tests keyTextBox's text.
         /// </summary>
         private void textBox8_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -549,7 +549,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Adds a line for percentChange to the log in dv, then rebuilds the form caption from u.
+        /// Adds a line for percentChange to the log in changeLogTextBox, then rebuilds the form caption from accountName.
         /// </summary>
         private void changeLogTimer_Tick(object sender, EventArgs e)
         {
@@ -566,7 +566,7 @@ namespace simple_wex_bot
             }
             // The new line goes after the existing log contents.
             text = String.Concat(ControlCalls.GetText(changeLogTextBox), text);
-            // The cap is applied after appending, which keeps the log in dv bounded from one call
+            // The cap is applied after appending, which keeps the log in changeLogTextBox bounded from one call
             // to the next.
             if (ValueCalls.GetLength(text) > PaneContext.QuoteFunction(4156))
             {
@@ -585,19 +585,19 @@ namespace simple_wex_bot
         private void valuePicker1_ValueChanged(object sender, EventArgs e)
         {
             int value = ControlCalls.GetValue(valuePicker1);
-            int value2 = Convert.ToInt32(ControlCalls.GetValue(valuePicker1));
-            // Same rule as in ReduceActivity: this one value shows fixed text and switches dd
+            int minutes = Convert.ToInt32(ControlCalls.GetValue(valuePicker1));
+            // Same rule as in valuePicker1_Scroll: this one value shows fixed text and switches cancelTimer
             // without passing a new value to it.
-            if (value2 == PaneContext.QuoteFunction(4168))
+            if (minutes == PaneContext.QuoteFunction(4168))
             {
                 ControlCalls.SetText(label8, OutlineLoader.QuoteFunction(9030));
                 ControlCalls.SetEnabled(cancelTimer, PaneContext.QuoteFunction(4172) != 0);
                 return;
             }
-            ControlCalls.SetText(label8, String.Format(OutlineLoader.QuoteFunction(9057), (object) value2));
-            // The product is computed in int, so a large enough db value wraps around before it
-            // reaches dd.
-            ControlCalls.SetInterval(cancelTimer, value2 * PaneContext.QuoteFunction(4176) * PaneContext.QuoteFunction(4180));
+            ControlCalls.SetText(label8, String.Format(OutlineLoader.QuoteFunction(9057), (object) minutes));
+            // The product is computed in int, so a large enough valuePicker1 value wraps around before it
+            // reaches cancelTimer.
+            ControlCalls.SetInterval(cancelTimer, minutes * PaneContext.QuoteFunction(4176) * PaneContext.QuoteFunction(4180));
             if (!ControlCalls.GetEnabled(cancelTimer))
             {
                 ControlCalls.SetEnabled(cancelTimer, PaneContext.QuoteFunction(4184) != 0);

@@ -31,7 +31,7 @@ namespace simple_wex_bot
 			// grid's column array is filled and handed over further down. A column built here but
 			// left out of every array is attached to nothing.
 			tickerGrid = GridCalls.NewDataGridView();
-			// dataGridView1Column1 and dataGridView1Column2 become the only two columns of
+			// tickerGridColumn1 and tickerGridColumn2 become the only two columns of
 			// tickerGrid.
 			tickerGridColumn1 = GridCalls.NewDataGridViewTextBoxColumn();
 			tickerGridColumn2 = GridCalls.NewDataGridViewTextBoxColumn();
@@ -49,7 +49,7 @@ namespace simple_wex_bot
 			historyGridColumn8 = GridCalls.NewDataGridViewTextBoxColumn();
 			historyGridColumn9 = GridCalls.NewDataGridViewTextBoxColumn();
 			historyGridColumn10 = GridCalls.NewDataGridViewTextBoxColumn();
-			// dataGridView3Column1 through dataGridView3Column12 make up all twelve columns of
+			// levelsGridColumn1 through levelsGridColumn12 make up all twelve columns of
 			// levelsGrid.
 			levelsGrid = GridCalls.NewDataGridView();
 			levelsGridColumn1 = GridCalls.NewDataGridViewTextBoxColumn();
@@ -93,7 +93,7 @@ namespace simple_wex_bot
 			totalsGridColumn8 = GridCalls.NewDataGridViewTextBoxColumn();
 			totalsGridColumn9 = GridCalls.NewDataGridViewTextBoxColumn();
 			// totalsGridColumn10 is the tenth column of totalsGrid and is placed after
-			// dataGridView5Column9.
+			// totalsGridColumn9.
 			totalsGridColumn10 = GridCalls.NewDataGridViewTextBoxColumn();
 			// sellOrdersGrid and buyOrdersGrid each get five columns and are both placed in panel4.
 			sellOrdersGrid = GridCalls.NewDataGridView();
@@ -113,7 +113,7 @@ namespace simple_wex_bot
 			ordersTimer = ControlCalls.NewTimer(components);
 			startButton = ControlCalls.NewButton();
 			stopButton = ControlCalls.NewButton();
-			// toolStrip1 holds exactly the two items built next. Those items are added only to the
+			// statusStrip1 holds exactly the two items built next. Those items are added only to the
 			// strip, never to the form.
 			statusStrip1 = ControlCalls.NewStatusStrip();
 			statusLabel1 = ControlCalls.NewToolStripStatusLabel();
@@ -210,7 +210,7 @@ namespace simple_wex_bot
 			ControlCalls.BeginInit(totalsGrid);
 			ControlCalls.BeginInit(sellOrdersGrid);
 			ControlCalls.BeginInit(buyOrdersGrid);
-			// toolStrip1, the four panels and the form are opened with SuspendLayout here. At
+			// statusStrip1, the four panels and the form are opened with SuspendLayout here. At
 			// the end each one is closed with a ResumeLayout call followed by PerformLayout, so
 			// keep every opener paired with its two closers.
 			ControlCalls.SuspendLayout(statusStrip1);
@@ -226,10 +226,6 @@ namespace simple_wex_bot
 			// theirs at the end. Every child is therefore closed before the form.
 			ControlCalls.SuspendLayout(this);
 			ControlCalls.SetInterval(refreshTimer, PaneContext.QuoteFunction(4220));
-			// SplitClient also serves as a cell handler on totalsGrid, so it runs from this
-			// timer's ticks and from that grid's events alike. DataGridViewCellEventArgs derives
-			// from EventArgs, so a single method taking (object, EventArgs) fits both delegate
-			// types; the other option is one overload per delegate type.
 			ControlCalls.AddTick(refreshTimer, new System.EventHandler(this.refreshTimer_Tick));
 			// The value arrives as an int and is cast to DataGridViewColumnHeadersHeightSizeMode.
 			// A C# enum cast does no range check, so an undefined number passes through unchanged.
@@ -265,8 +261,6 @@ namespace simple_wex_bot
 			ControlCalls.SetSize(tickerGrid, new System.Drawing.Size(PaneContext.QuoteFunction(4268), PaneContext.QuoteFunction(4272)));
 			ControlCalls.SetTabIndex(tickerGrid, PaneContext.QuoteFunction(4276));
 			ControlCalls.SetVisible(tickerGrid, PaneContext.QuoteFunction(4280) != 0);
-			// HideStream is also ordersTimer's handler, so it is entered both from this grid's cell
-			// events and from timer ticks. It must not assume which kind of sender it receives.
 			GridCalls.AddCellContentClick(tickerGrid, new System.Windows.Forms.DataGridViewCellEventHandler(tickerGrid_CellContentClick));
 			GridCalls.AddCellClick(tickerGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.tickerGrid_CellClick));
 			// Every column takes two keys, one through SetHeaderText and one through
@@ -276,7 +270,7 @@ namespace simple_wex_bot
 			GridCalls.SetReadOnly(tickerGridColumn1, PaneContext.QuoteFunction(4284) != 0);
 			GridCalls.SetSortMode(tickerGridColumn1, (System.Windows.Forms.DataGridViewColumnSortMode)PaneContext.QuoteFunction(4288));
 			GridCalls.SetWidth(tickerGridColumn1, PaneContext.QuoteFunction(4292));
-			// dataGridView1Column2 gets no SetWidth call, unlike dataGridView1Column1, so it
+			// tickerGridColumn2 gets no SetWidth call, unlike tickerGridColumn1, so it
 			// keeps the value it had when built. Neither column of tickerGrid gets a SetFrozen
 			// call, which the columns of most other grids do get.
 			GridCalls.SetHeaderText(tickerGridColumn2, OutlineLoader.QuoteFunction(9981));
@@ -318,13 +312,8 @@ namespace simple_wex_bot
 			// tickerGrid gets no tooltip. historyGrid is the first grid to take one through
 			// SetToolTip.
 			ControlCalls.SetToolTip(toolTip1, historyGrid, OutlineLoader.QuoteFunction(10116));
-			// EditNetwork is also cancelSellOrdersButton's click handler, so it runs from both a grid cell event
-			// and a button click.
 			GridCalls.AddCellContentClick(historyGrid, new System.Windows.Forms.DataGridViewCellEventHandler(historyGrid_CellContentClick));
-			// This HideDatabase cannot be the enclosing parameterless method, because that method
-			// does not fit DataGridViewCellEventHandler. The compiler binds to another
-			// HideDatabase overload whose parameters accept (object, DataGridViewCellEventArgs).
-			// Changing that overload's signature would leave this delegate without a match and
+			// Changing this handler's signature would leave this delegate without a match and
 			// stop the build.
 			GridCalls.AddCellClick(historyGrid, new System.Windows.Forms.DataGridViewCellEventHandler(historyGrid_CellClick));
 			// SetFrozen is applied to every column of historyGrid to totalsGrid, summaryGrid
@@ -422,12 +411,6 @@ namespace simple_wex_bot
 			ControlCalls.SetSize(levelsGrid, new System.Drawing.Size(PaneContext.QuoteFunction(4664), PaneContext.QuoteFunction(4668)));
 			ControlCalls.SetTabIndex(levelsGrid, PaneContext.QuoteFunction(4672));
 			ControlCalls.SetToolTip(toolTip1, levelsGrid, OutlineLoader.QuoteFunction(10725));
-			// SearchSolution and QuoteFunction here bind to this class's overloads that fit
-			// DataGridViewCellEventHandler. The same names also serve as KeyPress handlers for
-			// textBox8 and amountBox, and QuoteFunction also serves as the FormClosing handler.
-			// Each delegate type selects the overload whose parameters it fits, so renaming or
-			// retyping one overload can leave a delegate without a match or bind it to a different
-			// overload.
 			GridCalls.AddCellContentClick(levelsGrid, new System.Windows.Forms.DataGridViewCellEventHandler(levelsGrid_CellContentClick));
 			GridCalls.AddCellClick(levelsGrid, new System.Windows.Forms.DataGridViewCellEventHandler(levelsGrid_CellClick));
 			GridCalls.SetFrozen(levelsGridColumn1, PaneContext.QuoteFunction(4676) != 0);
@@ -520,8 +503,6 @@ namespace simple_wex_bot
 			ControlCalls.SetText(loginButton, OutlineLoader.QuoteFunction(11438));
 			ControlCalls.SetToolTip(toolTip1, loginButton, OutlineLoader.QuoteFunction(11455));
 			ControlCalls.SetUseVisualStyleBackColor(loginButton, PaneContext.QuoteFunction(4928) != 0);
-			// DisableDrive is also a cell handler on totalsGrid. It runs both from this click
-			// and from that grid's events.
 			ControlCalls.AddClick(loginButton, new System.EventHandler(loginButton_Click));
 			// balanceGrid's column array must hold at least seven slots, one for each column
 			// from balanceGridColumn1 to balanceGridColumn7.
@@ -549,7 +530,7 @@ namespace simple_wex_bot
 			ControlCalls.SetSize(balanceGrid, new System.Drawing.Size(PaneContext.QuoteFunction(4996), PaneContext.QuoteFunction(5000)));
 			ControlCalls.SetTabIndex(balanceGrid, PaneContext.QuoteFunction(5004));
 			ControlCalls.SetToolTip(toolTip1, balanceGrid, OutlineLoader.QuoteFunction(11642));
-			// OpenTextFile and EditClient are hooked to balanceGrid only.
+			// balanceGrid_CellContentClick and balanceGrid_CellClick are hooked to balanceGrid only.
 			GridCalls.AddCellContentClick(balanceGrid, new System.Windows.Forms.DataGridViewCellEventHandler(balanceGrid_CellContentClick));
 			GridCalls.AddCellClick(balanceGrid, new System.Windows.Forms.DataGridViewCellEventHandler(balanceGrid_CellClick));
 			GridCalls.SetFrozen(balanceGridColumn1, PaneContext.QuoteFunction(5008) != 0);
@@ -594,15 +575,12 @@ namespace simple_wex_bot
 			GridCalls.SetReadOnly(balanceGridColumn7, PaneContext.QuoteFunction(5108) != 0);
 			GridCalls.SetSortMode(balanceGridColumn7, (System.Windows.Forms.DataGridViewColumnSortMode)PaneContext.QuoteFunction(5112));
 			GridCalls.SetWidth(balanceGridColumn7, PaneContext.QuoteFunction(5116));
-			// The EventHandler overload of HideDatabase is hooked to accountTimer. It is a different
-			// overload from the one hooked to historyGrid's cell event and from the
-			// parameterless enclosing method.
 			ControlCalls.SetInterval(accountTimer, PaneContext.QuoteFunction(5120));
 			ControlCalls.AddTick(accountTimer, new System.EventHandler(accountTimer_Tick));
 			GridCalls.SetColumnHeadersHeightSizeMode(totalsGrid, (System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode)PaneContext.QuoteFunction(5124));
 			System.Windows.Forms.DataGridViewColumnCollection dataGridView5Columns = GridCalls.GetColumns(totalsGrid);
 			// totalsGrid's column array must hold at least ten slots. totalsGridColumn10 goes last, after
-			// dataGridView5Column9.
+			// totalsGridColumn9.
 			System.Windows.Forms.DataGridViewColumn[] dataGridView5ColumnArray = GridCalls.NewDataGridViewColumnArray(PaneContext.QuoteFunction(5128));
 			dataGridView5ColumnArray[PaneContext.QuoteFunction(5132)] = totalsGridColumn1;
 			dataGridView5ColumnArray[PaneContext.QuoteFunction(5136)] = totalsGridColumn2;
@@ -626,9 +604,7 @@ namespace simple_wex_bot
 			ControlCalls.SetSize(totalsGrid, new System.Drawing.Size(PaneContext.QuoteFunction(5200), PaneContext.QuoteFunction(5204)));
 			ControlCalls.SetTabIndex(totalsGrid, PaneContext.QuoteFunction(5208));
 			ControlCalls.SetToolTip(toolTip1, totalsGrid, OutlineLoader.QuoteFunction(11936));
-			// SplitClient is also refreshTimer's tick handler.
 			GridCalls.AddCellContentClick(totalsGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.totalsGrid_CellContentClick));
-			// DisableDrive is also loginButton's click handler.
 			GridCalls.AddCellClick(totalsGrid, new System.Windows.Forms.DataGridViewCellEventHandler(totalsGrid_CellClick));
 			GridCalls.SetFrozen(totalsGridColumn1, PaneContext.QuoteFunction(5212) != 0);
 			GridCalls.SetHeaderText(totalsGridColumn1, OutlineLoader.QuoteFunction(8899));
@@ -800,7 +776,7 @@ namespace simple_wex_bot
 			ControlCalls.SetText(cancelBuyOrdersButton, OutlineLoader.QuoteFunction(13275));
 			ControlCalls.SetToolTip(toolTip1, cancelBuyOrdersButton, OutlineLoader.QuoteFunction(13310));
 			ControlCalls.SetUseVisualStyleBackColor(cancelBuyOrdersButton, PaneContext.QuoteFunction(5664) != 0);
-			// DisposeMemory is hooked to cancelBuyOrdersButton only.
+			// cancelBuyOrdersButton_Click is hooked to cancelBuyOrdersButton only.
 			ControlCalls.AddClick(cancelBuyOrdersButton, new System.EventHandler(cancelBuyOrdersButton_Click));
 			ControlCalls.SetLocation(cancelSellOrdersButton, new System.Drawing.Point(PaneContext.QuoteFunction(5668), PaneContext.QuoteFunction(5672)));
 			ControlCalls.SetName(cancelSellOrdersButton, OutlineLoader.QuoteFunction(13377));
@@ -809,10 +785,8 @@ namespace simple_wex_bot
 			ControlCalls.SetText(cancelSellOrdersButton, OutlineLoader.QuoteFunction(13392));
 			ControlCalls.SetToolTip(toolTip1, cancelSellOrdersButton, OutlineLoader.QuoteFunction(13429));
 			ControlCalls.SetUseVisualStyleBackColor(cancelSellOrdersButton, PaneContext.QuoteFunction(5688) != 0);
-			// EditNetwork is also a cell handler on historyGrid.
 			ControlCalls.AddClick(cancelSellOrdersButton, new System.EventHandler(cancelSellOrdersButton_Click));
 			ControlCalls.SetInterval(ordersTimer, PaneContext.QuoteFunction(5692));
-			// HideStream is also a cell handler on tickerGrid.
 			ControlCalls.AddTick(ordersTimer, new System.EventHandler(ordersTimer_Tick));
 			ControlCalls.SetLocation(startButton, new System.Drawing.Point(PaneContext.QuoteFunction(5696), PaneContext.QuoteFunction(5700)));
 			ControlCalls.SetName(startButton, OutlineLoader.QuoteFunction(13496));
@@ -839,7 +813,7 @@ namespace simple_wex_bot
 			// cast keeps only the low eight bits, so 260 becomes 4.
 			ControlCalls.SetFont(statusStrip1, ControlCalls.NewFont(OutlineLoader.QuoteFunction(13758), PaneContext.fu(5748), (System.Drawing.FontStyle)PaneContext.QuoteFunction(5752), (System.Drawing.GraphicsUnit)PaneContext.QuoteFunction(5756), (byte)PaneContext.QuoteFunction(5760)));
 			System.Windows.Forms.ToolStripItemCollection toolStripItems = ControlCalls.GetItems(statusStrip1);
-			// toolStrip1's item array must hold at least two slots, and the item order follows the
+			// statusStrip1's item array must hold at least two slots, and the item order follows the
 			// slot values returned by PaneContext.
 			System.Windows.Forms.ToolStripItem[] toolStripItemArray = ControlCalls.NewToolStripItemArray(PaneContext.QuoteFunction(5764));
 			toolStripItemArray[PaneContext.QuoteFunction(5768)] = statusLabel1;
@@ -849,7 +823,7 @@ namespace simple_wex_bot
 			ControlCalls.SetName(statusStrip1, OutlineLoader.QuoteFunction(13769));
 			ControlCalls.SetSize(statusStrip1, new System.Drawing.Size(PaneContext.QuoteFunction(5784), PaneContext.QuoteFunction(5788)));
 			ControlCalls.SetTabIndex(statusStrip1, PaneContext.QuoteFunction(5792));
-			// toolStrip1 takes the same key 13769 through ControlCalls.SetName and through
+			// statusStrip1 takes the same key 13769 through ControlCalls.SetName and through
 			// SetText.
 			ControlCalls.SetText(statusStrip1, OutlineLoader.QuoteFunction(13769));
 			// The two items get only a key and a size. Neither is given a click handler in this
@@ -872,7 +846,7 @@ namespace simple_wex_bot
 			// their tooltip. Key 6275 is also one of comboBox3's list entries.
 			ControlCalls.SetText(pairComboBox, OutlineLoader.QuoteFunction(6275));
 			ControlCalls.SetToolTip(toolTip1, pairComboBox, OutlineLoader.QuoteFunction(13907));
-			// UncheckQueue is attached only after pairComboBox's other values are set, so those
+			// pairComboBox_SelectedIndexChanged is attached only after pairComboBox's other values are set, so those
 			// earlier calls cannot raise it. comboBox2 and comboBox3 get no handler in this
 			// method.
 			ControlCalls.AddSelectedIndexChanged(pairComboBox, new System.EventHandler(pairComboBox_SelectedIndexChanged));
@@ -921,7 +895,7 @@ namespace simple_wex_bot
 			ControlCalls.SetTabIndex(button6, PaneContext.QuoteFunction(5992));
 			ControlCalls.SetText(button6, OutlineLoader.QuoteFunction(14673));
 			ControlCalls.SetUseVisualStyleBackColor(button6, PaneContext.QuoteFunction(5996) != 0);
-			// AllocateOutline is hooked to button6 only.
+			// button6_Click is hooked to button6 only.
 			ControlCalls.AddClick(button6, new System.EventHandler(button6_Click));
 			ControlCalls.SetAutoSize(label5, PaneContext.QuoteFunction(6000) != 0);
 			ControlCalls.SetLocation(label5, new System.Drawing.Point(PaneContext.QuoteFunction(6004), PaneContext.QuoteFunction(6008)));
@@ -935,7 +909,7 @@ namespace simple_wex_bot
 			ControlCalls.SetTabIndex(button7, PaneContext.QuoteFunction(6040));
 			ControlCalls.SetText(button7, OutlineLoader.QuoteFunction(14819));
 			ControlCalls.SetUseVisualStyleBackColor(button7, PaneContext.QuoteFunction(6044) != 0);
-			// CloseRegistry and Increase, on button7 and button8, are each hooked to one button
+			// button7_Click and button8_Click, on button7 and button8, are each hooked to one button
 			// only.
 			ControlCalls.AddClick(button7, new System.EventHandler(button7_Click));
 			ControlCalls.SetLocation(button8, new System.Drawing.Point(PaneContext.QuoteFunction(6048), PaneContext.QuoteFunction(6052)));
@@ -963,8 +937,8 @@ namespace simple_wex_bot
 			ControlCalls.SetTabIndex(button9, PaneContext.QuoteFunction(6136));
 			ControlCalls.SetText(button9, OutlineLoader.QuoteFunction(15063));
 			ControlCalls.SetUseVisualStyleBackColor(button9, PaneContext.QuoteFunction(6140) != 0);
-			// button9, button10 and button11 each get their own click handler: SearchMethod,
-			// ToggleXmlFile and InsertReference.
+			// button9, button10 and button11 each get their own click handler: button9_Click,
+			// button10_Click and button11_Click.
 			ControlCalls.AddClick(button9, new System.EventHandler(button9_Click));
 			ControlCalls.SetLocation(button10, new System.Drawing.Point(PaneContext.QuoteFunction(6144), PaneContext.QuoteFunction(6148)));
 			ControlCalls.SetName(button10, OutlineLoader.QuoteFunction(15106));
@@ -988,7 +962,7 @@ namespace simple_wex_bot
 			ControlCalls.SetText(autoBuyOnButton, OutlineLoader.QuoteFunction(15239));
 			ControlCalls.SetToolTip(toolTip1, autoBuyOnButton, OutlineLoader.QuoteFunction(15274));
 			ControlCalls.SetUseVisualStyleBackColor(autoBuyOnButton, PaneContext.QuoteFunction(6216) != 0);
-			// DisableQueue and BatchBuildNode are hooked to autoBuyOnButton and autoBuyOffButton, the two buttons
+			// autoBuyOnButton_Click and autoBuyOffButton_Click are hooked to autoBuyOnButton and autoBuyOffButton, the two buttons
 			// besides stopButton that take a SetEnabled value.
 			ControlCalls.AddClick(autoBuyOnButton, new System.EventHandler(autoBuyOnButton_Click));
 			ControlCalls.SetEnabled(autoBuyOffButton, PaneContext.QuoteFunction(6220) != 0);
@@ -1000,7 +974,7 @@ namespace simple_wex_bot
 			ControlCalls.SetToolTip(toolTip1, autoBuyOffButton, OutlineLoader.QuoteFunction(15606));
 			ControlCalls.SetUseVisualStyleBackColor(autoBuyOffButton, PaneContext.QuoteFunction(6244) != 0);
 			ControlCalls.AddClick(autoBuyOffButton, new System.EventHandler(autoBuyOffButton_Click));
-			// openFolderButton takes its font value from key 13758, as toolStrip1 and the form do, but
+			// openFolderButton takes its font value from key 13758, as statusStrip1 and the form do, but
 			// with its own size, style, unit and byte.
 			ControlCalls.SetFont(openFolderButton, ControlCalls.NewFont(OutlineLoader.QuoteFunction(13758), PaneContext.fu(6248), (System.Drawing.FontStyle)PaneContext.QuoteFunction(6252), (System.Drawing.GraphicsUnit)PaneContext.QuoteFunction(6256), (byte)PaneContext.QuoteFunction(6260)));
 			ControlCalls.SetLocation(openFolderButton, new System.Drawing.Point(PaneContext.QuoteFunction(6264), PaneContext.QuoteFunction(6268)));
@@ -1080,7 +1054,7 @@ namespace simple_wex_bot
 			ControlCalls.SetToolTip(toolTip1, valuePicker1, OutlineLoader.QuoteFunction(16485));
 			ControlCalls.SetValue(valuePicker1, PaneContext.QuoteFunction(6480));
 			// The handlers are attached only after every value above is set, so setting those
-			// values here cannot raise ReduceActivity or ReduceCommand.
+			// values here cannot raise valuePicker1_Scroll or valuePicker1_ValueChanged.
 			ControlCalls.AddScroll(valuePicker1, new System.EventHandler(valuePicker1_Scroll));
 			ControlCalls.AddValueChanged(valuePicker1, new System.EventHandler(valuePicker1_ValueChanged));
 			ControlCalls.SetLocation(valuePicker2, new System.Drawing.Point(PaneContext.QuoteFunction(6484), PaneContext.QuoteFunction(6488)));
@@ -1091,7 +1065,7 @@ namespace simple_wex_bot
 			ControlCalls.SetTabIndex(valuePicker2, PaneContext.QuoteFunction(6508));
 			ControlCalls.SetToolTip(toolTip1, valuePicker2, OutlineLoader.QuoteFunction(16607));
 			ControlCalls.SetValue(valuePicker2, PaneContext.QuoteFunction(6512));
-			// UnregisterGroup and SelectRegistry on valuePicker2 follow the same order as
+			// valuePicker2_Scroll and valuePicker2_ValueChanged on valuePicker2 follow the same order as
 			// valuePicker1's handlers, attached after all of the picker's values are set.
 			ControlCalls.AddScroll(valuePicker2, new System.EventHandler(valuePicker2_Scroll));
 			ControlCalls.AddValueChanged(valuePicker2, new System.EventHandler(valuePicker2_ValueChanged));
@@ -1102,7 +1076,7 @@ namespace simple_wex_bot
 			ControlCalls.SetText(averageButton, OutlineLoader.QuoteFunction(16719));
 			ControlCalls.SetToolTip(toolTip1, averageButton, OutlineLoader.QuoteFunction(16752));
 			ControlCalls.SetUseVisualStyleBackColor(averageButton, PaneContext.QuoteFunction(6536) != 0);
-			// FormatMemory, HideContext and DeployConnection on averageButton, sellButton and resetButton
+			// averageButton_Click, sellButton_Click and resetButton_Click on averageButton, sellButton and resetButton
 			// are each hooked to one button only.
 			ControlCalls.AddClick(averageButton, new System.EventHandler(averageButton_Click));
 			ControlCalls.SetLocation(sellButton, new System.Drawing.Point(PaneContext.QuoteFunction(6540), PaneContext.QuoteFunction(6544)));
@@ -1165,9 +1139,9 @@ namespace simple_wex_bot
 			ControlCalls.SetSize(amountBox, new System.Drawing.Size(PaneContext.QuoteFunction(6696), PaneContext.QuoteFunction(6700)));
 			ControlCalls.SetTabIndex(amountBox, PaneContext.QuoteFunction(6704));
 			ControlCalls.SetToolTip(toolTip1, amountBox, OutlineLoader.QuoteFunction(17223));
-			// The KeyPress handler for amountBox binds to the QuoteFunction overload that fits
-			// KeyPressEventHandler, and the one for textBox8 binds to the matching SearchSolution
-			// overload. Both text boxes sit in panel3.
+			// The KeyPress handler for amountBox binds to the amountBox_KeyPress method that fits
+			// KeyPressEventHandler, and the one for textBox8 binds to the matching textBox8_KeyPress
+			// method. Both text boxes sit in panel3.
 			ControlCalls.AddKeyPress(amountBox, new System.Windows.Forms.KeyPressEventHandler(amountBox_KeyPress));
 			ControlCalls.SetLocation(textBox8, new System.Drawing.Point(PaneContext.QuoteFunction(6708), PaneContext.QuoteFunction(6712)));
 			ControlCalls.SetName(textBox8, OutlineLoader.QuoteFunction(17284));
@@ -1218,7 +1192,7 @@ namespace simple_wex_bot
 			ControlCalls.SetText(forgetKeysButton, OutlineLoader.QuoteFunction(18426));
 			ControlCalls.SetToolTip(toolTip1, forgetKeysButton, OutlineLoader.QuoteFunction(18441));
 			ControlCalls.SetUseVisualStyleBackColor(forgetKeysButton, PaneContext.QuoteFunction(6876) != 0);
-			// SortDomain is forgetKeysButton's handler, and forgetKeysButton sits in panel1.
+			// forgetKeysButton_Click is forgetKeysButton's handler, and forgetKeysButton sits in panel1.
 			ControlCalls.AddClick(forgetKeysButton, new System.EventHandler(forgetKeysButton_Click));
 			ControlCalls.SetFormattingEnabled(comboBox3, PaneContext.QuoteFunction(6880) != 0);
 			System.Windows.Forms.ComboBox.ObjectCollection comboBox3Items = ControlCalls.GetItems(comboBox3);
@@ -1294,7 +1268,7 @@ namespace simple_wex_bot
 			ControlCalls.SetTabIndex(label10, PaneContext.QuoteFunction(7116));
 			ControlCalls.SetText(label10, OutlineLoader.QuoteFunction(18597));
 			ControlCalls.SetInterval(cancelTimer, PaneContext.QuoteFunction(7120));
-			// QuoteDeployment is hooked to cancelTimer only.
+			// cancelTimer_Tick is hooked to cancelTimer only.
 			ControlCalls.AddTick(cancelTimer, new System.EventHandler(cancelTimer_Tick));
 			ControlCalls.SetAutoSize(label11, PaneContext.QuoteFunction(7124) != 0);
 			ControlCalls.SetLocation(label11, new System.Drawing.Point(PaneContext.QuoteFunction(7128), PaneContext.QuoteFunction(7132)));
@@ -1479,7 +1453,7 @@ namespace simple_wex_bot
 			ControlCalls.SetTabIndex(label23, PaneContext.QuoteFunction(7668));
 			ControlCalls.SetText(label23, OutlineLoader.QuoteFunction(19521));
 			ControlCalls.SetInterval(tradeTimer, PaneContext.QuoteFunction(7672));
-			// CleanMethod is hooked to tradeTimer only.
+			// tradeTimer_Tick is hooked to tradeTimer only.
 			ControlCalls.AddTick(tradeTimer, new System.EventHandler(tradeTimer_Tick));
 			ControlCalls.SetLocation(button19, new System.Drawing.Point(PaneContext.QuoteFunction(7676), PaneContext.QuoteFunction(7680)));
 			ControlCalls.SetName(button19, OutlineLoader.QuoteFunction(19550));
@@ -1497,14 +1471,14 @@ namespace simple_wex_bot
 			ControlCalls.SetTabIndex(pairWindowButton, PaneContext.QuoteFunction(7720));
 			ControlCalls.SetText(pairWindowButton, OutlineLoader.QuoteFunction(19580));
 			ControlCalls.SetUseVisualStyleBackColor(pairWindowButton, PaneContext.QuoteFunction(7724) != 0);
-			// InsertAddin is hooked to pairWindowButton only.
+			// pairWindowButton_Click is hooked to pairWindowButton only.
 			ControlCalls.AddClick(pairWindowButton, new System.EventHandler(pairWindowButton_Click));
 			// The form's scaling values are set before any child is attached to it. The SizeF is
 			// built from two values passed through PaneContext.fu.
 			ControlCalls.SetAutoScaleDimensions(this, new System.Drawing.SizeF(PaneContext.fu(7728), PaneContext.fu(7732)));
 			ControlCalls.SetAutoScaleMode(this, (System.Windows.Forms.AutoScaleMode)PaneContext.QuoteFunction(7736));
 			ControlCalls.SetClientSize(this, new System.Drawing.Size(PaneContext.QuoteFunction(7740), PaneContext.QuoteFunction(7744)));
-			// This list holds every control that is not inside a panel, including toolStrip1,
+			// This list holds every control that is not inside a panel, including statusStrip1,
 			// summaryGrid and pairsGrid. The order here follows the reverse of how the
 			// controls were built.
 			ControlCalls.AddControl(ControlCalls.GetControls(this), comboBox3);
@@ -1562,7 +1536,7 @@ namespace simple_wex_bot
 			ControlCalls.AddControl(ControlCalls.GetControls(this), historyGrid);
 			ControlCalls.AddControl(ControlCalls.GetControls(this), tickerGrid);
 			ControlCalls.SetControlBox(this, PaneContext.QuoteFunction(7748) != 0);
-			// The form's font value takes key 13758, the same key as toolStrip1 and openFolderButton.
+			// The form's font value takes key 13758, the same key as statusStrip1 and openFolderButton.
 			ControlCalls.SetFont(this, ControlCalls.NewFont(OutlineLoader.QuoteFunction(13758), PaneContext.fu(7752), (System.Drawing.FontStyle)PaneContext.QuoteFunction(7756), (System.Drawing.GraphicsUnit)PaneContext.QuoteFunction(7760), (byte)PaneContext.QuoteFunction(7764)));
 			ControlCalls.SetFormBorderStyle(this, (System.Windows.Forms.FormBorderStyle)PaneContext.QuoteFunction(7768));
 			// This is the only place resources is used. The key 19593 is looked up in it, passed
@@ -1571,8 +1545,8 @@ namespace simple_wex_bot
 			ControlCalls.SetMaximizeBox(this, PaneContext.QuoteFunction(7772) != 0);
 			ControlCalls.SetName(this, OutlineLoader.QuoteFunction(19614));
 			ControlCalls.SetText(this, OutlineLoader.QuoteFunction(19625));
-			// The FormClosing handler binds to the QuoteFunction overload that fits
-			// FormClosingEventHandler. ExitActivator is hooked as a plain EventHandler.
+			// The FormClosing handler binds to the DialogSite_FormClosing method that fits
+			// FormClosingEventHandler. DialogSite_Load is hooked as a plain EventHandler.
 			ControlCalls.AddFormClosing(this, new System.Windows.Forms.FormClosingEventHandler(DialogSite_FormClosing));
 			ControlCalls.AddLoad(this, new System.EventHandler(DialogSite_Load));
 			// These closing calls run only after every control is configured and attached. They
@@ -1585,7 +1559,7 @@ namespace simple_wex_bot
 			ControlCalls.EndInit(totalsGrid);
 			ControlCalls.EndInit(sellOrdersGrid);
 			ControlCalls.EndInit(buyOrdersGrid);
-			// toolStrip1 and each panel are closed with a ResumeLayout call followed by
+			// statusStrip1 and each panel are closed with a ResumeLayout call followed by
 			// PerformLayout. The form goes through the same two-step pattern last.
 			ControlCalls.ResumeLayout(statusStrip1, PaneContext.QuoteFunction(7776) != 0);
 			ControlCalls.PerformLayout(statusStrip1);

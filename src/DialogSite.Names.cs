@@ -18,7 +18,7 @@ namespace simple_wex_bot
         private TextBox targetBox;
         private Label label23;
         /// <summary>
-        /// The handler InsertAddin dispatches; it starts empty, so InsertAddin supplies CopyFunction.
+        /// The handler pairWindowButton_Click dispatches; it starts empty, so pairWindowButton_Click supplies OpenPairWindow.
         /// </summary>
         private EventHandler pairWindowOpener;
 
@@ -32,7 +32,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// The form of HideStream that CleanMethod's System.Action holds.
+        /// The form of ordersTimer_Tick that tradeTimer_Tick's System.Action holds.
         /// </summary>
         private void RefreshOrders()
         {
@@ -40,7 +40,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Encodes a key or secret for the key file; SearchSolution(string) is its inverse.
+        /// Encodes a key or secret for the key file; DecodeKey(string) is its inverse.
         /// </summary>
         private string EncodeKey(string text)
         {
@@ -64,7 +64,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// Completes SortDomain's forgetting of the keys: empties and unlocks the inputs the login
+        /// Completes forgetKeysButton_Click's forgetting of the keys: empties and unlocks the inputs the login
         /// locked, and writes the now empty keys to the key file so they stay forgotten.
         /// </summary>
         private void ClearKeys()

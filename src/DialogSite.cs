@@ -64,7 +64,7 @@ namespace simple_wex_bot
         private double historyTotal;
         private double messageDisposed;
         /// <summary>
-        /// One-shot rate override, consumed and reset by SplitClient.
+        /// One-shot rate override, consumed and reset by Buy.
         /// </summary>
         private double proposedRate;
 
@@ -249,7 +249,7 @@ namespace simple_wex_bot
             }
             catch
             {
-                DialogResult iconKey = MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(55), appDataPath, OutlineLoader.QuoteFunction(24)));
+                DialogResult answer = MessageBox.Show(String.Concat(OutlineLoader.QuoteFunction(55), appDataPath, OutlineLoader.QuoteFunction(24)));
 
                 ControlCalls.Close(this);
             }
@@ -284,7 +284,7 @@ namespace simple_wex_bot
             catch (Exception ex)
             {
                 string sourcePath = String.Concat(Path.GetDirectoryName(applicationPath), OutlineLoader.QuoteFunction(100));
-                DialogResult iconKey = MessageBox.Show(Convert.ToString(ex));
+                DialogResult answer = MessageBox.Show(Convert.ToString(ex));
 
                 // When the database file exists, the timers are stopped, the error is shown and
                 // the form handler is called. Otherwise a copy is made from the application folder
@@ -331,54 +331,54 @@ namespace simple_wex_bot
         /// </summary>
         private string UpdateCounter(int minimum = 1)
         {
-            int density = PaneContext.QuoteFunction(32);
+            int counter = PaneContext.QuoteFunction(32);
             string counterFile = String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(814));
 
             try
             {
                 // The file is read before the label is checked, so a missing or short file sends
                 // control to the fallback even when the label alone could have supplied the value.
-                string[] height = File.ReadAllLines(counterFile);
-                string urlQuery = height[PaneContext.QuoteFunction(36)];
+                string[] lines = File.ReadAllLines(counterFile);
+                string savedCounter = lines[PaneContext.QuoteFunction(36)];
 
                 // When the label text passes this comparison, the label's own value is the base.
                 // Otherwise the value from the file is used.
                 if (ValueCalls.NotEqual(ControlCalls.GetText(counterLabel), OutlineLoader.QuoteFunction(833)))
                 {
-                    density = Convert.ToInt32(ControlCalls.GetText(counterLabel));
-                    density += PaneContext.QuoteFunction(40);
+                    counter = Convert.ToInt32(ControlCalls.GetText(counterLabel));
+                    counter += PaneContext.QuoteFunction(40);
                 }
                 else
                 {
-                    density = Convert.ToInt32(urlQuery);
-                    density += PaneContext.QuoteFunction(44);
+                    counter = Convert.ToInt32(savedCounter);
+                    counter += PaneContext.QuoteFunction(44);
                 }
 
-                if (minimum > density)
+                if (minimum > counter)
                 {
-                    density = minimum;
+                    counter = minimum;
                 }
 
-                ControlCalls.SetText(counterLabel, ValueCalls.Format(ref density));
+                ControlCalls.SetText(counterLabel, ValueCalls.Format(ref counter));
             }
             catch
             {
                 TimeSpan elapsed = ValueCalls.Subtract(ValueCalls.Now(), new DateTime(PaneContext.QuoteFunction(48), PaneContext.QuoteFunction(52), PaneContext.QuoteFunction(56), PaneContext.QuoteFunction(60), PaneContext.QuoteFunction(64), PaneContext.QuoteFunction(68), PaneContext.QuoteFunction(72)));
                 // The cast to int drops any fraction of the elapsed amount.
-                density = (int)ValueCalls.GetTotalSeconds(ref elapsed);
+                counter = (int)ValueCalls.GetTotalSeconds(ref elapsed);
             }
 
             try
             {            
-                ControlCalls.SetText(counterLabel, ValueCalls.Format(ref density));
-                File.WriteAllText(counterFile, ValueCalls.Format(ref density));
+                ControlCalls.SetText(counterLabel, ValueCalls.Format(ref counter));
+                File.WriteAllText(counterFile, ValueCalls.Format(ref counter));
             }
             catch
             {
                 ControlCalls.Close(this);
             }
 
-            return ValueCalls.Format(ref density);
+            return ValueCalls.Format(ref counter);
         }
 
         private void Buy()
@@ -406,10 +406,10 @@ namespace simple_wex_bot
                     {
                         funds = Convert.ToDouble(totalsGrid.Rows[PaneContext.QuoteFunction(108)].Cells[row].Value);
 
-                        double parentInstance = Convert.ToDouble(totalsGrid.Rows[PaneContext.QuoteFunction(112)].Cells[PaneContext.QuoteFunction(116)].Value);
+                        double minimumOrder = Convert.ToDouble(totalsGrid.Rows[PaneContext.QuoteFunction(112)].Cells[PaneContext.QuoteFunction(116)].Value);
                         // This value is read from a fixed row, not from the matching row. When it
                         // exceeds funds only the form text changes, and the method goes on.
-                        if (parentInstance > funds)
+                        if (minimumOrder > funds)
                         {
                             ControlCalls.SetText(this, OutlineLoader.QuoteFunction(925));
                         }
@@ -440,9 +440,9 @@ namespace simple_wex_bot
                 // still go out. Only a parsed limit below the rate stops it here.
                 try
                 {
-                    double doubleWidth = Double.Parse(ControlCalls.GetText(textBox9));
+                    double rateLimit = Double.Parse(ControlCalls.GetText(textBox9));
 
-                    if (doubleWidth < rate)
+                    if (rateLimit < rate)
                     {
                         ControlCalls.SetText(this, OutlineLoader.QuoteFunction(1065));
                         return;
@@ -545,7 +545,7 @@ namespace simple_wex_bot
         }
 
         /// <summary>
-        /// The per-currency minimum checks run in the same order as the branches of GetContabilita.
+        /// The per-currency minimum checks run in the same order as the branches of GetBaseBalance.
         /// Any minimum not met ends the method with no request.
         /// </summary>
         private void Sell()
@@ -679,7 +679,7 @@ namespace simple_wex_bot
         /// Returns the relative difference between the two values, scaled by fixed factors. The
         /// ratio is always the larger value over the smaller, so direction is carried only by the
         /// extra factor applied when compareValue is larger. Equal values fall through both
-        /// branches and return var55's initial value.
+        /// branches and return change's initial value.
         /// </summary>
         private double PercentChange(double baseValue, double compareValue)
         {
@@ -689,24 +689,24 @@ namespace simple_wex_bot
                 return PaneContext.ReadDouble(472);
             }
 
-            double var55 = PaneContext.ReadDouble(480);
+            double change = PaneContext.ReadDouble(480);
 
             if (compareValue > baseValue)
             {
-                var55 = ((compareValue / baseValue) - PaneContext.ReadDouble(488)) * PaneContext.ReadDouble(496);
+                change = ((compareValue / baseValue) - PaneContext.ReadDouble(488)) * PaneContext.ReadDouble(496);
                 // Scaling, passing through Math.Round and dividing back fixes how many
                 // decimals are kept. The final multiply applies in this branch only.
-                var55 = Math.Round(var55 * PaneContext.ReadDouble(504)) / PaneContext.ReadDouble(512);
-                var55 = var55 * PaneContext.ReadDouble(520);
+                change = Math.Round(change * PaneContext.ReadDouble(504)) / PaneContext.ReadDouble(512);
+                change = change * PaneContext.ReadDouble(520);
             }
 
             if (compareValue < baseValue)
             {
-                var55 = ((baseValue / compareValue) - PaneContext.ReadDouble(528)) * PaneContext.ReadDouble(536);
-                var55 = Math.Round(var55 * PaneContext.ReadDouble(544)) / PaneContext.ReadDouble(552);
+                change = ((baseValue / compareValue) - PaneContext.ReadDouble(528)) * PaneContext.ReadDouble(536);
+                change = Math.Round(change * PaneContext.ReadDouble(544)) / PaneContext.ReadDouble(552);
             }
 
-            return var55;
+            return change;
         }
 
         /// <summary>
@@ -756,14 +756,14 @@ namespace simple_wex_bot
             try
             {
                 string[] lines = ValueCalls.NewStringArray(PaneContext.QuoteFunction(588));
-                // Key and secret pass through this class's QuoteFunction before writing, and
-                // OpenTextFile passes them through SearchSolution(string) on load. The two must
+                // Key and secret pass through this class's EncodeKey before writing, and
+                // LoadKeys passes them through DecodeKey(string) on load. The two must
                 // stay each other's inverse so the checksum check on load sees the same plain
                 // values used here.
                 lines[PaneContext.QuoteFunction(592)] = EncodeKey(apiKey);
                 lines[PaneContext.QuoteFunction(596)] = EncodeKey(apiSecret);
                 // The checksum is taken over the plain key followed by the plain secret, in that
-                // order. OpenTextFile recomputes it the same way, so a change to the concatenation
+                // order. LoadKeys recomputes it the same way, so a change to the concatenation
                 // or its order here must be made there too, or every saved file clears the
                 // credentials on load.
                 lines[PaneContext.QuoteFunction(600)] = Checksum(String.Concat(apiKey, apiSecret));
@@ -771,7 +771,7 @@ namespace simple_wex_bot
             }
             catch
             {
-                DialogResult iconKey = MessageBox.Show(OutlineLoader.QuoteFunction(1325));
+                DialogResult answer = MessageBox.Show(OutlineLoader.QuoteFunction(1325));
                 return OutlineLoader.QuoteFunction(1485);
             }
             return "";

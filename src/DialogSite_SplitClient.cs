@@ -29,69 +29,69 @@ namespace simple_wex_bot
                 {
                     this.tickerJson = DataCalls.ReadToEnd(stream);
                     DataCalls.Close(stream);
-                    JObject nextAttempt = JObject.Parse(this.tickerJson);
-                    highRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2098)]);
-                    lowRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2107)]);
-                    lastRate = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2114)]);
-                    userDataMap = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2123)]);
-                    messageSet = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2130)]);
-                    nextCancel = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)]);
-                    currentVersion = Convert.ToDouble(nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)]);
+                    JObject ticker = JObject.Parse(this.tickerJson);
+                    highRate = Convert.ToDouble(ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2098)]);
+                    lowRate = Convert.ToDouble(ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2107)]);
+                    lastRate = Convert.ToDouble(ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2114)]);
+                    userDataMap = Convert.ToDouble(ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2123)]);
+                    messageSet = Convert.ToDouble(ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2130)]);
+                    nextCancel = Convert.ToDouble(ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)]);
+                    currentVersion = Convert.ToDouble(ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)]);
                     percentChange = PercentChange(lastRate, lowRate);
                     if (ValueCalls.Equal(ControlCalls.GetText(changeLogTextBox), string.Empty))
                     {
-                        string prefix = string.Empty;
+                        string changeText = string.Empty;
                         if (percentChange > PaneContext.fv(680))
                         {
-                            prefix = String.Concat(ValueCalls.Format(ref percentChange, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
+                            changeText = String.Concat(ValueCalls.Format(ref percentChange, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2168));
                         }
                         if (percentChange < PaneContext.fv(688))
                         {
-                            prefix = String.Concat(ValueCalls.Format(ref percentChange, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
+                            changeText = String.Concat(ValueCalls.Format(ref percentChange, OutlineLoader.QuoteFunction(2161)), OutlineLoader.QuoteFunction(2173));
                         }
 
-                        ControlCalls.SetText(changeLogTextBox, prefix);
+                        ControlCalls.SetText(changeLogTextBox, changeText);
                     }
 
                     try
                     {
                         if (ValueCalls.NotEqual(ControlCalls.GetText(targetBox), string.Empty) && ValueCalls.NotEqual(ControlCalls.GetText(targetBox), OutlineLoader.QuoteFunction(2178)))
                         {
-                            double workspace = Double.Parse(ControlCalls.GetText(targetBox));
-                            workspace = (workspace / lastRate - PaneContext.fv(696)) * PaneContext.fv(704);
-                            workspace = Math.Floor(workspace * PaneContext.fv(712)) / PaneContext.fv(720);
-                            string prefix2 = string.Empty;
-                            if (workspace <= PaneContext.fv(728))
+                            double targetChange = Double.Parse(ControlCalls.GetText(targetBox));
+                            targetChange = (targetChange / lastRate - PaneContext.fv(696)) * PaneContext.fv(704);
+                            targetChange = Math.Floor(targetChange * PaneContext.fv(712)) / PaneContext.fv(720);
+                            string targetText = string.Empty;
+                            if (targetChange <= PaneContext.fv(728))
                             {
-                                prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2181));
+                                targetText = String.Concat((object)targetChange, OutlineLoader.QuoteFunction(2181));
                             }
-                            if (workspace > PaneContext.fv(736))
+                            if (targetChange > PaneContext.fv(736))
                             {
-                                if (workspace <= PaneContext.fv(744))
+                                if (targetChange <= PaneContext.fv(744))
                                 {
-                                    prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2190));
+                                    targetText = String.Concat((object)targetChange, OutlineLoader.QuoteFunction(2190));
                                 }
                             }
-                            if (workspace > PaneContext.fv(752))
+                            if (targetChange > PaneContext.fv(752))
                             {
-                                if (workspace <= PaneContext.fv(760))
+                                if (targetChange <= PaneContext.fv(760))
                                 {
-                                    prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2199));
+                                    targetText = String.Concat((object)targetChange, OutlineLoader.QuoteFunction(2199));
                                 }
                             }
-                            if (workspace > PaneContext.fv(768))
+                            if (targetChange > PaneContext.fv(768))
                             {
-                                if (workspace <= PaneContext.fv(776))
+                                if (targetChange <= PaneContext.fv(776))
                                 {
-                                    prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2208));
+                                    targetText = String.Concat((object)targetChange, OutlineLoader.QuoteFunction(2208));
                                 }
                             }
-                            if (workspace > PaneContext.fv(784))
+                            if (targetChange > PaneContext.fv(784))
                             {
-                                prefix2 = String.Concat((object)workspace, OutlineLoader.QuoteFunction(2219));
+                                targetText = String.Concat((object)targetChange, OutlineLoader.QuoteFunction(2219));
                             }
 
-                            ControlCalls.SetText(profitLabel, prefix2);
+                            ControlCalls.SetText(profitLabel, targetText);
                         }
                         else
                         {
@@ -104,12 +104,12 @@ namespace simple_wex_bot
                         ControlCalls.SetText(targetBox, string.Empty);
                     }
 
-                    string prefix3 = string.Empty;
+                    string rangeText = string.Empty;
                     if (percentChange < PaneContext.fv(792))
                     {
                         if (percentChange > PaneContext.fv(800))
                         {
-                            prefix3 = OutlineLoader.QuoteFunction(2230);
+                            rangeText = OutlineLoader.QuoteFunction(2230);
                         }
                     }
 
@@ -117,35 +117,35 @@ namespace simple_wex_bot
                     {
                         if (percentChange > PaneContext.fv(816))
                         {
-                            prefix3 = OutlineLoader.QuoteFunction(2289);
+                            rangeText = OutlineLoader.QuoteFunction(2289);
                         }
                     }
 
                     if (percentChange >= PaneContext.fv(824))
                     {
-                        prefix3 = OutlineLoader.QuoteFunction(2356);
+                        rangeText = OutlineLoader.QuoteFunction(2356);
                     }
 
                     if (percentChange >= PaneContext.fv(832))
                     {
-                        prefix3 = OutlineLoader.QuoteFunction(2455);
+                        rangeText = OutlineLoader.QuoteFunction(2455);
                     }
 
                     if (percentChange < PaneContext.fv(840))
                     {
                         if (percentChange > PaneContext.fv(848))
                         {
-                            prefix3 = OutlineLoader.QuoteFunction(2580);
+                            rangeText = OutlineLoader.QuoteFunction(2580);
                         }
                     }
 
                     if (percentChange <= PaneContext.fv(856))
                     {
-                        prefix3 = OutlineLoader.QuoteFunction(2647);
+                        rangeText = OutlineLoader.QuoteFunction(2647);
                     }
 
                     DateTime now = ValueCalls.Now();
-                    ControlCalls.SetText(infoTextBox, String.Format(OutlineLoader.QuoteFunction(2738), (object)percentChange, ValueCalls.Format(ref now, OutlineLoader.QuoteFunction(2811)), prefix3));
+                    ControlCalls.SetText(infoTextBox, String.Format(OutlineLoader.QuoteFunction(2738), (object)percentChange, ValueCalls.Format(ref now, OutlineLoader.QuoteFunction(2811)), rangeText));
                     tickerGrid.Rows[PaneContext.QuoteFunction(864)].Cells[PaneContext.QuoteFunction(868)].Value = (object)highRate;
                     tickerGrid.Rows[PaneContext.QuoteFunction(872)].Cells[PaneContext.QuoteFunction(876)].Value = (object)messageSet;
                     tickerGrid.Rows[PaneContext.QuoteFunction(880)].Cells[PaneContext.QuoteFunction(884)].Value = (object)lastRate;
@@ -155,15 +155,15 @@ namespace simple_wex_bot
 
                     string insertFormat = OutlineLoader.QuoteFunction(2828);
                     object[] values = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(912));
-                    values[PaneContext.QuoteFunction(916)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2123)];
-                    values[PaneContext.QuoteFunction(920)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)];
-                    values[PaneContext.QuoteFunction(924)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2114)];
-                    values[PaneContext.QuoteFunction(928)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2130)];
-                    values[PaneContext.QuoteFunction(932)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2098)];
-                    values[PaneContext.QuoteFunction(936)] = (object)(double)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2107)];
-                    values[PaneContext.QuoteFunction(940)] = (object)(int)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(3216)];
-                    values[PaneContext.QuoteFunction(944)] = (object)(int)nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(3231)];
-                    values[PaneContext.QuoteFunction(948)] = nextAttempt[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)];
+                    values[PaneContext.QuoteFunction(916)] = (object)(double)ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2123)];
+                    values[PaneContext.QuoteFunction(920)] = (object)(double)ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2137)];
+                    values[PaneContext.QuoteFunction(924)] = (object)(double)ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2114)];
+                    values[PaneContext.QuoteFunction(928)] = (object)(double)ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2130)];
+                    values[PaneContext.QuoteFunction(932)] = (object)(double)ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2098)];
+                    values[PaneContext.QuoteFunction(936)] = (object)(double)ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2107)];
+                    values[PaneContext.QuoteFunction(940)] = (object)(int)ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(3216)];
+                    values[PaneContext.QuoteFunction(944)] = (object)(int)ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(3231)];
+                    values[PaneContext.QuoteFunction(948)] = ticker[OutlineLoader.QuoteFunction(2085)][OutlineLoader.QuoteFunction(2146)];
                     values[PaneContext.QuoteFunction(952)] = pair;
                     sqlText = String.Format(insertFormat, values);
                     DataCalls.SetCommandText(dbCommand, sqlText);
