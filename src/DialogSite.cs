@@ -218,7 +218,7 @@ namespace simple_wex_bot
         private string pair = OutlineLoader.QuoteFunction(6275);
         private string baseCurrency = "";
         private string quoteCurrency = "";
-        private string appDataPath = Environment.GetFolderPath((Environment.SpecialFolder)PaneContext.QuoteFunction(7864));
+        private string appDataPath = Environment.GetFolderPath((Environment.SpecialFolder)PaneContext.ReadInt(7864));
         private string dataFolder = "";
         private string applicationPath = Application.ExecutablePath;
         private string loggedSummary = "";
@@ -242,10 +242,10 @@ namespace simple_wex_bot
             try
             {
                 DirectoryInfo dirInfo = Directory.CreateDirectory(String.Concat(appDataPath, OutlineLoader.QuoteFunction(1)));
-                DataCalls.SetAttributes(dirInfo, (FileAttributes)PaneContext.QuoteFunction(0));
+                DataCalls.SetAttributes(dirInfo, (FileAttributes)PaneContext.ReadInt(0));
 
                 dirInfo = Directory.CreateDirectory(String.Concat(appDataPath, OutlineLoader.QuoteFunction(24)));
-                DataCalls.SetAttributes(dirInfo, (FileAttributes)PaneContext.QuoteFunction(4));
+                DataCalls.SetAttributes(dirInfo, (FileAttributes)PaneContext.ReadInt(4));
             }
             catch
             {
@@ -291,9 +291,9 @@ namespace simple_wex_bot
                 // before the retry.
                 if (File.Exists(String.Concat(dataFolder, OutlineLoader.QuoteFunction(282))))
                 {
-                    ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(8) != 0);
-                    ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(12) != 0);
-                    ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(16) != 0);
+                    ControlCalls.SetEnabled(refreshTimer, PaneContext.ReadInt(8) != 0);
+                    ControlCalls.SetEnabled(accountTimer, PaneContext.ReadInt(12) != 0);
+                    ControlCalls.SetEnabled(ordersTimer, PaneContext.ReadInt(16) != 0);
                     DialogResult errorResult = MessageBox.Show(OutlineLoader.QuoteFunction(299), Convert.ToString(ex));
                     ControlCalls.Close(this);
                 }
@@ -315,9 +315,9 @@ namespace simple_wex_bot
                 }
                 catch (Exception ex)
                 {
-                    ControlCalls.SetEnabled(refreshTimer, PaneContext.QuoteFunction(20) != 0);
-                    ControlCalls.SetEnabled(accountTimer, PaneContext.QuoteFunction(24) != 0);
-                    ControlCalls.SetEnabled(ordersTimer, PaneContext.QuoteFunction(28) != 0);
+                    ControlCalls.SetEnabled(refreshTimer, PaneContext.ReadInt(20) != 0);
+                    ControlCalls.SetEnabled(accountTimer, PaneContext.ReadInt(24) != 0);
+                    ControlCalls.SetEnabled(ordersTimer, PaneContext.ReadInt(28) != 0);
                     DialogResult errorResult = MessageBox.Show(OutlineLoader.QuoteFunction(627), Convert.ToString(ex));
                     ControlCalls.Close(this);
                 }
@@ -331,7 +331,7 @@ namespace simple_wex_bot
         /// </summary>
         private string UpdateCounter(int minimum = 1)
         {
-            int counter = PaneContext.QuoteFunction(32);
+            int counter = PaneContext.ReadInt(32);
             string counterFile = String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(814));
 
             try
@@ -339,19 +339,19 @@ namespace simple_wex_bot
                 // The file is read before the label is checked, so a missing or short file sends
                 // control to the fallback even when the label alone could have supplied the value.
                 string[] lines = File.ReadAllLines(counterFile);
-                string savedCounter = lines[PaneContext.QuoteFunction(36)];
+                string savedCounter = lines[PaneContext.ReadInt(36)];
 
                 // When the label text passes this comparison, the label's own value is the base.
                 // Otherwise the value from the file is used.
                 if (ValueCalls.NotEqual(ControlCalls.GetText(counterLabel), OutlineLoader.QuoteFunction(833)))
                 {
                     counter = Convert.ToInt32(ControlCalls.GetText(counterLabel));
-                    counter += PaneContext.QuoteFunction(40);
+                    counter += PaneContext.ReadInt(40);
                 }
                 else
                 {
                     counter = Convert.ToInt32(savedCounter);
-                    counter += PaneContext.QuoteFunction(44);
+                    counter += PaneContext.ReadInt(44);
                 }
 
                 if (minimum > counter)
@@ -363,7 +363,7 @@ namespace simple_wex_bot
             }
             catch
             {
-                TimeSpan elapsed = ValueCalls.Subtract(ValueCalls.Now(), new DateTime(PaneContext.QuoteFunction(48), PaneContext.QuoteFunction(52), PaneContext.QuoteFunction(56), PaneContext.QuoteFunction(60), PaneContext.QuoteFunction(64), PaneContext.QuoteFunction(68), PaneContext.QuoteFunction(72)));
+                TimeSpan elapsed = ValueCalls.Subtract(ValueCalls.Now(), new DateTime(PaneContext.ReadInt(48), PaneContext.ReadInt(52), PaneContext.ReadInt(56), PaneContext.ReadInt(60), PaneContext.ReadInt(64), PaneContext.ReadInt(68), PaneContext.ReadInt(72)));
                 // The cast to int drops any fraction of the elapsed amount.
                 counter = (int)ValueCalls.GetTotalSeconds(ref elapsed);
             }
@@ -392,7 +392,7 @@ namespace simple_wex_bot
             {
                 ControlCalls.SetText(this, "");
 
-                double lastPrice = Convert.ToDouble(summaryGrid.Rows[PaneContext.QuoteFunction(76)].Cells[PaneContext.QuoteFunction(80)].Value);
+                double lastPrice = Convert.ToDouble(summaryGrid.Rows[PaneContext.ReadInt(76)].Cells[PaneContext.ReadInt(80)].Value);
 
                 double funds = PaneContext.ReadDouble(84);
                 double rate = PaneContext.ReadDouble(92);
@@ -400,13 +400,13 @@ namespace simple_wex_bot
 
                 // The scan stops at the first row whose cell matches, and funds come from that
                 // row. If no row matches, funds keep their initial value.
-                for (int row = PaneContext.QuoteFunction(100); row < rowCount; row += PaneContext.QuoteFunction(120))
+                for (int row = PaneContext.ReadInt(100); row < rowCount; row += PaneContext.ReadInt(120))
                 {
-                    if (totalsGrid.Rows[PaneContext.QuoteFunction(104)].Cells[row].Style.BackColor== Color.LightSkyBlue)
+                    if (totalsGrid.Rows[PaneContext.ReadInt(104)].Cells[row].Style.BackColor== Color.LightSkyBlue)
                     {
-                        funds = Convert.ToDouble(totalsGrid.Rows[PaneContext.QuoteFunction(108)].Cells[row].Value);
+                        funds = Convert.ToDouble(totalsGrid.Rows[PaneContext.ReadInt(108)].Cells[row].Value);
 
-                        double minimumOrder = Convert.ToDouble(totalsGrid.Rows[PaneContext.QuoteFunction(112)].Cells[PaneContext.QuoteFunction(116)].Value);
+                        double minimumOrder = Convert.ToDouble(totalsGrid.Rows[PaneContext.ReadInt(112)].Cells[PaneContext.ReadInt(116)].Value);
                         // This value is read from a fixed row, not from the matching row. When it
                         // exceeds funds only the form text changes, and the method goes on.
                         if (minimumOrder > funds)
@@ -418,11 +418,11 @@ namespace simple_wex_bot
                 }
 
                 rowCount = GridCalls.GetColumnCount(levelsGrid);
-                for (int row = PaneContext.QuoteFunction(124); row < rowCount; row += PaneContext.QuoteFunction(152))
+                for (int row = PaneContext.ReadInt(124); row < rowCount; row += PaneContext.ReadInt(152))
                 {
-                    if (levelsGrid.Rows[PaneContext.QuoteFunction(128)].Cells[row].Style.BackColor== Color.LightSalmon)
+                    if (levelsGrid.Rows[PaneContext.ReadInt(128)].Cells[row].Style.BackColor== Color.LightSalmon)
                     {
-                        rate = Convert.ToDouble(levelsGrid.Rows[PaneContext.QuoteFunction(132)].Cells[row].Value);
+                        rate = Convert.ToDouble(levelsGrid.Rows[PaneContext.ReadInt(132)].Cells[row].Value);
 
                         // proposedRate is a one-shot override. When it exceeds the threshold it
                         // replaces the rate read from the grid for this pass and is reset at once,
@@ -460,7 +460,7 @@ namespace simple_wex_bot
                     // amount is taken from the rate before it is cut down below, so the amount and
                     // the sent rate use different precisions of the same price.
                     double amount = funds / rate;
-                    amount = Math.Round(amount, PaneContext.QuoteFunction(172));
+                    amount = Math.Round(amount, PaneContext.ReadInt(172));
                     if (ValueCalls.Equal(quoteCurrency, OutlineLoader.QuoteFunction(1129))
                         || ValueCalls.Equal(pair, OutlineLoader.QuoteFunction(1136)))
                     {
@@ -469,20 +469,20 @@ namespace simple_wex_bot
                         // scaled product must stay within int range for the cast to hold the
                         // value. The branch gives one resolution to the matched currency or pair
                         // and another to everything else.
-                        rate = (int)(rate * PaneContext.ReadDouble(176)) / (double)PaneContext.ReadNumber(184);
+                        rate = (int)(rate * PaneContext.ReadDouble(176)) / (double)PaneContext.ReadFloat(184);
                     }
                     else
                     {
-                        rate = (int)(rate * PaneContext.ReadDouble(188)) / (double)PaneContext.ReadNumber(196);
+                        rate = (int)(rate * PaneContext.ReadDouble(188)) / (double)PaneContext.ReadFloat(196);
                     }
 
-                    object[] requestParts = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(200));
-                    requestParts[PaneContext.QuoteFunction(204)] = OutlineLoader.QuoteFunction(1151);
-                    requestParts[PaneContext.QuoteFunction(208)] = pair;
-                    requestParts[PaneContext.QuoteFunction(212)] = OutlineLoader.QuoteFunction(1174);
-                    requestParts[PaneContext.QuoteFunction(216)] = rate;
-                    requestParts[PaneContext.QuoteFunction(220)] = OutlineLoader.QuoteFunction(1205);
-                    requestParts[PaneContext.QuoteFunction(224)] = amount;
+                    object[] requestParts = ValueCalls.NewObjectArray(PaneContext.ReadInt(200));
+                    requestParts[PaneContext.ReadInt(204)] = OutlineLoader.QuoteFunction(1151);
+                    requestParts[PaneContext.ReadInt(208)] = pair;
+                    requestParts[PaneContext.ReadInt(212)] = OutlineLoader.QuoteFunction(1174);
+                    requestParts[PaneContext.ReadInt(216)] = rate;
+                    requestParts[PaneContext.ReadInt(220)] = OutlineLoader.QuoteFunction(1205);
+                    requestParts[PaneContext.ReadInt(224)] = amount;
 
                     string request = String.Concat(requestParts);
                     request = ValueCalls.Replace(request, OutlineLoader.QuoteFunction(1222), OutlineLoader.QuoteFunction(1225));
@@ -493,7 +493,7 @@ namespace simple_wex_bot
                     string response = SendSignedRequest(request);
                     // A response that fails this check is dropped without parsing, and nothing is
                     // reported.
-                    if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(228))
+                    if (ValueCalls.GetLength(response) < PaneContext.ReadInt(228))
                     {
                         return;
                     }
@@ -514,31 +514,31 @@ namespace simple_wex_bot
             double balance = PaneContext.ReadDouble(232);
             if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1129)))
             {
-                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(240)].Cells[PaneContext.QuoteFunction(244)].Value);
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.ReadInt(240)].Cells[PaneContext.ReadInt(244)].Value);
             }
             if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1228)))
             {
-                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(248)].Cells[PaneContext.QuoteFunction(252)].Value);
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.ReadInt(248)].Cells[PaneContext.ReadInt(252)].Value);
             }
             if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1235)))
             {
-                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(256)].Cells[PaneContext.QuoteFunction(260)].Value);
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.ReadInt(256)].Cells[PaneContext.ReadInt(260)].Value);
             }
             if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1242)))
             {
-                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(264)].Cells[PaneContext.QuoteFunction(268)].Value);
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.ReadInt(264)].Cells[PaneContext.ReadInt(268)].Value);
             }
             if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1249)))
             {
-                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(272)].Cells[PaneContext.QuoteFunction(276)].Value);
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.ReadInt(272)].Cells[PaneContext.ReadInt(276)].Value);
             }
             if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1256)))
             {
-                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(280)].Cells[PaneContext.QuoteFunction(284)].Value);
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.ReadInt(280)].Cells[PaneContext.ReadInt(284)].Value);
             }
             if (ValueCalls.Equal(baseCurrency, OutlineLoader.QuoteFunction(1263)))
             {
-                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.QuoteFunction(288)].Cells[PaneContext.QuoteFunction(292)].Value);
+                balance = Convert.ToDouble(balanceGrid.Rows[PaneContext.ReadInt(288)].Cells[PaneContext.ReadInt(292)].Value);
             }
 
             return balance;
@@ -608,11 +608,11 @@ namespace simple_wex_bot
 
             int rowCount = GridCalls.GetColumnCount(levelsGrid);
             double rate = PaneContext.ReadDouble(352);
-            for (int row = PaneContext.QuoteFunction(360); row < rowCount; row += PaneContext.QuoteFunction(372))
+            for (int row = PaneContext.ReadInt(360); row < rowCount; row += PaneContext.ReadInt(372))
             {
-                if (levelsGrid.Rows[PaneContext.QuoteFunction(364)].Cells[row].Style.BackColor== Color.LightGreen)
+                if (levelsGrid.Rows[PaneContext.ReadInt(364)].Cells[row].Style.BackColor== Color.LightGreen)
                 {
-                    rate = Convert.ToDouble(levelsGrid.Rows[PaneContext.QuoteFunction(368)].Cells[row].Value);
+                    rate = Convert.ToDouble(levelsGrid.Rows[PaneContext.ReadInt(368)].Cells[row].Value);
                     break;
                 }
             }
@@ -642,28 +642,28 @@ namespace simple_wex_bot
             if (ValueCalls.Equal(quoteCurrency, OutlineLoader.QuoteFunction(1129))
                 || ValueCalls.Equal(pair, OutlineLoader.QuoteFunction(1136)))
             {
-                rate = Math.Round(rate, PaneContext.QuoteFunction(400));
+                rate = Math.Round(rate, PaneContext.ReadInt(400));
             }
             else
             {
-                rate = Math.Round(rate, PaneContext.QuoteFunction(404));
+                rate = Math.Round(rate, PaneContext.ReadInt(404));
             }
 
             // The balance is scaled, passed through Math.Floor and divided back, fixing the
             // amount's resolution before it is sent.
             amount = Math.Floor(amount * PaneContext.ReadDouble(408)) / PaneContext.ReadDouble(416);
 
-            object[] requestParts = ValueCalls.NewObjectArray(PaneContext.QuoteFunction(424));
-            requestParts[PaneContext.QuoteFunction(428)] = OutlineLoader.QuoteFunction(1151);
-            requestParts[PaneContext.QuoteFunction(432)] = pair;
-            requestParts[PaneContext.QuoteFunction(436)] = OutlineLoader.QuoteFunction(1270);
-            requestParts[PaneContext.QuoteFunction(440)] = rate;
-            requestParts[PaneContext.QuoteFunction(444)] = OutlineLoader.QuoteFunction(1205);
-            requestParts[PaneContext.QuoteFunction(448)] = amount;
+            object[] requestParts = ValueCalls.NewObjectArray(PaneContext.ReadInt(424));
+            requestParts[PaneContext.ReadInt(428)] = OutlineLoader.QuoteFunction(1151);
+            requestParts[PaneContext.ReadInt(432)] = pair;
+            requestParts[PaneContext.ReadInt(436)] = OutlineLoader.QuoteFunction(1270);
+            requestParts[PaneContext.ReadInt(440)] = rate;
+            requestParts[PaneContext.ReadInt(444)] = OutlineLoader.QuoteFunction(1205);
+            requestParts[PaneContext.ReadInt(448)] = amount;
 
             string request = String.Concat(requestParts);
             string response = SendSignedRequest(request);
-            if (ValueCalls.GetLength(response) < PaneContext.QuoteFunction(452))
+            if (ValueCalls.GetLength(response) < PaneContext.ReadInt(452))
             {
                 return;
             }
@@ -720,10 +720,10 @@ namespace simple_wex_bot
             try
             {
                 string[] lines = File.ReadAllLines(keyFile);
-                string checksum = lines[PaneContext.QuoteFunction(560)];
+                string checksum = lines[PaneContext.ReadInt(560)];
 
-                apiKey = DecodeKey(lines[PaneContext.QuoteFunction(564)]);
-                apiSecret = DecodeKey(lines[PaneContext.QuoteFunction(568)]);
+                apiKey = DecodeKey(lines[PaneContext.ReadInt(564)]);
+                apiSecret = DecodeKey(lines[PaneContext.ReadInt(568)]);
 
                 // When the comparison between the stored checksum and the one recomputed from the
                 // decoded key and secret holds, both credentials are cleared and the method
@@ -735,10 +735,10 @@ namespace simple_wex_bot
                     return;
                 }
 
-                ControlCalls.SetText(keyTextBox, ValueCalls.Substring(apiKey, PaneContext.QuoteFunction(572), PaneContext.QuoteFunction(576)));
+                ControlCalls.SetText(keyTextBox, ValueCalls.Substring(apiKey, PaneContext.ReadInt(572), PaneContext.ReadInt(576)));
                 ControlCalls.SetText(secretTextBox, OutlineLoader.QuoteFunction(1318));
-                ControlCalls.SetEnabled(keyTextBox, PaneContext.QuoteFunction(580) != 0);
-                ControlCalls.SetEnabled(secretTextBox, PaneContext.QuoteFunction(584) != 0);
+                ControlCalls.SetEnabled(keyTextBox, PaneContext.ReadInt(580) != 0);
+                ControlCalls.SetEnabled(secretTextBox, PaneContext.ReadInt(584) != 0);
             }
             catch
             {
@@ -755,18 +755,18 @@ namespace simple_wex_bot
             string keyFile = String.Concat(dataFolder, OutlineLoader.QuoteFunction(811), accountName, OutlineLoader.QuoteFunction(1303));
             try
             {
-                string[] lines = ValueCalls.NewStringArray(PaneContext.QuoteFunction(588));
+                string[] lines = ValueCalls.NewStringArray(PaneContext.ReadInt(588));
                 // Key and secret pass through this class's EncodeKey before writing, and
                 // LoadKeys passes them through DecodeKey(string) on load. The two must
                 // stay each other's inverse so the checksum check on load sees the same plain
                 // values used here.
-                lines[PaneContext.QuoteFunction(592)] = EncodeKey(apiKey);
-                lines[PaneContext.QuoteFunction(596)] = EncodeKey(apiSecret);
+                lines[PaneContext.ReadInt(592)] = EncodeKey(apiKey);
+                lines[PaneContext.ReadInt(596)] = EncodeKey(apiSecret);
                 // The checksum is taken over the plain key followed by the plain secret, in that
                 // order. LoadKeys recomputes it the same way, so a change to the concatenation
                 // or its order here must be made there too, or every saved file clears the
                 // credentials on load.
-                lines[PaneContext.QuoteFunction(600)] = Checksum(String.Concat(apiKey, apiSecret));
+                lines[PaneContext.ReadInt(600)] = Checksum(String.Concat(apiKey, apiSecret));
                 File.WriteAllLines(keyFile, lines);
             }
             catch

@@ -8,7 +8,7 @@ namespace simple_wex_bot
     /// </summary>
     internal static class PaneContext
     {
-        public static int QuoteFunction(int key)
+        public static int ReadInt(int key)
         {
             return Ints[key];
         }
@@ -18,19 +18,9 @@ namespace simple_wex_bot
             return Doubles[key];
         }
 
-        public static double fv(int key)
-        {
-            return ReadDouble(key);
-        }
-
-        public static float ReadNumber(int key)
+        public static float ReadFloat(int key)
         {
             return Floats[key];
-        }
-
-        public static float fu(int key)
-        {
-            return ReadNumber(key);
         }
 
         private static readonly Dictionary<int, int> Ints = new Dictionary<int, int>
