@@ -16,6 +16,7 @@ using System.Security.Cryptography;
 using System.Management;
 using System.Drawing;
 using System.Diagnostics;
+using System.Text;
 
 namespace simple_wex_bot
 {
@@ -23,6 +24,15 @@ namespace simple_wex_bot
     {
         private SqlCeCommand dbCommand;
         private SqlCeDataReader dbReader;
+
+        /// <summary>
+        /// The connection the form opens is the one track_esqlce.DB runs its statements on.
+        /// </summary>
+        private SqlCeConnection dbConnection
+        {
+            get { return track_esqlce.DB.Connection; }
+            set { track_esqlce.DB.Connection = value; }
+        }
 
         #region Constructor
 
@@ -209,6 +219,15 @@ namespace simple_wex_bot
         private DataGridViewTextBoxColumn pairsGridColumn4;
         private Button pairWindowButton;
         public ComboBox comboBox3;
+        private DataGridView pairsGrid;
+        private TextBox changeLogTextBox;
+        private TextBox targetBox;
+        private Label label23;
+        /// <summary>
+        /// The handler pairWindowButton_Click dispatches; it starts empty, so pairWindowButton_Click
+        /// supplies OpenPairWindow.
+        /// </summary>
+        private EventHandler pairWindowOpener;
 
         private string connectionString = OutlineLoader.QuoteFunction(20280);
         private string tickerJson = "";
@@ -775,6 +794,33 @@ namespace simple_wex_bot
                 return OutlineLoader.QuoteFunction(1485);
             }
             return "";
+        }
+
+        /// <summary>
+        /// Encodes a key or secret for the key file; DecodeKey(string) is its inverse.
+        /// </summary>
+        private string EncodeKey(string text)
+        {
+            return Convert.ToBase64String(Encoding.UTF8.GetBytes(text));
+        }
+
+        private string DecodeKey(string text)
+        {
+            return Encoding.UTF8.GetString(Convert.FromBase64String(text));
+        }
+
+        /// <summary>
+        /// Completes forgetKeysButton_Click's forgetting of the keys: empties and unlocks the inputs the login
+        /// locked, and writes the now empty keys to the key file so they stay forgotten.
+        /// </summary>
+        private void ClearKeys()
+        {
+            ControlCalls.SetText(keyTextBox, "");
+            ControlCalls.SetText(secretTextBox, "");
+            ControlCalls.SetEnabled(keyTextBox, true);
+            ControlCalls.SetEnabled(secretTextBox, true);
+            ControlCalls.SetEnabled(loginButton, true);
+            SaveKeys();
         }
     }
 }

@@ -197,6 +197,14 @@ namespace simple_wex_bot
             ControlCalls.SetEnabled(ordersTimer, PaneContext.ReadInt(2708) != 0);
         }
 
+        /// <summary>
+        /// The form of ordersTimer_Tick that tradeTimer_Tick's System.Action holds.
+        /// </summary>
+        private void RefreshOrders()
+        {
+            ordersTimer_Tick(this, System.EventArgs.Empty);
+        }
+
         private void OpenPairWindow(object sender, System.EventArgs e)
         {
         }

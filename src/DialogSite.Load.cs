@@ -43,7 +43,7 @@ namespace simple_wex_bot
                         
                     } catch
                     {
-                        // This fallback may differ from the starting default at line 20, so a
+                        // This fallback may differ from the starting default at line 29, so a
                         // failed parse and an unset value do not have to give the same precision.
                         digits = PaneContext.ReadInt(2976);
                     } 
@@ -116,7 +116,7 @@ namespace simple_wex_bot
             ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6440));
             ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(1136));
             ControlCalls.AddItem(ControlCalls.GetItems(pairComboBox), OutlineLoader.QuoteFunction(6245));
-            // This runs after the list is filled and uses an entry that was added at line 54, so
+            // This runs after the list is filled and uses an entry that was added at line 80, so
             // it has to stay after the fill.
             ControlCalls.SetSelectedItem(pairComboBox, OutlineLoader.QuoteFunction(6275));
             // The four calls on summaryGrid each pick an element by index and then apply a value to it. The
@@ -247,6 +247,17 @@ namespace simple_wex_bot
             } catch
             {} 
             
+        }
+
+        /// <summary>
+        /// FormClosing handler: releases the database connection the form opened.
+        /// </summary>
+        private void DialogSite_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (dbConnection != null)
+            {
+                dbConnection.Dispose();
+            }
         }
     }
 }

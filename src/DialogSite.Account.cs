@@ -78,7 +78,7 @@ namespace simple_wex_bot
         void loginButton_Click(object sender, EventArgs e)
         {
             string errors = "";
-            // After a successful login, the secret box holds this same string (see line 103). A
+            // After a successful login, the secret box holds this same string (see line 134). A
             // second click therefore only calls SetVisible on keyTextBox and returns, with no new request.
             if (ValueCalls.Equal(ControlCalls.GetText(secretTextBox), OutlineLoader.QuoteFunction(1318)))
             {
@@ -193,7 +193,7 @@ namespace simple_wex_bot
                 request.UserAgent = OutlineLoader.QuoteFunction(4459);
                 request.ContentLength = (int)ValueCalls.GetLongLength(postBytes);
                 Stream requestStream = request.GetRequestStream();
-                // The whole postBytes array is written, matching the length declared at line 147.
+                // The whole postBytes array is written, matching the length declared at line 194.
                 requestStream.Write(postBytes, PaneContext.ReadInt(2024), (int)ValueCalls.GetLongLength(postBytes));
                 requestStream.Close();
                 HttpWebResponse webResponse = null;
