@@ -1,7 +1,7 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System;
 using Timer = System.Windows.Forms.Timer;
 
 namespace simple_wex_bot

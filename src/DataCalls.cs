@@ -1,12 +1,12 @@
-using System.Collections.Generic;
+using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Common;
 using System.Data.SqlServerCe;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System;
 using Newtonsoft.Json.Linq;
 
 namespace simple_wex_bot

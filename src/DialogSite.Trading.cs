@@ -331,7 +331,7 @@ namespace simple_wex_bot
             // markedColumn ends as the index of the last column of levelsGrid that passes the check, not the first.
             for (int column = PaneContext.ReadInt(3880); column < columnCount; column += PaneContext.ReadInt(3888))
             {
-                if (levelsGrid.Rows[PaneContext.ReadInt(3884)].Cells[column].Style.BackColor== Color.LightGreen)
+                if (levelsGrid.Rows[PaneContext.ReadInt(3884)].Cells[column].Style.BackColor == Color.LightGreen)
                 {
                     markedColumn = column;
                 }

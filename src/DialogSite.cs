@@ -421,7 +421,7 @@ namespace simple_wex_bot
                 // row. If no row matches, funds keep their initial value.
                 for (int row = PaneContext.ReadInt(100); row < rowCount; row += PaneContext.ReadInt(120))
                 {
-                    if (totalsGrid.Rows[PaneContext.ReadInt(104)].Cells[row].Style.BackColor== Color.LightSkyBlue)
+                    if (totalsGrid.Rows[PaneContext.ReadInt(104)].Cells[row].Style.BackColor == Color.LightSkyBlue)
                     {
                         funds = Convert.ToDouble(totalsGrid.Rows[PaneContext.ReadInt(108)].Cells[row].Value);
 
@@ -439,7 +439,7 @@ namespace simple_wex_bot
                 rowCount = GridCalls.GetColumnCount(levelsGrid);
                 for (int row = PaneContext.ReadInt(124); row < rowCount; row += PaneContext.ReadInt(152))
                 {
-                    if (levelsGrid.Rows[PaneContext.ReadInt(128)].Cells[row].Style.BackColor== Color.LightSalmon)
+                    if (levelsGrid.Rows[PaneContext.ReadInt(128)].Cells[row].Style.BackColor == Color.LightSalmon)
                     {
                         rate = Convert.ToDouble(levelsGrid.Rows[PaneContext.ReadInt(132)].Cells[row].Value);
 
@@ -629,7 +629,7 @@ namespace simple_wex_bot
             double rate = PaneContext.ReadDouble(352);
             for (int row = PaneContext.ReadInt(360); row < rowCount; row += PaneContext.ReadInt(372))
             {
-                if (levelsGrid.Rows[PaneContext.ReadInt(364)].Cells[row].Style.BackColor== Color.LightGreen)
+                if (levelsGrid.Rows[PaneContext.ReadInt(364)].Cells[row].Style.BackColor == Color.LightGreen)
                 {
                     rate = Convert.ToDouble(levelsGrid.Rows[PaneContext.ReadInt(368)].Cells[row].Value);
                     break;
